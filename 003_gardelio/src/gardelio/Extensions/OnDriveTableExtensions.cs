@@ -1,0 +1,34 @@
+using System;
+using gardelio.Data;
+using gardelio.Data.DataEvents;
+
+namespace gardelio.Extensions
+{
+    public static class OnDriveTableExtensions
+    {
+        /// <summary>
+        /// With removeSourceFiles set, Move is used and the progress and minimum-space callbacks
+        /// are not passed on. Otherwise Copy receives them along with an empty second argument.
+        /// </summary>
+        public static bool MoveOrCopy(this OnDriveTable table, string newPath, bool removeSourceFiles, ProgressDelegate onCopyProgress = null, MinSpaceReachedDelegate onMinSpaceReached = null)
+        {
+            if (!removeSourceFiles)
+            {
+                return table.Copy(newPath, String.Empty, onCopyProgress, onMinSpaceReached);
+            }
+            return table.Move(newPath);
+        }
+
+        /// <summary>
+        /// Same choice as above, for a table split across several files.
+        /// </summary>
+        public static bool MoveOrCopy(this MultipleOnDriveTable table, string newPath, bool removeSourceFiles, ProgressDelegate onCopyProgress = null, MinSpaceReachedDelegate onMinSpaceReached = null)
+        {
+            if (!removeSourceFiles)
+            {
+                return table.Copy(newPath, String.Empty, onCopyProgress, onMinSpaceReached);
+            }
+            return table.Move(newPath);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace gardelio.DataProfile.Ranges.DateTime
+{
+    /// <summary>
+    /// One-hour bucket made by taking away minutes, seconds and milliseconds; ticks below a
+    /// millisecond are kept.
+    /// </summary>
+    public class HourRange : Range<System.DateTime>
+    {
+        public HourRange(System.DateTime innerValue)
+        {
+            _lowerBound = innerValue.AddMilliseconds(-innerValue.Millisecond).AddSeconds(-innerValue.Second).AddMinutes(-innerValue.Minute);
+            _upperBound = _lowerBound.AddHours(1);
+        }
+
+        public override string ToString()
+        {
+            // Short date followed by short time of the start of the hour.
+            return string.Format("{0:d} {0:t}", LowerBound);
+        }
+    }
+}

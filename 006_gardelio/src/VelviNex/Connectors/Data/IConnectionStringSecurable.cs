@@ -1,0 +1,7 @@
+namespace VelviNex.Connectors.Data
+{
+    public interface IConnectionStringSecurable
+    {
+        string GetSecureConnectionString();
+    }
+}

@@ -1,0 +1,11 @@
+using gardelio.Data;
+
+namespace VelviNex.Data.Data.ReaderFactories.ConnectorFactories.Contracts
+{
+    public interface IReaderCreator<out T> where T : IReaderFactoryOptions
+    {
+        T Options { get; }
+        IReader CreateReader();
+        TableValidator CreateTableValidator();
+    }
+}

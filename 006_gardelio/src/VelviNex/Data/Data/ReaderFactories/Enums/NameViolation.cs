@@ -1,0 +1,11 @@
+namespace VelviNex.Data.Data.ReaderFactories.Enums
+{
+    public enum NameViolation
+    {
+        None,
+        NullOrEmpty,
+        MaxLength,
+        InvalidSymbol,
+        ReservedWord
+    }
+}

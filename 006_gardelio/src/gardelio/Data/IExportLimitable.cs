@@ -1,0 +1,7 @@
+namespace gardelio.Data
+{
+    public interface IExportLimitable
+    {
+        int RowLimit { get; }
+    }
+}

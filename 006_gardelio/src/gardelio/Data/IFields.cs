@@ -1,0 +1,7 @@
+namespace gardelio.Data
+{
+    public interface IFields
+    {
+        Fields Fields { get; }
+    }
+}

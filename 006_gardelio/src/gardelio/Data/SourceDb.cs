@@ -1,0 +1,35 @@
+namespace gardelio.Data
+{
+    public enum SourceDb
+    {
+        Excel,
+        Excel2007,
+        CSV,
+        DBase,
+        FixedWidthTextFile,
+        XML,
+        SqlServer,
+        Mysql,
+        Odbc,
+        DB2,
+        Oracle,
+        Salesforce,
+        Tableau,
+        CdJson,
+        CdHBase,
+        CdMongoDb,
+        DynamicsCRM,
+        Twitter,
+        Facebook,
+        CdAccess,
+        CdSugarCRM,
+        PostgreSql,
+        OleUniversal,
+        Union,
+        Email,
+        Teradata,
+        Filtered,
+        Snowflake,
+        Redshift
+    }
+}

@@ -1,0 +1,5 @@
+namespace FlatDatabase
+{
+    using System.Data.OleDb;
+    using System.Windows.Forms;
+}

@@ -1,0 +1,4 @@
+namespace FlatDatabase
+{
+    using System.Windows.Forms;
+}

@@ -1,0 +1,434 @@
+#pragma warning disable 1591
+
+namespace VelviNex.Data.SFDCEnterprise {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class AssetRelationshipFeed : sObject {
+        
+        private string bodyField;
+        
+        private System.Nullable<int> commentCountField;
+        
+        private bool commentCountFieldSpecified;
+        
+        private sObject createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult feedAttachmentsField;
+        
+        private QueryResult feedCommentsField;
+        
+        private QueryResult feedLikesField;
+        
+        private QueryResult feedSignalsField;
+        
+        private QueryResult feedTrackedChangesField;
+        
+        private sObject insertedByField;
+        
+        private string insertedByIdField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private System.Nullable<bool> isRichTextField;
+        
+        private bool isRichTextFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private System.Nullable<int> likeCountField;
+        
+        private bool likeCountFieldSpecified;
+        
+        private string linkUrlField;
+        
+        private AssetRelationship parentField;
+        
+        private string parentIdField;
+        
+        private string relatedRecordIdField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private string titleField;
+        
+        private string typeField;
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string Body {
+            get {
+                return this.bodyField;
+            }
+            set {
+                this.bodyField = value;
+                this.RaisePropertyChanged("Body");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public System.Nullable<int> CommentCount {
+            get {
+                return this.commentCountField;
+            }
+            set {
+                this.commentCountField = value;
+                this.RaisePropertyChanged("CommentCount");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CommentCountSpecified {
+            get {
+                return this.commentCountFieldSpecified;
+            }
+            set {
+                this.commentCountFieldSpecified = value;
+                this.RaisePropertyChanged("CommentCountSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public sObject CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                this.RaisePropertyChanged("CreatedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                this.RaisePropertyChanged("CreatedById");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged("CreatedDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                this.RaisePropertyChanged("CreatedDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public QueryResult FeedAttachments {
+            get {
+                return this.feedAttachmentsField;
+            }
+            set {
+                this.feedAttachmentsField = value;
+                this.RaisePropertyChanged("FeedAttachments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        public QueryResult FeedComments {
+            get {
+                return this.feedCommentsField;
+            }
+            set {
+                this.feedCommentsField = value;
+                this.RaisePropertyChanged("FeedComments");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        public QueryResult FeedLikes {
+            get {
+                return this.feedLikesField;
+            }
+            set {
+                this.feedLikesField = value;
+                this.RaisePropertyChanged("FeedLikes");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        public QueryResult FeedSignals {
+            get {
+                return this.feedSignalsField;
+            }
+            set {
+                this.feedSignalsField = value;
+                this.RaisePropertyChanged("FeedSignals");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        public QueryResult FeedTrackedChanges {
+            get {
+                return this.feedTrackedChangesField;
+            }
+            set {
+                this.feedTrackedChangesField = value;
+                this.RaisePropertyChanged("FeedTrackedChanges");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
+        public sObject InsertedBy {
+            get {
+                return this.insertedByField;
+            }
+            set {
+                this.insertedByField = value;
+                this.RaisePropertyChanged("InsertedBy");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
+        public string InsertedById {
+            get {
+                return this.insertedByIdField;
+            }
+            set {
+                this.insertedByIdField = value;
+                this.RaisePropertyChanged("InsertedById");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged("IsDeleted");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged("IsDeletedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
+        public System.Nullable<bool> IsRichText {
+            get {
+                return this.isRichTextField;
+            }
+            set {
+                this.isRichTextField = value;
+                this.RaisePropertyChanged("IsRichText");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsRichTextSpecified {
+            get {
+                return this.isRichTextFieldSpecified;
+            }
+            set {
+                this.isRichTextFieldSpecified = value;
+                this.RaisePropertyChanged("IsRichTextSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+                this.RaisePropertyChanged("LastModifiedDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+                this.RaisePropertyChanged("LastModifiedDateSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
+        public System.Nullable<int> LikeCount {
+            get {
+                return this.likeCountField;
+            }
+            set {
+                this.likeCountField = value;
+                this.RaisePropertyChanged("LikeCount");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LikeCountSpecified {
+            get {
+                return this.likeCountFieldSpecified;
+            }
+            set {
+                this.likeCountFieldSpecified = value;
+                this.RaisePropertyChanged("LikeCountSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
+        public string LinkUrl {
+            get {
+                return this.linkUrlField;
+            }
+            set {
+                this.linkUrlField = value;
+                this.RaisePropertyChanged("LinkUrl");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
+        public AssetRelationship Parent {
+            get {
+                return this.parentField;
+            }
+            set {
+                this.parentField = value;
+                this.RaisePropertyChanged("Parent");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
+        public string ParentId {
+            get {
+                return this.parentIdField;
+            }
+            set {
+                this.parentIdField = value;
+                this.RaisePropertyChanged("ParentId");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
+        public string RelatedRecordId {
+            get {
+                return this.relatedRecordIdField;
+            }
+            set {
+                this.relatedRecordIdField = value;
+                this.RaisePropertyChanged("RelatedRecordId");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+                this.RaisePropertyChanged("SystemModstamp");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+                this.RaisePropertyChanged("SystemModstampSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
+        public string Title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
+                this.RaisePropertyChanged("Title");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
+        public string Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

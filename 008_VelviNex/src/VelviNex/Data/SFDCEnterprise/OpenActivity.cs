@@ -1,0 +1,716 @@
+namespace VelviNex.Data.SFDCEnterprise {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class OpenActivity : sObject {
+        
+        private Account accountField;
+        
+        private string accountIdField;
+        
+        private System.Nullable<System.DateTime> activityDateField;
+        
+        private bool activityDateFieldSpecified;
+        
+        private string activitySubtypeField;
+        
+        private string activityTypeField;
+        
+        private EmailMessage alternateDetailField;
+        
+        private string alternateDetailIdField;
+        
+        private string callDispositionField;
+        
+        private System.Nullable<int> callDurationInSecondsField;
+        
+        private bool callDurationInSecondsFieldSpecified;
+        
+        private string callObjectField;
+        
+        private string callTypeField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private string descriptionField;
+        
+        private System.Nullable<int> durationInMinutesField;
+        
+        private bool durationInMinutesFieldSpecified;
+        
+        private System.Nullable<System.DateTime> endDateTimeField;
+        
+        private bool endDateTimeFieldSpecified;
+        
+        private System.Nullable<bool> isAllDayEventField;
+        
+        private bool isAllDayEventFieldSpecified;
+        
+        private System.Nullable<bool> isClosedField;
+        
+        private bool isClosedFieldSpecified;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private System.Nullable<bool> isHighPriorityField;
+        
+        private bool isHighPriorityFieldSpecified;
+        
+        private System.Nullable<bool> isReminderSetField;
+        
+        private bool isReminderSetFieldSpecified;
+        
+        private System.Nullable<bool> isTaskField;
+        
+        private bool isTaskFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private string locationField;
+        
+        private sObject ownerField;
+        
+        private string ownerIdField;
+        
+        private string priorityField;
+        
+        private System.Nullable<System.DateTime> reminderDateTimeField;
+        
+        private bool reminderDateTimeFieldSpecified;
+        
+        private System.Nullable<System.DateTime> startDateTimeField;
+        
+        private bool startDateTimeFieldSpecified;
+        
+        private string statusField;
+        
+        private string subjectField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private sObject whatField;
+        
+        private string whatIdField;
+        
+        private sObject whoField;
+        
+        private string whoIdField;
+
+        public OpenActivity() {
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
+        public Account Account {
+            get {
+                return this.accountField;
+            }
+            set {
+                this.accountField = value;
+                RaisePropertyChanged("Account");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
+        public string AccountId {
+            get {
+                return this.accountIdField;
+            }
+            set {
+                this.accountIdField = value;
+                RaisePropertyChanged("AccountId");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2, DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> ActivityDate {
+            get {
+                return this.activityDateField;
+            }
+            set {
+                this.activityDateField = value;
+                RaisePropertyChanged("ActivityDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ActivityDateSpecified {
+            get {
+                return this.activityDateFieldSpecified;
+            }
+            set {
+                this.activityDateFieldSpecified = value;
+                RaisePropertyChanged("ActivityDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
+        public string ActivitySubtype {
+            get {
+                return this.activitySubtypeField;
+            }
+            set {
+                this.activitySubtypeField = value;
+                RaisePropertyChanged("ActivitySubtype");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
+        public string ActivityType {
+            get {
+                return this.activityTypeField;
+            }
+            set {
+                this.activityTypeField = value;
+                RaisePropertyChanged("ActivityType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
+        public EmailMessage AlternateDetail {
+            get {
+                return this.alternateDetailField;
+            }
+            set {
+                this.alternateDetailField = value;
+                RaisePropertyChanged("AlternateDetail");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
+        public string AlternateDetailId {
+            get {
+                return this.alternateDetailIdField;
+            }
+            set {
+                this.alternateDetailIdField = value;
+                RaisePropertyChanged("AlternateDetailId");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
+        public string CallDisposition {
+            get {
+                return this.callDispositionField;
+            }
+            set {
+                this.callDispositionField = value;
+                RaisePropertyChanged("CallDisposition");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
+        public System.Nullable<int> CallDurationInSeconds {
+            get {
+                return this.callDurationInSecondsField;
+            }
+            set {
+                this.callDurationInSecondsField = value;
+                RaisePropertyChanged("CallDurationInSeconds");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CallDurationInSecondsSpecified {
+            get {
+                return this.callDurationInSecondsFieldSpecified;
+            }
+            set {
+                this.callDurationInSecondsFieldSpecified = value;
+                RaisePropertyChanged("CallDurationInSecondsSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9, IsNullable=true)]
+        public string CallObject {
+            get {
+                return this.callObjectField;
+            }
+            set {
+                this.callObjectField = value;
+                RaisePropertyChanged("CallObject");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10, IsNullable=true)]
+        public string CallType {
+            get {
+                return this.callTypeField;
+            }
+            set {
+                this.callTypeField = value;
+                RaisePropertyChanged("CallType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11, IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                RaisePropertyChanged("CreatedBy");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12, IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                RaisePropertyChanged("CreatedById");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13, IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                RaisePropertyChanged("CreatedDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                RaisePropertyChanged("CreatedDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14, IsNullable=true)]
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                RaisePropertyChanged("Description");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15, IsNullable=true)]
+        public System.Nullable<int> DurationInMinutes {
+            get {
+                return this.durationInMinutesField;
+            }
+            set {
+                this.durationInMinutesField = value;
+                RaisePropertyChanged("DurationInMinutes");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DurationInMinutesSpecified {
+            get {
+                return this.durationInMinutesFieldSpecified;
+            }
+            set {
+                this.durationInMinutesFieldSpecified = value;
+                RaisePropertyChanged("DurationInMinutesSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16, IsNullable=true)]
+        public System.Nullable<System.DateTime> EndDateTime {
+            get {
+                return this.endDateTimeField;
+            }
+            set {
+                this.endDateTimeField = value;
+                RaisePropertyChanged("EndDateTime");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EndDateTimeSpecified {
+            get {
+                return this.endDateTimeFieldSpecified;
+            }
+            set {
+                this.endDateTimeFieldSpecified = value;
+                RaisePropertyChanged("EndDateTimeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17, IsNullable=true)]
+        public System.Nullable<bool> IsAllDayEvent {
+            get {
+                return this.isAllDayEventField;
+            }
+            set {
+                this.isAllDayEventField = value;
+                RaisePropertyChanged("IsAllDayEvent");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsAllDayEventSpecified {
+            get {
+                return this.isAllDayEventFieldSpecified;
+            }
+            set {
+                this.isAllDayEventFieldSpecified = value;
+                RaisePropertyChanged("IsAllDayEventSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18, IsNullable=true)]
+        public System.Nullable<bool> IsClosed {
+            get {
+                return this.isClosedField;
+            }
+            set {
+                this.isClosedField = value;
+                RaisePropertyChanged("IsClosed");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsClosedSpecified {
+            get {
+                return this.isClosedFieldSpecified;
+            }
+            set {
+                this.isClosedFieldSpecified = value;
+                RaisePropertyChanged("IsClosedSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19, IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                RaisePropertyChanged("IsDeleted");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                RaisePropertyChanged("IsDeletedSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20, IsNullable=true)]
+        public System.Nullable<bool> IsHighPriority {
+            get {
+                return this.isHighPriorityField;
+            }
+            set {
+                this.isHighPriorityField = value;
+                RaisePropertyChanged("IsHighPriority");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsHighPrioritySpecified {
+            get {
+                return this.isHighPriorityFieldSpecified;
+            }
+            set {
+                this.isHighPriorityFieldSpecified = value;
+                RaisePropertyChanged("IsHighPrioritySpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=21, IsNullable=true)]
+        public System.Nullable<bool> IsReminderSet {
+            get {
+                return this.isReminderSetField;
+            }
+            set {
+                this.isReminderSetField = value;
+                RaisePropertyChanged("IsReminderSet");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsReminderSetSpecified {
+            get {
+                return this.isReminderSetFieldSpecified;
+            }
+            set {
+                this.isReminderSetFieldSpecified = value;
+                RaisePropertyChanged("IsReminderSetSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=22, IsNullable=true)]
+        public System.Nullable<bool> IsTask {
+            get {
+                return this.isTaskField;
+            }
+            set {
+                this.isTaskField = value;
+                RaisePropertyChanged("IsTask");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsTaskSpecified {
+            get {
+                return this.isTaskFieldSpecified;
+            }
+            set {
+                this.isTaskFieldSpecified = value;
+                RaisePropertyChanged("IsTaskSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=23, IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+                RaisePropertyChanged("LastModifiedBy");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=24, IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+                RaisePropertyChanged("LastModifiedById");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=25, IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+                RaisePropertyChanged("LastModifiedDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+                RaisePropertyChanged("LastModifiedDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=26, IsNullable=true)]
+        public string Location {
+            get {
+                return this.locationField;
+            }
+            set {
+                this.locationField = value;
+                RaisePropertyChanged("Location");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=27, IsNullable=true)]
+        public sObject Owner {
+            get {
+                return this.ownerField;
+            }
+            set {
+                this.ownerField = value;
+                RaisePropertyChanged("Owner");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=28, IsNullable=true)]
+        public string OwnerId {
+            get {
+                return this.ownerIdField;
+            }
+            set {
+                this.ownerIdField = value;
+                RaisePropertyChanged("OwnerId");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=29, IsNullable=true)]
+        public string Priority {
+            get {
+                return this.priorityField;
+            }
+            set {
+                this.priorityField = value;
+                RaisePropertyChanged("Priority");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=30, IsNullable=true)]
+        public System.Nullable<System.DateTime> ReminderDateTime {
+            get {
+                return this.reminderDateTimeField;
+            }
+            set {
+                this.reminderDateTimeField = value;
+                RaisePropertyChanged("ReminderDateTime");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ReminderDateTimeSpecified {
+            get {
+                return this.reminderDateTimeFieldSpecified;
+            }
+            set {
+                this.reminderDateTimeFieldSpecified = value;
+                RaisePropertyChanged("ReminderDateTimeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=31, IsNullable=true)]
+        public System.Nullable<System.DateTime> StartDateTime {
+            get {
+                return this.startDateTimeField;
+            }
+            set {
+                this.startDateTimeField = value;
+                RaisePropertyChanged("StartDateTime");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StartDateTimeSpecified {
+            get {
+                return this.startDateTimeFieldSpecified;
+            }
+            set {
+                this.startDateTimeFieldSpecified = value;
+                RaisePropertyChanged("StartDateTimeSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=32, IsNullable=true)]
+        public string Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+                RaisePropertyChanged("Status");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=33, IsNullable=true)]
+        public string Subject {
+            get {
+                return this.subjectField;
+            }
+            set {
+                this.subjectField = value;
+                RaisePropertyChanged("Subject");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=34, IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+                RaisePropertyChanged("SystemModstamp");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+                RaisePropertyChanged("SystemModstampSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=35, IsNullable=true)]
+        public sObject What {
+            get {
+                return this.whatField;
+            }
+            set {
+                this.whatField = value;
+                RaisePropertyChanged("What");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=36, IsNullable=true)]
+        public string WhatId {
+            get {
+                return this.whatIdField;
+            }
+            set {
+                this.whatIdField = value;
+                RaisePropertyChanged("WhatId");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=37, IsNullable=true)]
+        public sObject Who {
+            get {
+                return this.whoField;
+            }
+            set {
+                this.whoField = value;
+                RaisePropertyChanged("Who");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=38, IsNullable=true)]
+        public string WhoId {
+            get {
+                return this.whoIdField;
+            }
+            set {
+                this.whoIdField = value;
+                RaisePropertyChanged("WhoId");
+            }
+        }
+    }
+}

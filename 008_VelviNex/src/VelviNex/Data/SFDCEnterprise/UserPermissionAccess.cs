@@ -1,0 +1,4631 @@
+namespace VelviNex.Data.SFDCEnterprise
+{
+    using System.Xml.Serialization;
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    public class UserPermissionAccess : sObject {
+        #region Fields
+
+        private System.Nullable<System.DateTime> lastCacheUpdateField;
+        private bool lastCacheUpdateFieldSpecified;
+        private System.Nullable<bool> permissionsAccessCMCField;
+        private bool permissionsAccessCMCFieldSpecified;
+        private System.Nullable<bool> permissionsActivateContractField;
+        private bool permissionsActivateContractFieldSpecified;
+        private System.Nullable<bool> permissionsActivateOrderField;
+        private bool permissionsActivateOrderFieldSpecified;
+        private System.Nullable<bool> permissionsAddDirectMessageMembersField;
+        private bool permissionsAddDirectMessageMembersFieldSpecified;
+        private System.Nullable<bool> permissionsAllowEmailICField;
+        private bool permissionsAllowEmailICFieldSpecified;
+        private System.Nullable<bool> permissionsAllowLightningLoginField;
+        private bool permissionsAllowLightningLoginFieldSpecified;
+        private System.Nullable<bool> permissionsAllowUniversalSearchField;
+        private bool permissionsAllowUniversalSearchFieldSpecified;
+        private System.Nullable<bool> permissionsAllowViewEditConvertedLeadsField;
+        private bool permissionsAllowViewEditConvertedLeadsFieldSpecified;
+        private System.Nullable<bool> permissionsAllowViewKnowledgeField;
+        private bool permissionsAllowViewKnowledgeFieldSpecified;
+        private System.Nullable<bool> permissionsApexRestServicesField;
+        private bool permissionsApexRestServicesFieldSpecified;
+        private System.Nullable<bool> permissionsApiEnabledField;
+        private bool permissionsApiEnabledFieldSpecified;
+        private System.Nullable<bool> permissionsAssignPermissionSetsField;
+        private bool permissionsAssignPermissionSetsFieldSpecified;
+        private System.Nullable<bool> permissionsAssignTopicsField;
+        private bool permissionsAssignTopicsFieldSpecified;
+        private System.Nullable<bool> permissionsAuthorApexField;
+        private bool permissionsAuthorApexFieldSpecified;
+        private System.Nullable<bool> permissionsBulkApiHardDeleteField;
+        private bool permissionsBulkApiHardDeleteFieldSpecified;
+        private System.Nullable<bool> permissionsBulkMacrosAllowedField;
+        private bool permissionsBulkMacrosAllowedFieldSpecified;
+        private System.Nullable<bool> permissionsCampaignInfluence2Field;
+        private bool permissionsCampaignInfluence2FieldSpecified;
+        private System.Nullable<bool> permissionsCanApproveFeedPostField;
+        private bool permissionsCanApproveFeedPostFieldSpecified;
+        private System.Nullable<bool> permissionsCanInsertFeedSystemFieldsField;
+        private bool permissionsCanInsertFeedSystemFieldsFieldSpecified;
+        private System.Nullable<bool> permissionsCanUseNewDashboardBuilderField;
+        private bool permissionsCanUseNewDashboardBuilderFieldSpecified;
+        private System.Nullable<bool> permissionsCanVerifyCommentField;
+        private bool permissionsCanVerifyCommentFieldSpecified;
+        private System.Nullable<bool> permissionsChangeDashboardColorsField;
+        private bool permissionsChangeDashboardColorsFieldSpecified;
+        private System.Nullable<bool> permissionsChatterComposeUiCodesnippetField;
+        private bool permissionsChatterComposeUiCodesnippetFieldSpecified;
+        private System.Nullable<bool> permissionsChatterEditOwnPostField;
+        private bool permissionsChatterEditOwnPostFieldSpecified;
+        private System.Nullable<bool> permissionsChatterEditOwnRecordPostField;
+        private bool permissionsChatterEditOwnRecordPostFieldSpecified;
+        private System.Nullable<bool> permissionsChatterFileLinkField;
+        private bool permissionsChatterFileLinkFieldSpecified;
+        private System.Nullable<bool> permissionsChatterInternalUserField;
+        private bool permissionsChatterInternalUserFieldSpecified;
+        private System.Nullable<bool> permissionsChatterInviteExternalUsersField;
+        private bool permissionsChatterInviteExternalUsersFieldSpecified;
+        private System.Nullable<bool> permissionsChatterOwnGroupsField;
+        private bool permissionsChatterOwnGroupsFieldSpecified;
+        private System.Nullable<bool> permissionsCloseConversationsField;
+        private bool permissionsCloseConversationsFieldSpecified;
+        private System.Nullable<bool> permissionsConfigCustomRecsField;
+        private bool permissionsConfigCustomRecsFieldSpecified;
+        private System.Nullable<bool> permissionsConnectOrgToEnvironmentHubField;
+        private bool permissionsConnectOrgToEnvironmentHubFieldSpecified;
+        private System.Nullable<bool> permissionsContentAdministratorField;
+        private bool permissionsContentAdministratorFieldSpecified;
+        private System.Nullable<bool> permissionsContentWorkspacesField;
+        private bool permissionsContentWorkspacesFieldSpecified;
+        private System.Nullable<bool> permissionsConvertLeadsField;
+        private bool permissionsConvertLeadsFieldSpecified;
+        private System.Nullable<bool> permissionsCreateCustomizeDashboardsField;
+        private bool permissionsCreateCustomizeDashboardsFieldSpecified;
+        private System.Nullable<bool> permissionsCreateCustomizeFiltersField;
+        private bool permissionsCreateCustomizeFiltersFieldSpecified;
+        private System.Nullable<bool> permissionsCreateCustomizeReportsField;
+        private bool permissionsCreateCustomizeReportsFieldSpecified;
+        private System.Nullable<bool> permissionsCreateDashboardFoldersField;
+        private bool permissionsCreateDashboardFoldersFieldSpecified;
+        private System.Nullable<bool> permissionsCreatePackagingField;
+        private bool permissionsCreatePackagingFieldSpecified;
+        private System.Nullable<bool> permissionsCreateReportFoldersField;
+        private bool permissionsCreateReportFoldersFieldSpecified;
+        private System.Nullable<bool> permissionsCreateReportInLightningField;
+        private bool permissionsCreateReportInLightningFieldSpecified;
+        private System.Nullable<bool> permissionsCreateTopicsField;
+        private bool permissionsCreateTopicsFieldSpecified;
+        private System.Nullable<bool> permissionsCreateWorkspacesField;
+        private bool permissionsCreateWorkspacesFieldSpecified;
+        private System.Nullable<bool> permissionsCustomMobileAppsAccessField;
+        private bool permissionsCustomMobileAppsAccessFieldSpecified;
+        private System.Nullable<bool> permissionsCustomSidebarOnAllPagesField;
+        private bool permissionsCustomSidebarOnAllPagesFieldSpecified;
+        private System.Nullable<bool> permissionsCustomizeApplicationField;
+        private bool permissionsCustomizeApplicationFieldSpecified;
+        private System.Nullable<bool> permissionsDataExportField;
+        private bool permissionsDataExportFieldSpecified;
+        private System.Nullable<bool> permissionsDelegatedPortalUserAdminField;
+        private bool permissionsDelegatedPortalUserAdminFieldSpecified;
+        private System.Nullable<bool> permissionsDelegatedTwoFactorField;
+        private bool permissionsDelegatedTwoFactorFieldSpecified;
+        private System.Nullable<bool> permissionsDeleteActivatedContractField;
+        private bool permissionsDeleteActivatedContractFieldSpecified;
+        private System.Nullable<bool> permissionsDeleteTopicsField;
+        private bool permissionsDeleteTopicsFieldSpecified;
+        private System.Nullable<bool> permissionsDistributeFromPersWkspField;
+        private bool permissionsDistributeFromPersWkspFieldSpecified;
+        private System.Nullable<bool> permissionsEditActivatedOrdersField;
+        private bool permissionsEditActivatedOrdersFieldSpecified;
+        private System.Nullable<bool> permissionsEditBrandTemplatesField;
+        private bool permissionsEditBrandTemplatesFieldSpecified;
+        private System.Nullable<bool> permissionsEditCaseCommentsField;
+        private bool permissionsEditCaseCommentsFieldSpecified;
+        private System.Nullable<bool> permissionsEditEventField;
+        private bool permissionsEditEventFieldSpecified;
+        private System.Nullable<bool> permissionsEditHtmlTemplatesField;
+        private bool permissionsEditHtmlTemplatesFieldSpecified;
+        private System.Nullable<bool> permissionsEditKnowledgeField;
+        private bool permissionsEditKnowledgeFieldSpecified;
+        private System.Nullable<bool> permissionsEditMyDashboardsField;
+        private bool permissionsEditMyDashboardsFieldSpecified;
+        private System.Nullable<bool> permissionsEditMyReportsField;
+        private bool permissionsEditMyReportsFieldSpecified;
+        private System.Nullable<bool> permissionsEditOppLineItemUnitPriceField;
+        private bool permissionsEditOppLineItemUnitPriceFieldSpecified;
+        private System.Nullable<bool> permissionsEditPublicDocumentsField;
+        private bool permissionsEditPublicDocumentsFieldSpecified;
+        private System.Nullable<bool> permissionsEditPublicFiltersField;
+        private bool permissionsEditPublicFiltersFieldSpecified;
+        private System.Nullable<bool> permissionsEditPublicTemplatesField;
+        private bool permissionsEditPublicTemplatesFieldSpecified;
+        private System.Nullable<bool> permissionsEditReadonlyFieldsField;
+        private bool permissionsEditReadonlyFieldsFieldSpecified;
+        private System.Nullable<bool> permissionsEditTaskField;
+        private bool permissionsEditTaskFieldSpecified;
+        private System.Nullable<bool> permissionsEditTopicsField;
+        private bool permissionsEditTopicsFieldSpecified;
+        private System.Nullable<bool> permissionsEmailAdministrationField;
+        private bool permissionsEmailAdministrationFieldSpecified;
+        private System.Nullable<bool> permissionsEmailMassField;
+        private bool permissionsEmailMassFieldSpecified;
+        private System.Nullable<bool> permissionsEmailSingleField;
+        private bool permissionsEmailSingleFieldSpecified;
+        private System.Nullable<bool> permissionsEmailTemplateManagementField;
+        private bool permissionsEmailTemplateManagementFieldSpecified;
+        private System.Nullable<bool> permissionsEnableCommunityAppLauncherField;
+        private bool permissionsEnableCommunityAppLauncherFieldSpecified;
+        private System.Nullable<bool> permissionsEnableNotificationsField;
+        private bool permissionsEnableNotificationsFieldSpecified;
+        private System.Nullable<bool> permissionsExportReportField;
+        private bool permissionsExportReportFieldSpecified;
+        private System.Nullable<bool> permissionsFeedPinningField;
+        private bool permissionsFeedPinningFieldSpecified;
+        private System.Nullable<bool> permissionsFlowUFLRequiredField;
+        private bool permissionsFlowUFLRequiredFieldSpecified;
+        private System.Nullable<bool> permissionsForceTwoFactorField;
+        private bool permissionsForceTwoFactorFieldSpecified;
+        private System.Nullable<bool> permissionsGovernNetworksField;
+        private bool permissionsGovernNetworksFieldSpecified;
+        private System.Nullable<bool> permissionsHideReadByListField;
+        private bool permissionsHideReadByListFieldSpecified;
+        private System.Nullable<bool> permissionsIdentityConnectField;
+        private bool permissionsIdentityConnectFieldSpecified;
+        private System.Nullable<bool> permissionsIdentityEnabledField;
+        private bool permissionsIdentityEnabledFieldSpecified;
+        private System.Nullable<bool> permissionsImportCustomObjectsField;
+        private bool permissionsImportCustomObjectsFieldSpecified;
+        private System.Nullable<bool> permissionsImportLeadsField;
+        private bool permissionsImportLeadsFieldSpecified;
+        private System.Nullable<bool> permissionsImportPersonalField;
+        private bool permissionsImportPersonalFieldSpecified;
+        private System.Nullable<bool> permissionsInstallPackagingField;
+        private bool permissionsInstallPackagingFieldSpecified;
+        private System.Nullable<bool> permissionsIotUserField;
+        private bool permissionsIotUserFieldSpecified;
+        private System.Nullable<bool> permissionsLightningConsoleAllowedForUserField;
+        private bool permissionsLightningConsoleAllowedForUserFieldSpecified;
+        private System.Nullable<bool> permissionsLightningExperienceUserField;
+        private bool permissionsLightningExperienceUserFieldSpecified;
+        private System.Nullable<bool> permissionsListEmailSendField;
+        private bool permissionsListEmailSendFieldSpecified;
+        private System.Nullable<bool> permissionsLtngPromoReserved01UserPermField;
+        private bool permissionsLtngPromoReserved01UserPermFieldSpecified;
+        private System.Nullable<bool> permissionsManageAnalyticSnapshotsField;
+        private bool permissionsManageAnalyticSnapshotsFieldSpecified;
+        private System.Nullable<bool> permissionsManageAuthProvidersField;
+        private bool permissionsManageAuthProvidersFieldSpecified;
+        private System.Nullable<bool> permissionsManageBusinessHourHolidaysField;
+        private bool permissionsManageBusinessHourHolidaysFieldSpecified;
+        private System.Nullable<bool> permissionsManageCallCentersField;
+        private bool permissionsManageCallCentersFieldSpecified;
+        private System.Nullable<bool> permissionsManageCasesField;
+        private bool permissionsManageCasesFieldSpecified;
+        private System.Nullable<bool> permissionsManageCategoriesField;
+        private bool permissionsManageCategoriesFieldSpecified;
+        private System.Nullable<bool> permissionsManageCertificatesField;
+        private bool permissionsManageCertificatesFieldSpecified;
+        private System.Nullable<bool> permissionsManageChatterMessagesField;
+        private bool permissionsManageChatterMessagesFieldSpecified;
+        private System.Nullable<bool> permissionsManageContentPermissionsField;
+        private bool permissionsManageContentPermissionsFieldSpecified;
+        private System.Nullable<bool> permissionsManageContentPropertiesField;
+        private bool permissionsManageContentPropertiesFieldSpecified;
+        private System.Nullable<bool> permissionsManageContentTypesField;
+        private bool permissionsManageContentTypesFieldSpecified;
+        private System.Nullable<bool> permissionsManageCssUsersField;
+        private bool permissionsManageCssUsersFieldSpecified;
+        private System.Nullable<bool> permissionsManageCustomPermissionsField;
+        private bool permissionsManageCustomPermissionsFieldSpecified;
+        private System.Nullable<bool> permissionsManageCustomReportTypesField;
+        private bool permissionsManageCustomReportTypesFieldSpecified;
+        private System.Nullable<bool> permissionsManageDashbdsInPubFoldersField;
+        private bool permissionsManageDashbdsInPubFoldersFieldSpecified;
+        private System.Nullable<bool> permissionsManageDataCategoriesField;
+        private bool permissionsManageDataCategoriesFieldSpecified;
+        private System.Nullable<bool> permissionsManageDataIntegrationsField;
+        private bool permissionsManageDataIntegrationsFieldSpecified;
+        private System.Nullable<bool> permissionsManageDynamicDashboardsField;
+        private bool permissionsManageDynamicDashboardsFieldSpecified;
+        private System.Nullable<bool> permissionsManageEmailClientConfigField;
+        private bool permissionsManageEmailClientConfigFieldSpecified;
+        private System.Nullable<bool> permissionsManageEncryptionKeysField;
+        private bool permissionsManageEncryptionKeysFieldSpecified;
+        private System.Nullable<bool> permissionsManageExchangeConfigField;
+        private bool permissionsManageExchangeConfigFieldSpecified;
+        private System.Nullable<bool> permissionsManageHealthCheckField;
+        private bool permissionsManageHealthCheckFieldSpecified;
+        private System.Nullable<bool> permissionsManageInteractionField;
+        private bool permissionsManageInteractionFieldSpecified;
+        private System.Nullable<bool> permissionsManageInternalUsersField;
+        private bool permissionsManageInternalUsersFieldSpecified;
+        private System.Nullable<bool> permissionsManageIpAddressesField;
+        private bool permissionsManageIpAddressesFieldSpecified;
+        private System.Nullable<bool> permissionsManageKnowledgeField;
+        private bool permissionsManageKnowledgeFieldSpecified;
+        private System.Nullable<bool> permissionsManageKnowledgeImportExportField;
+        private bool permissionsManageKnowledgeImportExportFieldSpecified;
+        private System.Nullable<bool> permissionsManageLeadsField;
+        private bool permissionsManageLeadsFieldSpecified;
+        private System.Nullable<bool> permissionsManageLoginAccessPoliciesField;
+        private bool permissionsManageLoginAccessPoliciesFieldSpecified;
+        private System.Nullable<bool> permissionsManageMobileField;
+        private bool permissionsManageMobileFieldSpecified;
+        private System.Nullable<bool> permissionsManageNetworksField;
+        private bool permissionsManageNetworksFieldSpecified;
+        private System.Nullable<bool> permissionsManagePasswordPoliciesField;
+        private bool permissionsManagePasswordPoliciesFieldSpecified;
+        private System.Nullable<bool> permissionsManageProfilesPermissionsetsField;
+        private bool permissionsManageProfilesPermissionsetsFieldSpecified;
+        private System.Nullable<bool> permissionsManagePvtRptsAndDashbdsField;
+        private bool permissionsManagePvtRptsAndDashbdsFieldSpecified;
+        private System.Nullable<bool> permissionsManageRemoteAccessField;
+        private bool permissionsManageRemoteAccessFieldSpecified;
+        private System.Nullable<bool> permissionsManageReportsInPubFoldersField;
+        private bool permissionsManageReportsInPubFoldersFieldSpecified;
+        private System.Nullable<bool> permissionsManageRolesField;
+        private bool permissionsManageRolesFieldSpecified;
+        private System.Nullable<bool> permissionsManageSearchPromotionRulesField;
+        private bool permissionsManageSearchPromotionRulesFieldSpecified;
+        private System.Nullable<bool> permissionsManageSessionPermissionSetsField;
+        private bool permissionsManageSessionPermissionSetsFieldSpecified;
+        private System.Nullable<bool> permissionsManageSharingField;
+        private bool permissionsManageSharingFieldSpecified;
+        private System.Nullable<bool> permissionsManageSolutionsField;
+        private bool permissionsManageSolutionsFieldSpecified;
+        private System.Nullable<bool> permissionsManageSurveysField;
+        private bool permissionsManageSurveysFieldSpecified;
+        private System.Nullable<bool> permissionsManageSynonymsField;
+        private bool permissionsManageSynonymsFieldSpecified;
+        private System.Nullable<bool> permissionsManageTwoFactorField;
+        private bool permissionsManageTwoFactorFieldSpecified;
+        private System.Nullable<bool> permissionsManageUnlistedGroupsField;
+        private bool permissionsManageUnlistedGroupsFieldSpecified;
+        private System.Nullable<bool> permissionsManageUsersField;
+        private bool permissionsManageUsersFieldSpecified;
+        private System.Nullable<bool> permissionsMassInlineEditField;
+        private bool permissionsMassInlineEditFieldSpecified;
+        private System.Nullable<bool> permissionsMergeTopicsField;
+        private bool permissionsMergeTopicsFieldSpecified;
+        private System.Nullable<bool> permissionsModerateChatterField;
+        private bool permissionsModerateChatterFieldSpecified;
+        private System.Nullable<bool> permissionsModerateNetworkUsersField;
+        private bool permissionsModerateNetworkUsersFieldSpecified;
+        private System.Nullable<bool> permissionsModifyAllDataField;
+        private bool permissionsModifyAllDataFieldSpecified;
+        private System.Nullable<bool> permissionsModifyMetadataField;
+        private bool permissionsModifyMetadataFieldSpecified;
+        private System.Nullable<bool> permissionsModifySecureAgentsField;
+        private bool permissionsModifySecureAgentsFieldSpecified;
+        private System.Nullable<bool> permissionsNewReportBuilderField;
+        private bool permissionsNewReportBuilderFieldSpecified;
+        private System.Nullable<bool> permissionsPackaging2Field;
+        private bool permissionsPackaging2FieldSpecified;
+        private System.Nullable<bool> permissionsPasswordNeverExpiresField;
+        private bool permissionsPasswordNeverExpiresFieldSpecified;
+        private System.Nullable<bool> permissionsPortalSuperUserField;
+        private bool permissionsPortalSuperUserFieldSpecified;
+        private System.Nullable<bool> permissionsPreventClassicExperienceField;
+        private bool permissionsPreventClassicExperienceFieldSpecified;
+        private System.Nullable<bool> permissionsPublishPackagingField;
+        private bool permissionsPublishPackagingFieldSpecified;
+        private System.Nullable<bool> permissionsRemoveDirectMessageMembersField;
+        private bool permissionsRemoveDirectMessageMembersFieldSpecified;
+        private System.Nullable<bool> permissionsResetPasswordsField;
+        private bool permissionsResetPasswordsFieldSpecified;
+        private System.Nullable<bool> permissionsRunFlowField;
+        private bool permissionsRunFlowFieldSpecified;
+        private System.Nullable<bool> permissionsRunReportsField;
+        private bool permissionsRunReportsFieldSpecified;
+        private System.Nullable<bool> permissionsSalesConsoleField;
+        private bool permissionsSalesConsoleFieldSpecified;
+        private System.Nullable<bool> permissionsScheduleReportsField;
+        private bool permissionsScheduleReportsFieldSpecified;
+        private System.Nullable<bool> permissionsSelectFilesFromSalesforceField;
+        private bool permissionsSelectFilesFromSalesforceFieldSpecified;
+        private System.Nullable<bool> permissionsSendAnnouncementEmailsField;
+        private bool permissionsSendAnnouncementEmailsFieldSpecified;
+        private System.Nullable<bool> permissionsSendSitRequestsField;
+        private bool permissionsSendSitRequestsFieldSpecified;
+        private System.Nullable<bool> permissionsShareInternalArticlesField;
+        private bool permissionsShareInternalArticlesFieldSpecified;
+        private System.Nullable<bool> permissionsShowCompanyNameAsUserBadgeField;
+        private bool permissionsShowCompanyNameAsUserBadgeFieldSpecified;
+        private System.Nullable<bool> permissionsSolutionImportField;
+        private bool permissionsSolutionImportFieldSpecified;
+        private System.Nullable<bool> permissionsSubmitMacrosAllowedField;
+        private bool permissionsSubmitMacrosAllowedFieldSpecified;
+        private System.Nullable<bool> permissionsSubscribeDashboardToOtherUsersField;
+        private bool permissionsSubscribeDashboardToOtherUsersFieldSpecified;
+        private System.Nullable<bool> permissionsSubscribeReportToOtherUsersField;
+        private bool permissionsSubscribeReportToOtherUsersFieldSpecified;
+        private System.Nullable<bool> permissionsSubscribeReportsRunAsUserField;
+        private bool permissionsSubscribeReportsRunAsUserFieldSpecified;
+        private System.Nullable<bool> permissionsSubscribeToLightningDashboardsField;
+        private bool permissionsSubscribeToLightningDashboardsFieldSpecified;
+        private System.Nullable<bool> permissionsSubscribeToLightningReportsField;
+        private bool permissionsSubscribeToLightningReportsFieldSpecified;
+        private System.Nullable<bool> permissionsTransferAnyCaseField;
+        private bool permissionsTransferAnyCaseFieldSpecified;
+        private System.Nullable<bool> permissionsTransferAnyEntityField;
+        private bool permissionsTransferAnyEntityFieldSpecified;
+        private System.Nullable<bool> permissionsTransferAnyLeadField;
+        private bool permissionsTransferAnyLeadFieldSpecified;
+        private System.Nullable<bool> permissionsTwoFactorApiField;
+        private bool permissionsTwoFactorApiFieldSpecified;
+        private System.Nullable<bool> permissionsUseTeamReassignWizardsField;
+        private bool permissionsUseTeamReassignWizardsFieldSpecified;
+        private System.Nullable<bool> permissionsUseWebLinkField;
+        private bool permissionsUseWebLinkFieldSpecified;
+        private System.Nullable<bool> permissionsViewAllActivitiesField;
+        private bool permissionsViewAllActivitiesFieldSpecified;
+        private System.Nullable<bool> permissionsViewAllDataField;
+        private bool permissionsViewAllDataFieldSpecified;
+        private System.Nullable<bool> permissionsViewAllUsersField;
+        private bool permissionsViewAllUsersFieldSpecified;
+        private System.Nullable<bool> permissionsViewContentField;
+        private bool permissionsViewContentFieldSpecified;
+        private System.Nullable<bool> permissionsViewDataAssessmentField;
+        private bool permissionsViewDataAssessmentFieldSpecified;
+        private System.Nullable<bool> permissionsViewDataCategoriesField;
+        private bool permissionsViewDataCategoriesFieldSpecified;
+        private System.Nullable<bool> permissionsViewEncryptedDataField;
+        private bool permissionsViewEncryptedDataFieldSpecified;
+        private System.Nullable<bool> permissionsViewEventLogFilesField;
+        private bool permissionsViewEventLogFilesFieldSpecified;
+        private System.Nullable<bool> permissionsViewHealthCheckField;
+        private bool permissionsViewHealthCheckFieldSpecified;
+        private System.Nullable<bool> permissionsViewHelpLinkField;
+        private bool permissionsViewHelpLinkFieldSpecified;
+        private System.Nullable<bool> permissionsViewMyTeamsDashboardsField;
+        private bool permissionsViewMyTeamsDashboardsFieldSpecified;
+        private System.Nullable<bool> permissionsViewPublicDashboardsField;
+        private bool permissionsViewPublicDashboardsFieldSpecified;
+        private System.Nullable<bool> permissionsViewPublicReportsField;
+        private bool permissionsViewPublicReportsFieldSpecified;
+        private System.Nullable<bool> permissionsViewRolesField;
+        private bool permissionsViewRolesFieldSpecified;
+        private System.Nullable<bool> permissionsViewSetupField;
+        private bool permissionsViewSetupFieldSpecified;
+        private System.Nullable<bool> permissionsWorkCalibrationUserField;
+        private bool permissionsWorkCalibrationUserFieldSpecified;
+        private System.Nullable<bool> permissionsWorkDotComUserPermField;
+        private bool permissionsWorkDotComUserPermFieldSpecified;
+        #endregion
+
+        #region Constructors
+
+        public UserPermissionAccess() {
+        }
+        #endregion
+
+        #region Properties
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
+        public System.Nullable<System.DateTime> LastCacheUpdate {
+            get {
+                return this.lastCacheUpdateField;
+            }
+            set {
+                this.lastCacheUpdateField = value;
+                this.RaisePropertyChanged("LastCacheUpdate");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastCacheUpdateSpecified {
+            get {
+                return this.lastCacheUpdateFieldSpecified;
+            }
+            set {
+                this.lastCacheUpdateFieldSpecified = value;
+                this.RaisePropertyChanged("LastCacheUpdateSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAccessCMC {
+            get {
+                return this.permissionsAccessCMCField;
+            }
+            set {
+                this.permissionsAccessCMCField = value;
+                this.RaisePropertyChanged("PermissionsAccessCMC");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAccessCMCSpecified {
+            get {
+                return this.permissionsAccessCMCFieldSpecified;
+            }
+            set {
+                this.permissionsAccessCMCFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAccessCMCSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
+        public System.Nullable<bool> PermissionsActivateContract {
+            get {
+                return this.permissionsActivateContractField;
+            }
+            set {
+                this.permissionsActivateContractField = value;
+                this.RaisePropertyChanged("PermissionsActivateContract");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsActivateContractSpecified {
+            get {
+                return this.permissionsActivateContractFieldSpecified;
+            }
+            set {
+                this.permissionsActivateContractFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsActivateContractSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
+        public System.Nullable<bool> PermissionsActivateOrder {
+            get {
+                return this.permissionsActivateOrderField;
+            }
+            set {
+                this.permissionsActivateOrderField = value;
+                this.RaisePropertyChanged("PermissionsActivateOrder");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsActivateOrderSpecified {
+            get {
+                return this.permissionsActivateOrderFieldSpecified;
+            }
+            set {
+                this.permissionsActivateOrderFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsActivateOrderSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAddDirectMessageMembers {
+            get {
+                return this.permissionsAddDirectMessageMembersField;
+            }
+            set {
+                this.permissionsAddDirectMessageMembersField = value;
+                this.RaisePropertyChanged("PermissionsAddDirectMessageMembers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAddDirectMessageMembersSpecified {
+            get {
+                return this.permissionsAddDirectMessageMembersFieldSpecified;
+            }
+            set {
+                this.permissionsAddDirectMessageMembersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAddDirectMessageMembersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAllowEmailIC {
+            get {
+                return this.permissionsAllowEmailICField;
+            }
+            set {
+                this.permissionsAllowEmailICField = value;
+                this.RaisePropertyChanged("PermissionsAllowEmailIC");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAllowEmailICSpecified {
+            get {
+                return this.permissionsAllowEmailICFieldSpecified;
+            }
+            set {
+                this.permissionsAllowEmailICFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAllowEmailICSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAllowLightningLogin {
+            get {
+                return this.permissionsAllowLightningLoginField;
+            }
+            set {
+                this.permissionsAllowLightningLoginField = value;
+                this.RaisePropertyChanged("PermissionsAllowLightningLogin");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAllowLightningLoginSpecified {
+            get {
+                return this.permissionsAllowLightningLoginFieldSpecified;
+            }
+            set {
+                this.permissionsAllowLightningLoginFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAllowLightningLoginSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAllowUniversalSearch {
+            get {
+                return this.permissionsAllowUniversalSearchField;
+            }
+            set {
+                this.permissionsAllowUniversalSearchField = value;
+                this.RaisePropertyChanged("PermissionsAllowUniversalSearch");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAllowUniversalSearchSpecified {
+            get {
+                return this.permissionsAllowUniversalSearchFieldSpecified;
+            }
+            set {
+                this.permissionsAllowUniversalSearchFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAllowUniversalSearchSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAllowViewEditConvertedLeads {
+            get {
+                return this.permissionsAllowViewEditConvertedLeadsField;
+            }
+            set {
+                this.permissionsAllowViewEditConvertedLeadsField = value;
+                this.RaisePropertyChanged("PermissionsAllowViewEditConvertedLeads");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAllowViewEditConvertedLeadsSpecified {
+            get {
+                return this.permissionsAllowViewEditConvertedLeadsFieldSpecified;
+            }
+            set {
+                this.permissionsAllowViewEditConvertedLeadsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAllowViewEditConvertedLeadsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=9, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAllowViewKnowledge {
+            get {
+                return this.permissionsAllowViewKnowledgeField;
+            }
+            set {
+                this.permissionsAllowViewKnowledgeField = value;
+                this.RaisePropertyChanged("PermissionsAllowViewKnowledge");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAllowViewKnowledgeSpecified {
+            get {
+                return this.permissionsAllowViewKnowledgeFieldSpecified;
+            }
+            set {
+                this.permissionsAllowViewKnowledgeFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAllowViewKnowledgeSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=10, IsNullable=true)]
+        public System.Nullable<bool> PermissionsApexRestServices {
+            get {
+                return this.permissionsApexRestServicesField;
+            }
+            set {
+                this.permissionsApexRestServicesField = value;
+                this.RaisePropertyChanged("PermissionsApexRestServices");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsApexRestServicesSpecified {
+            get {
+                return this.permissionsApexRestServicesFieldSpecified;
+            }
+            set {
+                this.permissionsApexRestServicesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsApexRestServicesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=11, IsNullable=true)]
+        public System.Nullable<bool> PermissionsApiEnabled {
+            get {
+                return this.permissionsApiEnabledField;
+            }
+            set {
+                this.permissionsApiEnabledField = value;
+                this.RaisePropertyChanged("PermissionsApiEnabled");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsApiEnabledSpecified {
+            get {
+                return this.permissionsApiEnabledFieldSpecified;
+            }
+            set {
+                this.permissionsApiEnabledFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsApiEnabledSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=12, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAssignPermissionSets {
+            get {
+                return this.permissionsAssignPermissionSetsField;
+            }
+            set {
+                this.permissionsAssignPermissionSetsField = value;
+                this.RaisePropertyChanged("PermissionsAssignPermissionSets");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAssignPermissionSetsSpecified {
+            get {
+                return this.permissionsAssignPermissionSetsFieldSpecified;
+            }
+            set {
+                this.permissionsAssignPermissionSetsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAssignPermissionSetsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=13, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAssignTopics {
+            get {
+                return this.permissionsAssignTopicsField;
+            }
+            set {
+                this.permissionsAssignTopicsField = value;
+                this.RaisePropertyChanged("PermissionsAssignTopics");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAssignTopicsSpecified {
+            get {
+                return this.permissionsAssignTopicsFieldSpecified;
+            }
+            set {
+                this.permissionsAssignTopicsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAssignTopicsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=14, IsNullable=true)]
+        public System.Nullable<bool> PermissionsAuthorApex {
+            get {
+                return this.permissionsAuthorApexField;
+            }
+            set {
+                this.permissionsAuthorApexField = value;
+                this.RaisePropertyChanged("PermissionsAuthorApex");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsAuthorApexSpecified {
+            get {
+                return this.permissionsAuthorApexFieldSpecified;
+            }
+            set {
+                this.permissionsAuthorApexFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsAuthorApexSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=15, IsNullable=true)]
+        public System.Nullable<bool> PermissionsBulkApiHardDelete {
+            get {
+                return this.permissionsBulkApiHardDeleteField;
+            }
+            set {
+                this.permissionsBulkApiHardDeleteField = value;
+                this.RaisePropertyChanged("PermissionsBulkApiHardDelete");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsBulkApiHardDeleteSpecified {
+            get {
+                return this.permissionsBulkApiHardDeleteFieldSpecified;
+            }
+            set {
+                this.permissionsBulkApiHardDeleteFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsBulkApiHardDeleteSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=16, IsNullable=true)]
+        public System.Nullable<bool> PermissionsBulkMacrosAllowed {
+            get {
+                return this.permissionsBulkMacrosAllowedField;
+            }
+            set {
+                this.permissionsBulkMacrosAllowedField = value;
+                this.RaisePropertyChanged("PermissionsBulkMacrosAllowed");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsBulkMacrosAllowedSpecified {
+            get {
+                return this.permissionsBulkMacrosAllowedFieldSpecified;
+            }
+            set {
+                this.permissionsBulkMacrosAllowedFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsBulkMacrosAllowedSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=17, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCampaignInfluence2 {
+            get {
+                return this.permissionsCampaignInfluence2Field;
+            }
+            set {
+                this.permissionsCampaignInfluence2Field = value;
+                this.RaisePropertyChanged("PermissionsCampaignInfluence2");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCampaignInfluence2Specified {
+            get {
+                return this.permissionsCampaignInfluence2FieldSpecified;
+            }
+            set {
+                this.permissionsCampaignInfluence2FieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCampaignInfluence2Specified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=18, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCanApproveFeedPost {
+            get {
+                return this.permissionsCanApproveFeedPostField;
+            }
+            set {
+                this.permissionsCanApproveFeedPostField = value;
+                this.RaisePropertyChanged("PermissionsCanApproveFeedPost");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCanApproveFeedPostSpecified {
+            get {
+                return this.permissionsCanApproveFeedPostFieldSpecified;
+            }
+            set {
+                this.permissionsCanApproveFeedPostFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCanApproveFeedPostSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=19, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCanInsertFeedSystemFields {
+            get {
+                return this.permissionsCanInsertFeedSystemFieldsField;
+            }
+            set {
+                this.permissionsCanInsertFeedSystemFieldsField = value;
+                this.RaisePropertyChanged("PermissionsCanInsertFeedSystemFields");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCanInsertFeedSystemFieldsSpecified {
+            get {
+                return this.permissionsCanInsertFeedSystemFieldsFieldSpecified;
+            }
+            set {
+                this.permissionsCanInsertFeedSystemFieldsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCanInsertFeedSystemFieldsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=20, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCanUseNewDashboardBuilder {
+            get {
+                return this.permissionsCanUseNewDashboardBuilderField;
+            }
+            set {
+                this.permissionsCanUseNewDashboardBuilderField = value;
+                this.RaisePropertyChanged("PermissionsCanUseNewDashboardBuilder");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCanUseNewDashboardBuilderSpecified {
+            get {
+                return this.permissionsCanUseNewDashboardBuilderFieldSpecified;
+            }
+            set {
+                this.permissionsCanUseNewDashboardBuilderFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCanUseNewDashboardBuilderSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=21, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCanVerifyComment {
+            get {
+                return this.permissionsCanVerifyCommentField;
+            }
+            set {
+                this.permissionsCanVerifyCommentField = value;
+                this.RaisePropertyChanged("PermissionsCanVerifyComment");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCanVerifyCommentSpecified {
+            get {
+                return this.permissionsCanVerifyCommentFieldSpecified;
+            }
+            set {
+                this.permissionsCanVerifyCommentFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCanVerifyCommentSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=22, IsNullable=true)]
+        public System.Nullable<bool> PermissionsChangeDashboardColors {
+            get {
+                return this.permissionsChangeDashboardColorsField;
+            }
+            set {
+                this.permissionsChangeDashboardColorsField = value;
+                this.RaisePropertyChanged("PermissionsChangeDashboardColors");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsChangeDashboardColorsSpecified {
+            get {
+                return this.permissionsChangeDashboardColorsFieldSpecified;
+            }
+            set {
+                this.permissionsChangeDashboardColorsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsChangeDashboardColorsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=23, IsNullable=true)]
+        public System.Nullable<bool> PermissionsChatterComposeUiCodesnippet {
+            get {
+                return this.permissionsChatterComposeUiCodesnippetField;
+            }
+            set {
+                this.permissionsChatterComposeUiCodesnippetField = value;
+                this.RaisePropertyChanged("PermissionsChatterComposeUiCodesnippet");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsChatterComposeUiCodesnippetSpecified {
+            get {
+                return this.permissionsChatterComposeUiCodesnippetFieldSpecified;
+            }
+            set {
+                this.permissionsChatterComposeUiCodesnippetFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsChatterComposeUiCodesnippetSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=24, IsNullable=true)]
+        public System.Nullable<bool> PermissionsChatterEditOwnPost {
+            get {
+                return this.permissionsChatterEditOwnPostField;
+            }
+            set {
+                this.permissionsChatterEditOwnPostField = value;
+                this.RaisePropertyChanged("PermissionsChatterEditOwnPost");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsChatterEditOwnPostSpecified {
+            get {
+                return this.permissionsChatterEditOwnPostFieldSpecified;
+            }
+            set {
+                this.permissionsChatterEditOwnPostFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsChatterEditOwnPostSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=25, IsNullable=true)]
+        public System.Nullable<bool> PermissionsChatterEditOwnRecordPost {
+            get {
+                return this.permissionsChatterEditOwnRecordPostField;
+            }
+            set {
+                this.permissionsChatterEditOwnRecordPostField = value;
+                this.RaisePropertyChanged("PermissionsChatterEditOwnRecordPost");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsChatterEditOwnRecordPostSpecified {
+            get {
+                return this.permissionsChatterEditOwnRecordPostFieldSpecified;
+            }
+            set {
+                this.permissionsChatterEditOwnRecordPostFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsChatterEditOwnRecordPostSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=26, IsNullable=true)]
+        public System.Nullable<bool> PermissionsChatterFileLink {
+            get {
+                return this.permissionsChatterFileLinkField;
+            }
+            set {
+                this.permissionsChatterFileLinkField = value;
+                this.RaisePropertyChanged("PermissionsChatterFileLink");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsChatterFileLinkSpecified {
+            get {
+                return this.permissionsChatterFileLinkFieldSpecified;
+            }
+            set {
+                this.permissionsChatterFileLinkFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsChatterFileLinkSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=27, IsNullable=true)]
+        public System.Nullable<bool> PermissionsChatterInternalUser {
+            get {
+                return this.permissionsChatterInternalUserField;
+            }
+            set {
+                this.permissionsChatterInternalUserField = value;
+                this.RaisePropertyChanged("PermissionsChatterInternalUser");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsChatterInternalUserSpecified {
+            get {
+                return this.permissionsChatterInternalUserFieldSpecified;
+            }
+            set {
+                this.permissionsChatterInternalUserFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsChatterInternalUserSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=28, IsNullable=true)]
+        public System.Nullable<bool> PermissionsChatterInviteExternalUsers {
+            get {
+                return this.permissionsChatterInviteExternalUsersField;
+            }
+            set {
+                this.permissionsChatterInviteExternalUsersField = value;
+                this.RaisePropertyChanged("PermissionsChatterInviteExternalUsers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsChatterInviteExternalUsersSpecified {
+            get {
+                return this.permissionsChatterInviteExternalUsersFieldSpecified;
+            }
+            set {
+                this.permissionsChatterInviteExternalUsersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsChatterInviteExternalUsersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=29, IsNullable=true)]
+        public System.Nullable<bool> PermissionsChatterOwnGroups {
+            get {
+                return this.permissionsChatterOwnGroupsField;
+            }
+            set {
+                this.permissionsChatterOwnGroupsField = value;
+                this.RaisePropertyChanged("PermissionsChatterOwnGroups");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsChatterOwnGroupsSpecified {
+            get {
+                return this.permissionsChatterOwnGroupsFieldSpecified;
+            }
+            set {
+                this.permissionsChatterOwnGroupsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsChatterOwnGroupsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=30, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCloseConversations {
+            get {
+                return this.permissionsCloseConversationsField;
+            }
+            set {
+                this.permissionsCloseConversationsField = value;
+                this.RaisePropertyChanged("PermissionsCloseConversations");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCloseConversationsSpecified {
+            get {
+                return this.permissionsCloseConversationsFieldSpecified;
+            }
+            set {
+                this.permissionsCloseConversationsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCloseConversationsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=31, IsNullable=true)]
+        public System.Nullable<bool> PermissionsConfigCustomRecs {
+            get {
+                return this.permissionsConfigCustomRecsField;
+            }
+            set {
+                this.permissionsConfigCustomRecsField = value;
+                this.RaisePropertyChanged("PermissionsConfigCustomRecs");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsConfigCustomRecsSpecified {
+            get {
+                return this.permissionsConfigCustomRecsFieldSpecified;
+            }
+            set {
+                this.permissionsConfigCustomRecsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsConfigCustomRecsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=32, IsNullable=true)]
+        public System.Nullable<bool> PermissionsConnectOrgToEnvironmentHub {
+            get {
+                return this.permissionsConnectOrgToEnvironmentHubField;
+            }
+            set {
+                this.permissionsConnectOrgToEnvironmentHubField = value;
+                this.RaisePropertyChanged("PermissionsConnectOrgToEnvironmentHub");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsConnectOrgToEnvironmentHubSpecified {
+            get {
+                return this.permissionsConnectOrgToEnvironmentHubFieldSpecified;
+            }
+            set {
+                this.permissionsConnectOrgToEnvironmentHubFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsConnectOrgToEnvironmentHubSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=33, IsNullable=true)]
+        public System.Nullable<bool> PermissionsContentAdministrator {
+            get {
+                return this.permissionsContentAdministratorField;
+            }
+            set {
+                this.permissionsContentAdministratorField = value;
+                this.RaisePropertyChanged("PermissionsContentAdministrator");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsContentAdministratorSpecified {
+            get {
+                return this.permissionsContentAdministratorFieldSpecified;
+            }
+            set {
+                this.permissionsContentAdministratorFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsContentAdministratorSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=34, IsNullable=true)]
+        public System.Nullable<bool> PermissionsContentWorkspaces {
+            get {
+                return this.permissionsContentWorkspacesField;
+            }
+            set {
+                this.permissionsContentWorkspacesField = value;
+                this.RaisePropertyChanged("PermissionsContentWorkspaces");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsContentWorkspacesSpecified {
+            get {
+                return this.permissionsContentWorkspacesFieldSpecified;
+            }
+            set {
+                this.permissionsContentWorkspacesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsContentWorkspacesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=35, IsNullable=true)]
+        public System.Nullable<bool> PermissionsConvertLeads {
+            get {
+                return this.permissionsConvertLeadsField;
+            }
+            set {
+                this.permissionsConvertLeadsField = value;
+                this.RaisePropertyChanged("PermissionsConvertLeads");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsConvertLeadsSpecified {
+            get {
+                return this.permissionsConvertLeadsFieldSpecified;
+            }
+            set {
+                this.permissionsConvertLeadsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsConvertLeadsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=36, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCreateCustomizeDashboards {
+            get {
+                return this.permissionsCreateCustomizeDashboardsField;
+            }
+            set {
+                this.permissionsCreateCustomizeDashboardsField = value;
+                this.RaisePropertyChanged("PermissionsCreateCustomizeDashboards");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCreateCustomizeDashboardsSpecified {
+            get {
+                return this.permissionsCreateCustomizeDashboardsFieldSpecified;
+            }
+            set {
+                this.permissionsCreateCustomizeDashboardsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCreateCustomizeDashboardsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=37, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCreateCustomizeFilters {
+            get {
+                return this.permissionsCreateCustomizeFiltersField;
+            }
+            set {
+                this.permissionsCreateCustomizeFiltersField = value;
+                this.RaisePropertyChanged("PermissionsCreateCustomizeFilters");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCreateCustomizeFiltersSpecified {
+            get {
+                return this.permissionsCreateCustomizeFiltersFieldSpecified;
+            }
+            set {
+                this.permissionsCreateCustomizeFiltersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCreateCustomizeFiltersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=38, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCreateCustomizeReports {
+            get {
+                return this.permissionsCreateCustomizeReportsField;
+            }
+            set {
+                this.permissionsCreateCustomizeReportsField = value;
+                this.RaisePropertyChanged("PermissionsCreateCustomizeReports");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCreateCustomizeReportsSpecified {
+            get {
+                return this.permissionsCreateCustomizeReportsFieldSpecified;
+            }
+            set {
+                this.permissionsCreateCustomizeReportsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCreateCustomizeReportsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=39, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCreateDashboardFolders {
+            get {
+                return this.permissionsCreateDashboardFoldersField;
+            }
+            set {
+                this.permissionsCreateDashboardFoldersField = value;
+                this.RaisePropertyChanged("PermissionsCreateDashboardFolders");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCreateDashboardFoldersSpecified {
+            get {
+                return this.permissionsCreateDashboardFoldersFieldSpecified;
+            }
+            set {
+                this.permissionsCreateDashboardFoldersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCreateDashboardFoldersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=40, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCreatePackaging {
+            get {
+                return this.permissionsCreatePackagingField;
+            }
+            set {
+                this.permissionsCreatePackagingField = value;
+                this.RaisePropertyChanged("PermissionsCreatePackaging");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCreatePackagingSpecified {
+            get {
+                return this.permissionsCreatePackagingFieldSpecified;
+            }
+            set {
+                this.permissionsCreatePackagingFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCreatePackagingSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=41, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCreateReportFolders {
+            get {
+                return this.permissionsCreateReportFoldersField;
+            }
+            set {
+                this.permissionsCreateReportFoldersField = value;
+                this.RaisePropertyChanged("PermissionsCreateReportFolders");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCreateReportFoldersSpecified {
+            get {
+                return this.permissionsCreateReportFoldersFieldSpecified;
+            }
+            set {
+                this.permissionsCreateReportFoldersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCreateReportFoldersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=42, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCreateReportInLightning {
+            get {
+                return this.permissionsCreateReportInLightningField;
+            }
+            set {
+                this.permissionsCreateReportInLightningField = value;
+                this.RaisePropertyChanged("PermissionsCreateReportInLightning");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCreateReportInLightningSpecified {
+            get {
+                return this.permissionsCreateReportInLightningFieldSpecified;
+            }
+            set {
+                this.permissionsCreateReportInLightningFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCreateReportInLightningSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=43, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCreateTopics {
+            get {
+                return this.permissionsCreateTopicsField;
+            }
+            set {
+                this.permissionsCreateTopicsField = value;
+                this.RaisePropertyChanged("PermissionsCreateTopics");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCreateTopicsSpecified {
+            get {
+                return this.permissionsCreateTopicsFieldSpecified;
+            }
+            set {
+                this.permissionsCreateTopicsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCreateTopicsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=44, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCreateWorkspaces {
+            get {
+                return this.permissionsCreateWorkspacesField;
+            }
+            set {
+                this.permissionsCreateWorkspacesField = value;
+                this.RaisePropertyChanged("PermissionsCreateWorkspaces");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCreateWorkspacesSpecified {
+            get {
+                return this.permissionsCreateWorkspacesFieldSpecified;
+            }
+            set {
+                this.permissionsCreateWorkspacesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCreateWorkspacesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=45, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCustomMobileAppsAccess {
+            get {
+                return this.permissionsCustomMobileAppsAccessField;
+            }
+            set {
+                this.permissionsCustomMobileAppsAccessField = value;
+                this.RaisePropertyChanged("PermissionsCustomMobileAppsAccess");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCustomMobileAppsAccessSpecified {
+            get {
+                return this.permissionsCustomMobileAppsAccessFieldSpecified;
+            }
+            set {
+                this.permissionsCustomMobileAppsAccessFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCustomMobileAppsAccessSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=46, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCustomSidebarOnAllPages {
+            get {
+                return this.permissionsCustomSidebarOnAllPagesField;
+            }
+            set {
+                this.permissionsCustomSidebarOnAllPagesField = value;
+                this.RaisePropertyChanged("PermissionsCustomSidebarOnAllPages");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCustomSidebarOnAllPagesSpecified {
+            get {
+                return this.permissionsCustomSidebarOnAllPagesFieldSpecified;
+            }
+            set {
+                this.permissionsCustomSidebarOnAllPagesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCustomSidebarOnAllPagesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=47, IsNullable=true)]
+        public System.Nullable<bool> PermissionsCustomizeApplication {
+            get {
+                return this.permissionsCustomizeApplicationField;
+            }
+            set {
+                this.permissionsCustomizeApplicationField = value;
+                this.RaisePropertyChanged("PermissionsCustomizeApplication");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsCustomizeApplicationSpecified {
+            get {
+                return this.permissionsCustomizeApplicationFieldSpecified;
+            }
+            set {
+                this.permissionsCustomizeApplicationFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsCustomizeApplicationSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=48, IsNullable=true)]
+        public System.Nullable<bool> PermissionsDataExport {
+            get {
+                return this.permissionsDataExportField;
+            }
+            set {
+                this.permissionsDataExportField = value;
+                this.RaisePropertyChanged("PermissionsDataExport");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsDataExportSpecified {
+            get {
+                return this.permissionsDataExportFieldSpecified;
+            }
+            set {
+                this.permissionsDataExportFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsDataExportSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=49, IsNullable=true)]
+        public System.Nullable<bool> PermissionsDelegatedPortalUserAdmin {
+            get {
+                return this.permissionsDelegatedPortalUserAdminField;
+            }
+            set {
+                this.permissionsDelegatedPortalUserAdminField = value;
+                this.RaisePropertyChanged("PermissionsDelegatedPortalUserAdmin");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsDelegatedPortalUserAdminSpecified {
+            get {
+                return this.permissionsDelegatedPortalUserAdminFieldSpecified;
+            }
+            set {
+                this.permissionsDelegatedPortalUserAdminFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsDelegatedPortalUserAdminSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=50, IsNullable=true)]
+        public System.Nullable<bool> PermissionsDelegatedTwoFactor {
+            get {
+                return this.permissionsDelegatedTwoFactorField;
+            }
+            set {
+                this.permissionsDelegatedTwoFactorField = value;
+                this.RaisePropertyChanged("PermissionsDelegatedTwoFactor");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsDelegatedTwoFactorSpecified {
+            get {
+                return this.permissionsDelegatedTwoFactorFieldSpecified;
+            }
+            set {
+                this.permissionsDelegatedTwoFactorFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsDelegatedTwoFactorSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=51, IsNullable=true)]
+        public System.Nullable<bool> PermissionsDeleteActivatedContract {
+            get {
+                return this.permissionsDeleteActivatedContractField;
+            }
+            set {
+                this.permissionsDeleteActivatedContractField = value;
+                this.RaisePropertyChanged("PermissionsDeleteActivatedContract");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsDeleteActivatedContractSpecified {
+            get {
+                return this.permissionsDeleteActivatedContractFieldSpecified;
+            }
+            set {
+                this.permissionsDeleteActivatedContractFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsDeleteActivatedContractSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=52, IsNullable=true)]
+        public System.Nullable<bool> PermissionsDeleteTopics {
+            get {
+                return this.permissionsDeleteTopicsField;
+            }
+            set {
+                this.permissionsDeleteTopicsField = value;
+                this.RaisePropertyChanged("PermissionsDeleteTopics");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsDeleteTopicsSpecified {
+            get {
+                return this.permissionsDeleteTopicsFieldSpecified;
+            }
+            set {
+                this.permissionsDeleteTopicsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsDeleteTopicsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=53, IsNullable=true)]
+        public System.Nullable<bool> PermissionsDistributeFromPersWksp {
+            get {
+                return this.permissionsDistributeFromPersWkspField;
+            }
+            set {
+                this.permissionsDistributeFromPersWkspField = value;
+                this.RaisePropertyChanged("PermissionsDistributeFromPersWksp");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsDistributeFromPersWkspSpecified {
+            get {
+                return this.permissionsDistributeFromPersWkspFieldSpecified;
+            }
+            set {
+                this.permissionsDistributeFromPersWkspFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsDistributeFromPersWkspSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=54, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditActivatedOrders {
+            get {
+                return this.permissionsEditActivatedOrdersField;
+            }
+            set {
+                this.permissionsEditActivatedOrdersField = value;
+                this.RaisePropertyChanged("PermissionsEditActivatedOrders");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditActivatedOrdersSpecified {
+            get {
+                return this.permissionsEditActivatedOrdersFieldSpecified;
+            }
+            set {
+                this.permissionsEditActivatedOrdersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditActivatedOrdersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=55, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditBrandTemplates {
+            get {
+                return this.permissionsEditBrandTemplatesField;
+            }
+            set {
+                this.permissionsEditBrandTemplatesField = value;
+                this.RaisePropertyChanged("PermissionsEditBrandTemplates");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditBrandTemplatesSpecified {
+            get {
+                return this.permissionsEditBrandTemplatesFieldSpecified;
+            }
+            set {
+                this.permissionsEditBrandTemplatesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditBrandTemplatesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=56, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditCaseComments {
+            get {
+                return this.permissionsEditCaseCommentsField;
+            }
+            set {
+                this.permissionsEditCaseCommentsField = value;
+                this.RaisePropertyChanged("PermissionsEditCaseComments");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditCaseCommentsSpecified {
+            get {
+                return this.permissionsEditCaseCommentsFieldSpecified;
+            }
+            set {
+                this.permissionsEditCaseCommentsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditCaseCommentsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=57, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditEvent {
+            get {
+                return this.permissionsEditEventField;
+            }
+            set {
+                this.permissionsEditEventField = value;
+                this.RaisePropertyChanged("PermissionsEditEvent");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditEventSpecified {
+            get {
+                return this.permissionsEditEventFieldSpecified;
+            }
+            set {
+                this.permissionsEditEventFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditEventSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=58, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditHtmlTemplates {
+            get {
+                return this.permissionsEditHtmlTemplatesField;
+            }
+            set {
+                this.permissionsEditHtmlTemplatesField = value;
+                this.RaisePropertyChanged("PermissionsEditHtmlTemplates");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditHtmlTemplatesSpecified {
+            get {
+                return this.permissionsEditHtmlTemplatesFieldSpecified;
+            }
+            set {
+                this.permissionsEditHtmlTemplatesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditHtmlTemplatesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=59, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditKnowledge {
+            get {
+                return this.permissionsEditKnowledgeField;
+            }
+            set {
+                this.permissionsEditKnowledgeField = value;
+                this.RaisePropertyChanged("PermissionsEditKnowledge");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditKnowledgeSpecified {
+            get {
+                return this.permissionsEditKnowledgeFieldSpecified;
+            }
+            set {
+                this.permissionsEditKnowledgeFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditKnowledgeSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=60, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditMyDashboards {
+            get {
+                return this.permissionsEditMyDashboardsField;
+            }
+            set {
+                this.permissionsEditMyDashboardsField = value;
+                this.RaisePropertyChanged("PermissionsEditMyDashboards");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditMyDashboardsSpecified {
+            get {
+                return this.permissionsEditMyDashboardsFieldSpecified;
+            }
+            set {
+                this.permissionsEditMyDashboardsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditMyDashboardsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=61, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditMyReports {
+            get {
+                return this.permissionsEditMyReportsField;
+            }
+            set {
+                this.permissionsEditMyReportsField = value;
+                this.RaisePropertyChanged("PermissionsEditMyReports");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditMyReportsSpecified {
+            get {
+                return this.permissionsEditMyReportsFieldSpecified;
+            }
+            set {
+                this.permissionsEditMyReportsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditMyReportsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=62, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditOppLineItemUnitPrice {
+            get {
+                return this.permissionsEditOppLineItemUnitPriceField;
+            }
+            set {
+                this.permissionsEditOppLineItemUnitPriceField = value;
+                this.RaisePropertyChanged("PermissionsEditOppLineItemUnitPrice");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditOppLineItemUnitPriceSpecified {
+            get {
+                return this.permissionsEditOppLineItemUnitPriceFieldSpecified;
+            }
+            set {
+                this.permissionsEditOppLineItemUnitPriceFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditOppLineItemUnitPriceSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=63, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditPublicDocuments {
+            get {
+                return this.permissionsEditPublicDocumentsField;
+            }
+            set {
+                this.permissionsEditPublicDocumentsField = value;
+                this.RaisePropertyChanged("PermissionsEditPublicDocuments");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditPublicDocumentsSpecified {
+            get {
+                return this.permissionsEditPublicDocumentsFieldSpecified;
+            }
+            set {
+                this.permissionsEditPublicDocumentsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditPublicDocumentsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=64, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditPublicFilters {
+            get {
+                return this.permissionsEditPublicFiltersField;
+            }
+            set {
+                this.permissionsEditPublicFiltersField = value;
+                this.RaisePropertyChanged("PermissionsEditPublicFilters");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditPublicFiltersSpecified {
+            get {
+                return this.permissionsEditPublicFiltersFieldSpecified;
+            }
+            set {
+                this.permissionsEditPublicFiltersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditPublicFiltersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=65, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditPublicTemplates {
+            get {
+                return this.permissionsEditPublicTemplatesField;
+            }
+            set {
+                this.permissionsEditPublicTemplatesField = value;
+                this.RaisePropertyChanged("PermissionsEditPublicTemplates");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditPublicTemplatesSpecified {
+            get {
+                return this.permissionsEditPublicTemplatesFieldSpecified;
+            }
+            set {
+                this.permissionsEditPublicTemplatesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditPublicTemplatesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=66, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditReadonlyFields {
+            get {
+                return this.permissionsEditReadonlyFieldsField;
+            }
+            set {
+                this.permissionsEditReadonlyFieldsField = value;
+                this.RaisePropertyChanged("PermissionsEditReadonlyFields");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditReadonlyFieldsSpecified {
+            get {
+                return this.permissionsEditReadonlyFieldsFieldSpecified;
+            }
+            set {
+                this.permissionsEditReadonlyFieldsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditReadonlyFieldsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=67, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditTask {
+            get {
+                return this.permissionsEditTaskField;
+            }
+            set {
+                this.permissionsEditTaskField = value;
+                this.RaisePropertyChanged("PermissionsEditTask");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditTaskSpecified {
+            get {
+                return this.permissionsEditTaskFieldSpecified;
+            }
+            set {
+                this.permissionsEditTaskFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditTaskSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=68, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEditTopics {
+            get {
+                return this.permissionsEditTopicsField;
+            }
+            set {
+                this.permissionsEditTopicsField = value;
+                this.RaisePropertyChanged("PermissionsEditTopics");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEditTopicsSpecified {
+            get {
+                return this.permissionsEditTopicsFieldSpecified;
+            }
+            set {
+                this.permissionsEditTopicsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEditTopicsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=69, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEmailAdministration {
+            get {
+                return this.permissionsEmailAdministrationField;
+            }
+            set {
+                this.permissionsEmailAdministrationField = value;
+                this.RaisePropertyChanged("PermissionsEmailAdministration");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEmailAdministrationSpecified {
+            get {
+                return this.permissionsEmailAdministrationFieldSpecified;
+            }
+            set {
+                this.permissionsEmailAdministrationFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEmailAdministrationSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=70, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEmailMass {
+            get {
+                return this.permissionsEmailMassField;
+            }
+            set {
+                this.permissionsEmailMassField = value;
+                this.RaisePropertyChanged("PermissionsEmailMass");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEmailMassSpecified {
+            get {
+                return this.permissionsEmailMassFieldSpecified;
+            }
+            set {
+                this.permissionsEmailMassFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEmailMassSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=71, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEmailSingle {
+            get {
+                return this.permissionsEmailSingleField;
+            }
+            set {
+                this.permissionsEmailSingleField = value;
+                this.RaisePropertyChanged("PermissionsEmailSingle");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEmailSingleSpecified {
+            get {
+                return this.permissionsEmailSingleFieldSpecified;
+            }
+            set {
+                this.permissionsEmailSingleFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEmailSingleSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=72, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEmailTemplateManagement {
+            get {
+                return this.permissionsEmailTemplateManagementField;
+            }
+            set {
+                this.permissionsEmailTemplateManagementField = value;
+                this.RaisePropertyChanged("PermissionsEmailTemplateManagement");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEmailTemplateManagementSpecified {
+            get {
+                return this.permissionsEmailTemplateManagementFieldSpecified;
+            }
+            set {
+                this.permissionsEmailTemplateManagementFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEmailTemplateManagementSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=73, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEnableCommunityAppLauncher {
+            get {
+                return this.permissionsEnableCommunityAppLauncherField;
+            }
+            set {
+                this.permissionsEnableCommunityAppLauncherField = value;
+                this.RaisePropertyChanged("PermissionsEnableCommunityAppLauncher");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEnableCommunityAppLauncherSpecified {
+            get {
+                return this.permissionsEnableCommunityAppLauncherFieldSpecified;
+            }
+            set {
+                this.permissionsEnableCommunityAppLauncherFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEnableCommunityAppLauncherSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=74, IsNullable=true)]
+        public System.Nullable<bool> PermissionsEnableNotifications {
+            get {
+                return this.permissionsEnableNotificationsField;
+            }
+            set {
+                this.permissionsEnableNotificationsField = value;
+                this.RaisePropertyChanged("PermissionsEnableNotifications");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsEnableNotificationsSpecified {
+            get {
+                return this.permissionsEnableNotificationsFieldSpecified;
+            }
+            set {
+                this.permissionsEnableNotificationsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsEnableNotificationsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=75, IsNullable=true)]
+        public System.Nullable<bool> PermissionsExportReport {
+            get {
+                return this.permissionsExportReportField;
+            }
+            set {
+                this.permissionsExportReportField = value;
+                this.RaisePropertyChanged("PermissionsExportReport");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsExportReportSpecified {
+            get {
+                return this.permissionsExportReportFieldSpecified;
+            }
+            set {
+                this.permissionsExportReportFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsExportReportSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=76, IsNullable=true)]
+        public System.Nullable<bool> PermissionsFeedPinning {
+            get {
+                return this.permissionsFeedPinningField;
+            }
+            set {
+                this.permissionsFeedPinningField = value;
+                this.RaisePropertyChanged("PermissionsFeedPinning");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsFeedPinningSpecified {
+            get {
+                return this.permissionsFeedPinningFieldSpecified;
+            }
+            set {
+                this.permissionsFeedPinningFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsFeedPinningSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=77, IsNullable=true)]
+        public System.Nullable<bool> PermissionsFlowUFLRequired {
+            get {
+                return this.permissionsFlowUFLRequiredField;
+            }
+            set {
+                this.permissionsFlowUFLRequiredField = value;
+                this.RaisePropertyChanged("PermissionsFlowUFLRequired");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsFlowUFLRequiredSpecified {
+            get {
+                return this.permissionsFlowUFLRequiredFieldSpecified;
+            }
+            set {
+                this.permissionsFlowUFLRequiredFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsFlowUFLRequiredSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=78, IsNullable=true)]
+        public System.Nullable<bool> PermissionsForceTwoFactor {
+            get {
+                return this.permissionsForceTwoFactorField;
+            }
+            set {
+                this.permissionsForceTwoFactorField = value;
+                this.RaisePropertyChanged("PermissionsForceTwoFactor");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsForceTwoFactorSpecified {
+            get {
+                return this.permissionsForceTwoFactorFieldSpecified;
+            }
+            set {
+                this.permissionsForceTwoFactorFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsForceTwoFactorSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=79, IsNullable=true)]
+        public System.Nullable<bool> PermissionsGovernNetworks {
+            get {
+                return this.permissionsGovernNetworksField;
+            }
+            set {
+                this.permissionsGovernNetworksField = value;
+                this.RaisePropertyChanged("PermissionsGovernNetworks");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsGovernNetworksSpecified {
+            get {
+                return this.permissionsGovernNetworksFieldSpecified;
+            }
+            set {
+                this.permissionsGovernNetworksFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsGovernNetworksSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=80, IsNullable=true)]
+        public System.Nullable<bool> PermissionsHideReadByList {
+            get {
+                return this.permissionsHideReadByListField;
+            }
+            set {
+                this.permissionsHideReadByListField = value;
+                this.RaisePropertyChanged("PermissionsHideReadByList");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsHideReadByListSpecified {
+            get {
+                return this.permissionsHideReadByListFieldSpecified;
+            }
+            set {
+                this.permissionsHideReadByListFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsHideReadByListSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=81, IsNullable=true)]
+        public System.Nullable<bool> PermissionsIdentityConnect {
+            get {
+                return this.permissionsIdentityConnectField;
+            }
+            set {
+                this.permissionsIdentityConnectField = value;
+                this.RaisePropertyChanged("PermissionsIdentityConnect");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsIdentityConnectSpecified {
+            get {
+                return this.permissionsIdentityConnectFieldSpecified;
+            }
+            set {
+                this.permissionsIdentityConnectFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsIdentityConnectSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=82, IsNullable=true)]
+        public System.Nullable<bool> PermissionsIdentityEnabled {
+            get {
+                return this.permissionsIdentityEnabledField;
+            }
+            set {
+                this.permissionsIdentityEnabledField = value;
+                this.RaisePropertyChanged("PermissionsIdentityEnabled");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsIdentityEnabledSpecified {
+            get {
+                return this.permissionsIdentityEnabledFieldSpecified;
+            }
+            set {
+                this.permissionsIdentityEnabledFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsIdentityEnabledSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=83, IsNullable=true)]
+        public System.Nullable<bool> PermissionsImportCustomObjects {
+            get {
+                return this.permissionsImportCustomObjectsField;
+            }
+            set {
+                this.permissionsImportCustomObjectsField = value;
+                this.RaisePropertyChanged("PermissionsImportCustomObjects");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsImportCustomObjectsSpecified {
+            get {
+                return this.permissionsImportCustomObjectsFieldSpecified;
+            }
+            set {
+                this.permissionsImportCustomObjectsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsImportCustomObjectsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=84, IsNullable=true)]
+        public System.Nullable<bool> PermissionsImportLeads {
+            get {
+                return this.permissionsImportLeadsField;
+            }
+            set {
+                this.permissionsImportLeadsField = value;
+                this.RaisePropertyChanged("PermissionsImportLeads");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsImportLeadsSpecified {
+            get {
+                return this.permissionsImportLeadsFieldSpecified;
+            }
+            set {
+                this.permissionsImportLeadsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsImportLeadsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=85, IsNullable=true)]
+        public System.Nullable<bool> PermissionsImportPersonal {
+            get {
+                return this.permissionsImportPersonalField;
+            }
+            set {
+                this.permissionsImportPersonalField = value;
+                this.RaisePropertyChanged("PermissionsImportPersonal");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsImportPersonalSpecified {
+            get {
+                return this.permissionsImportPersonalFieldSpecified;
+            }
+            set {
+                this.permissionsImportPersonalFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsImportPersonalSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=86, IsNullable=true)]
+        public System.Nullable<bool> PermissionsInstallPackaging {
+            get {
+                return this.permissionsInstallPackagingField;
+            }
+            set {
+                this.permissionsInstallPackagingField = value;
+                this.RaisePropertyChanged("PermissionsInstallPackaging");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsInstallPackagingSpecified {
+            get {
+                return this.permissionsInstallPackagingFieldSpecified;
+            }
+            set {
+                this.permissionsInstallPackagingFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsInstallPackagingSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=87, IsNullable=true)]
+        public System.Nullable<bool> PermissionsIotUser {
+            get {
+                return this.permissionsIotUserField;
+            }
+            set {
+                this.permissionsIotUserField = value;
+                this.RaisePropertyChanged("PermissionsIotUser");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsIotUserSpecified {
+            get {
+                return this.permissionsIotUserFieldSpecified;
+            }
+            set {
+                this.permissionsIotUserFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsIotUserSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=88, IsNullable=true)]
+        public System.Nullable<bool> PermissionsLightningConsoleAllowedForUser {
+            get {
+                return this.permissionsLightningConsoleAllowedForUserField;
+            }
+            set {
+                this.permissionsLightningConsoleAllowedForUserField = value;
+                this.RaisePropertyChanged("PermissionsLightningConsoleAllowedForUser");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsLightningConsoleAllowedForUserSpecified {
+            get {
+                return this.permissionsLightningConsoleAllowedForUserFieldSpecified;
+            }
+            set {
+                this.permissionsLightningConsoleAllowedForUserFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsLightningConsoleAllowedForUserSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=89, IsNullable=true)]
+        public System.Nullable<bool> PermissionsLightningExperienceUser {
+            get {
+                return this.permissionsLightningExperienceUserField;
+            }
+            set {
+                this.permissionsLightningExperienceUserField = value;
+                this.RaisePropertyChanged("PermissionsLightningExperienceUser");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsLightningExperienceUserSpecified {
+            get {
+                return this.permissionsLightningExperienceUserFieldSpecified;
+            }
+            set {
+                this.permissionsLightningExperienceUserFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsLightningExperienceUserSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=90, IsNullable=true)]
+        public System.Nullable<bool> PermissionsListEmailSend {
+            get {
+                return this.permissionsListEmailSendField;
+            }
+            set {
+                this.permissionsListEmailSendField = value;
+                this.RaisePropertyChanged("PermissionsListEmailSend");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsListEmailSendSpecified {
+            get {
+                return this.permissionsListEmailSendFieldSpecified;
+            }
+            set {
+                this.permissionsListEmailSendFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsListEmailSendSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=91, IsNullable=true)]
+        public System.Nullable<bool> PermissionsLtngPromoReserved01UserPerm {
+            get {
+                return this.permissionsLtngPromoReserved01UserPermField;
+            }
+            set {
+                this.permissionsLtngPromoReserved01UserPermField = value;
+                this.RaisePropertyChanged("PermissionsLtngPromoReserved01UserPerm");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsLtngPromoReserved01UserPermSpecified {
+            get {
+                return this.permissionsLtngPromoReserved01UserPermFieldSpecified;
+            }
+            set {
+                this.permissionsLtngPromoReserved01UserPermFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsLtngPromoReserved01UserPermSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=92, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageAnalyticSnapshots {
+            get {
+                return this.permissionsManageAnalyticSnapshotsField;
+            }
+            set {
+                this.permissionsManageAnalyticSnapshotsField = value;
+                this.RaisePropertyChanged("PermissionsManageAnalyticSnapshots");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageAnalyticSnapshotsSpecified {
+            get {
+                return this.permissionsManageAnalyticSnapshotsFieldSpecified;
+            }
+            set {
+                this.permissionsManageAnalyticSnapshotsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageAnalyticSnapshotsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=93, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageAuthProviders {
+            get {
+                return this.permissionsManageAuthProvidersField;
+            }
+            set {
+                this.permissionsManageAuthProvidersField = value;
+                this.RaisePropertyChanged("PermissionsManageAuthProviders");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageAuthProvidersSpecified {
+            get {
+                return this.permissionsManageAuthProvidersFieldSpecified;
+            }
+            set {
+                this.permissionsManageAuthProvidersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageAuthProvidersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=94, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageBusinessHourHolidays {
+            get {
+                return this.permissionsManageBusinessHourHolidaysField;
+            }
+            set {
+                this.permissionsManageBusinessHourHolidaysField = value;
+                this.RaisePropertyChanged("PermissionsManageBusinessHourHolidays");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageBusinessHourHolidaysSpecified {
+            get {
+                return this.permissionsManageBusinessHourHolidaysFieldSpecified;
+            }
+            set {
+                this.permissionsManageBusinessHourHolidaysFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageBusinessHourHolidaysSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=95, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageCallCenters {
+            get {
+                return this.permissionsManageCallCentersField;
+            }
+            set {
+                this.permissionsManageCallCentersField = value;
+                this.RaisePropertyChanged("PermissionsManageCallCenters");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageCallCentersSpecified {
+            get {
+                return this.permissionsManageCallCentersFieldSpecified;
+            }
+            set {
+                this.permissionsManageCallCentersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageCallCentersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=96, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageCases {
+            get {
+                return this.permissionsManageCasesField;
+            }
+            set {
+                this.permissionsManageCasesField = value;
+                this.RaisePropertyChanged("PermissionsManageCases");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageCasesSpecified {
+            get {
+                return this.permissionsManageCasesFieldSpecified;
+            }
+            set {
+                this.permissionsManageCasesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageCasesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=97, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageCategories {
+            get {
+                return this.permissionsManageCategoriesField;
+            }
+            set {
+                this.permissionsManageCategoriesField = value;
+                this.RaisePropertyChanged("PermissionsManageCategories");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageCategoriesSpecified {
+            get {
+                return this.permissionsManageCategoriesFieldSpecified;
+            }
+            set {
+                this.permissionsManageCategoriesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageCategoriesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=98, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageCertificates {
+            get {
+                return this.permissionsManageCertificatesField;
+            }
+            set {
+                this.permissionsManageCertificatesField = value;
+                this.RaisePropertyChanged("PermissionsManageCertificates");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageCertificatesSpecified {
+            get {
+                return this.permissionsManageCertificatesFieldSpecified;
+            }
+            set {
+                this.permissionsManageCertificatesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageCertificatesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=99, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageChatterMessages {
+            get {
+                return this.permissionsManageChatterMessagesField;
+            }
+            set {
+                this.permissionsManageChatterMessagesField = value;
+                this.RaisePropertyChanged("PermissionsManageChatterMessages");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageChatterMessagesSpecified {
+            get {
+                return this.permissionsManageChatterMessagesFieldSpecified;
+            }
+            set {
+                this.permissionsManageChatterMessagesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageChatterMessagesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=100, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageContentPermissions {
+            get {
+                return this.permissionsManageContentPermissionsField;
+            }
+            set {
+                this.permissionsManageContentPermissionsField = value;
+                this.RaisePropertyChanged("PermissionsManageContentPermissions");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageContentPermissionsSpecified {
+            get {
+                return this.permissionsManageContentPermissionsFieldSpecified;
+            }
+            set {
+                this.permissionsManageContentPermissionsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageContentPermissionsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=101, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageContentProperties {
+            get {
+                return this.permissionsManageContentPropertiesField;
+            }
+            set {
+                this.permissionsManageContentPropertiesField = value;
+                this.RaisePropertyChanged("PermissionsManageContentProperties");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageContentPropertiesSpecified {
+            get {
+                return this.permissionsManageContentPropertiesFieldSpecified;
+            }
+            set {
+                this.permissionsManageContentPropertiesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageContentPropertiesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=102, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageContentTypes {
+            get {
+                return this.permissionsManageContentTypesField;
+            }
+            set {
+                this.permissionsManageContentTypesField = value;
+                this.RaisePropertyChanged("PermissionsManageContentTypes");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageContentTypesSpecified {
+            get {
+                return this.permissionsManageContentTypesFieldSpecified;
+            }
+            set {
+                this.permissionsManageContentTypesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageContentTypesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=103, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageCssUsers {
+            get {
+                return this.permissionsManageCssUsersField;
+            }
+            set {
+                this.permissionsManageCssUsersField = value;
+                this.RaisePropertyChanged("PermissionsManageCssUsers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageCssUsersSpecified {
+            get {
+                return this.permissionsManageCssUsersFieldSpecified;
+            }
+            set {
+                this.permissionsManageCssUsersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageCssUsersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=104, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageCustomPermissions {
+            get {
+                return this.permissionsManageCustomPermissionsField;
+            }
+            set {
+                this.permissionsManageCustomPermissionsField = value;
+                this.RaisePropertyChanged("PermissionsManageCustomPermissions");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageCustomPermissionsSpecified {
+            get {
+                return this.permissionsManageCustomPermissionsFieldSpecified;
+            }
+            set {
+                this.permissionsManageCustomPermissionsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageCustomPermissionsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=105, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageCustomReportTypes {
+            get {
+                return this.permissionsManageCustomReportTypesField;
+            }
+            set {
+                this.permissionsManageCustomReportTypesField = value;
+                this.RaisePropertyChanged("PermissionsManageCustomReportTypes");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageCustomReportTypesSpecified {
+            get {
+                return this.permissionsManageCustomReportTypesFieldSpecified;
+            }
+            set {
+                this.permissionsManageCustomReportTypesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageCustomReportTypesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=106, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageDashbdsInPubFolders {
+            get {
+                return this.permissionsManageDashbdsInPubFoldersField;
+            }
+            set {
+                this.permissionsManageDashbdsInPubFoldersField = value;
+                this.RaisePropertyChanged("PermissionsManageDashbdsInPubFolders");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageDashbdsInPubFoldersSpecified {
+            get {
+                return this.permissionsManageDashbdsInPubFoldersFieldSpecified;
+            }
+            set {
+                this.permissionsManageDashbdsInPubFoldersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageDashbdsInPubFoldersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=107, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageDataCategories {
+            get {
+                return this.permissionsManageDataCategoriesField;
+            }
+            set {
+                this.permissionsManageDataCategoriesField = value;
+                this.RaisePropertyChanged("PermissionsManageDataCategories");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageDataCategoriesSpecified {
+            get {
+                return this.permissionsManageDataCategoriesFieldSpecified;
+            }
+            set {
+                this.permissionsManageDataCategoriesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageDataCategoriesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=108, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageDataIntegrations {
+            get {
+                return this.permissionsManageDataIntegrationsField;
+            }
+            set {
+                this.permissionsManageDataIntegrationsField = value;
+                this.RaisePropertyChanged("PermissionsManageDataIntegrations");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageDataIntegrationsSpecified {
+            get {
+                return this.permissionsManageDataIntegrationsFieldSpecified;
+            }
+            set {
+                this.permissionsManageDataIntegrationsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageDataIntegrationsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=109, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageDynamicDashboards {
+            get {
+                return this.permissionsManageDynamicDashboardsField;
+            }
+            set {
+                this.permissionsManageDynamicDashboardsField = value;
+                this.RaisePropertyChanged("PermissionsManageDynamicDashboards");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageDynamicDashboardsSpecified {
+            get {
+                return this.permissionsManageDynamicDashboardsFieldSpecified;
+            }
+            set {
+                this.permissionsManageDynamicDashboardsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageDynamicDashboardsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=110, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageEmailClientConfig {
+            get {
+                return this.permissionsManageEmailClientConfigField;
+            }
+            set {
+                this.permissionsManageEmailClientConfigField = value;
+                this.RaisePropertyChanged("PermissionsManageEmailClientConfig");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageEmailClientConfigSpecified {
+            get {
+                return this.permissionsManageEmailClientConfigFieldSpecified;
+            }
+            set {
+                this.permissionsManageEmailClientConfigFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageEmailClientConfigSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=111, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageEncryptionKeys {
+            get {
+                return this.permissionsManageEncryptionKeysField;
+            }
+            set {
+                this.permissionsManageEncryptionKeysField = value;
+                this.RaisePropertyChanged("PermissionsManageEncryptionKeys");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageEncryptionKeysSpecified {
+            get {
+                return this.permissionsManageEncryptionKeysFieldSpecified;
+            }
+            set {
+                this.permissionsManageEncryptionKeysFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageEncryptionKeysSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=112, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageExchangeConfig {
+            get {
+                return this.permissionsManageExchangeConfigField;
+            }
+            set {
+                this.permissionsManageExchangeConfigField = value;
+                this.RaisePropertyChanged("PermissionsManageExchangeConfig");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageExchangeConfigSpecified {
+            get {
+                return this.permissionsManageExchangeConfigFieldSpecified;
+            }
+            set {
+                this.permissionsManageExchangeConfigFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageExchangeConfigSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=113, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageHealthCheck {
+            get {
+                return this.permissionsManageHealthCheckField;
+            }
+            set {
+                this.permissionsManageHealthCheckField = value;
+                this.RaisePropertyChanged("PermissionsManageHealthCheck");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageHealthCheckSpecified {
+            get {
+                return this.permissionsManageHealthCheckFieldSpecified;
+            }
+            set {
+                this.permissionsManageHealthCheckFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageHealthCheckSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=114, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageInteraction {
+            get {
+                return this.permissionsManageInteractionField;
+            }
+            set {
+                this.permissionsManageInteractionField = value;
+                this.RaisePropertyChanged("PermissionsManageInteraction");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageInteractionSpecified {
+            get {
+                return this.permissionsManageInteractionFieldSpecified;
+            }
+            set {
+                this.permissionsManageInteractionFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageInteractionSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=115, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageInternalUsers {
+            get {
+                return this.permissionsManageInternalUsersField;
+            }
+            set {
+                this.permissionsManageInternalUsersField = value;
+                this.RaisePropertyChanged("PermissionsManageInternalUsers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageInternalUsersSpecified {
+            get {
+                return this.permissionsManageInternalUsersFieldSpecified;
+            }
+            set {
+                this.permissionsManageInternalUsersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageInternalUsersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=116, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageIpAddresses {
+            get {
+                return this.permissionsManageIpAddressesField;
+            }
+            set {
+                this.permissionsManageIpAddressesField = value;
+                this.RaisePropertyChanged("PermissionsManageIpAddresses");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageIpAddressesSpecified {
+            get {
+                return this.permissionsManageIpAddressesFieldSpecified;
+            }
+            set {
+                this.permissionsManageIpAddressesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageIpAddressesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=117, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageKnowledge {
+            get {
+                return this.permissionsManageKnowledgeField;
+            }
+            set {
+                this.permissionsManageKnowledgeField = value;
+                this.RaisePropertyChanged("PermissionsManageKnowledge");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageKnowledgeSpecified {
+            get {
+                return this.permissionsManageKnowledgeFieldSpecified;
+            }
+            set {
+                this.permissionsManageKnowledgeFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageKnowledgeSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=118, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageKnowledgeImportExport {
+            get {
+                return this.permissionsManageKnowledgeImportExportField;
+            }
+            set {
+                this.permissionsManageKnowledgeImportExportField = value;
+                this.RaisePropertyChanged("PermissionsManageKnowledgeImportExport");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageKnowledgeImportExportSpecified {
+            get {
+                return this.permissionsManageKnowledgeImportExportFieldSpecified;
+            }
+            set {
+                this.permissionsManageKnowledgeImportExportFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageKnowledgeImportExportSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=119, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageLeads {
+            get {
+                return this.permissionsManageLeadsField;
+            }
+            set {
+                this.permissionsManageLeadsField = value;
+                this.RaisePropertyChanged("PermissionsManageLeads");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageLeadsSpecified {
+            get {
+                return this.permissionsManageLeadsFieldSpecified;
+            }
+            set {
+                this.permissionsManageLeadsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageLeadsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=120, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageLoginAccessPolicies {
+            get {
+                return this.permissionsManageLoginAccessPoliciesField;
+            }
+            set {
+                this.permissionsManageLoginAccessPoliciesField = value;
+                this.RaisePropertyChanged("PermissionsManageLoginAccessPolicies");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageLoginAccessPoliciesSpecified {
+            get {
+                return this.permissionsManageLoginAccessPoliciesFieldSpecified;
+            }
+            set {
+                this.permissionsManageLoginAccessPoliciesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageLoginAccessPoliciesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=121, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageMobile {
+            get {
+                return this.permissionsManageMobileField;
+            }
+            set {
+                this.permissionsManageMobileField = value;
+                this.RaisePropertyChanged("PermissionsManageMobile");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageMobileSpecified {
+            get {
+                return this.permissionsManageMobileFieldSpecified;
+            }
+            set {
+                this.permissionsManageMobileFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageMobileSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=122, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageNetworks {
+            get {
+                return this.permissionsManageNetworksField;
+            }
+            set {
+                this.permissionsManageNetworksField = value;
+                this.RaisePropertyChanged("PermissionsManageNetworks");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageNetworksSpecified {
+            get {
+                return this.permissionsManageNetworksFieldSpecified;
+            }
+            set {
+                this.permissionsManageNetworksFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageNetworksSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=123, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManagePasswordPolicies {
+            get {
+                return this.permissionsManagePasswordPoliciesField;
+            }
+            set {
+                this.permissionsManagePasswordPoliciesField = value;
+                this.RaisePropertyChanged("PermissionsManagePasswordPolicies");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManagePasswordPoliciesSpecified {
+            get {
+                return this.permissionsManagePasswordPoliciesFieldSpecified;
+            }
+            set {
+                this.permissionsManagePasswordPoliciesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManagePasswordPoliciesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=124, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageProfilesPermissionsets {
+            get {
+                return this.permissionsManageProfilesPermissionsetsField;
+            }
+            set {
+                this.permissionsManageProfilesPermissionsetsField = value;
+                this.RaisePropertyChanged("PermissionsManageProfilesPermissionsets");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageProfilesPermissionsetsSpecified {
+            get {
+                return this.permissionsManageProfilesPermissionsetsFieldSpecified;
+            }
+            set {
+                this.permissionsManageProfilesPermissionsetsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageProfilesPermissionsetsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=125, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManagePvtRptsAndDashbds {
+            get {
+                return this.permissionsManagePvtRptsAndDashbdsField;
+            }
+            set {
+                this.permissionsManagePvtRptsAndDashbdsField = value;
+                this.RaisePropertyChanged("PermissionsManagePvtRptsAndDashbds");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManagePvtRptsAndDashbdsSpecified {
+            get {
+                return this.permissionsManagePvtRptsAndDashbdsFieldSpecified;
+            }
+            set {
+                this.permissionsManagePvtRptsAndDashbdsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManagePvtRptsAndDashbdsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=126, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageRemoteAccess {
+            get {
+                return this.permissionsManageRemoteAccessField;
+            }
+            set {
+                this.permissionsManageRemoteAccessField = value;
+                this.RaisePropertyChanged("PermissionsManageRemoteAccess");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageRemoteAccessSpecified {
+            get {
+                return this.permissionsManageRemoteAccessFieldSpecified;
+            }
+            set {
+                this.permissionsManageRemoteAccessFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageRemoteAccessSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=127, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageReportsInPubFolders {
+            get {
+                return this.permissionsManageReportsInPubFoldersField;
+            }
+            set {
+                this.permissionsManageReportsInPubFoldersField = value;
+                this.RaisePropertyChanged("PermissionsManageReportsInPubFolders");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageReportsInPubFoldersSpecified {
+            get {
+                return this.permissionsManageReportsInPubFoldersFieldSpecified;
+            }
+            set {
+                this.permissionsManageReportsInPubFoldersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageReportsInPubFoldersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=128, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageRoles {
+            get {
+                return this.permissionsManageRolesField;
+            }
+            set {
+                this.permissionsManageRolesField = value;
+                this.RaisePropertyChanged("PermissionsManageRoles");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageRolesSpecified {
+            get {
+                return this.permissionsManageRolesFieldSpecified;
+            }
+            set {
+                this.permissionsManageRolesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageRolesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=129, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageSearchPromotionRules {
+            get {
+                return this.permissionsManageSearchPromotionRulesField;
+            }
+            set {
+                this.permissionsManageSearchPromotionRulesField = value;
+                this.RaisePropertyChanged("PermissionsManageSearchPromotionRules");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageSearchPromotionRulesSpecified {
+            get {
+                return this.permissionsManageSearchPromotionRulesFieldSpecified;
+            }
+            set {
+                this.permissionsManageSearchPromotionRulesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageSearchPromotionRulesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=130, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageSessionPermissionSets {
+            get {
+                return this.permissionsManageSessionPermissionSetsField;
+            }
+            set {
+                this.permissionsManageSessionPermissionSetsField = value;
+                this.RaisePropertyChanged("PermissionsManageSessionPermissionSets");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageSessionPermissionSetsSpecified {
+            get {
+                return this.permissionsManageSessionPermissionSetsFieldSpecified;
+            }
+            set {
+                this.permissionsManageSessionPermissionSetsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageSessionPermissionSetsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=131, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageSharing {
+            get {
+                return this.permissionsManageSharingField;
+            }
+            set {
+                this.permissionsManageSharingField = value;
+                this.RaisePropertyChanged("PermissionsManageSharing");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageSharingSpecified {
+            get {
+                return this.permissionsManageSharingFieldSpecified;
+            }
+            set {
+                this.permissionsManageSharingFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageSharingSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=132, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageSolutions {
+            get {
+                return this.permissionsManageSolutionsField;
+            }
+            set {
+                this.permissionsManageSolutionsField = value;
+                this.RaisePropertyChanged("PermissionsManageSolutions");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageSolutionsSpecified {
+            get {
+                return this.permissionsManageSolutionsFieldSpecified;
+            }
+            set {
+                this.permissionsManageSolutionsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageSolutionsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=133, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageSurveys {
+            get {
+                return this.permissionsManageSurveysField;
+            }
+            set {
+                this.permissionsManageSurveysField = value;
+                this.RaisePropertyChanged("PermissionsManageSurveys");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageSurveysSpecified {
+            get {
+                return this.permissionsManageSurveysFieldSpecified;
+            }
+            set {
+                this.permissionsManageSurveysFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageSurveysSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=134, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageSynonyms {
+            get {
+                return this.permissionsManageSynonymsField;
+            }
+            set {
+                this.permissionsManageSynonymsField = value;
+                this.RaisePropertyChanged("PermissionsManageSynonyms");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageSynonymsSpecified {
+            get {
+                return this.permissionsManageSynonymsFieldSpecified;
+            }
+            set {
+                this.permissionsManageSynonymsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageSynonymsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=135, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageTwoFactor {
+            get {
+                return this.permissionsManageTwoFactorField;
+            }
+            set {
+                this.permissionsManageTwoFactorField = value;
+                this.RaisePropertyChanged("PermissionsManageTwoFactor");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageTwoFactorSpecified {
+            get {
+                return this.permissionsManageTwoFactorFieldSpecified;
+            }
+            set {
+                this.permissionsManageTwoFactorFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageTwoFactorSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=136, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageUnlistedGroups {
+            get {
+                return this.permissionsManageUnlistedGroupsField;
+            }
+            set {
+                this.permissionsManageUnlistedGroupsField = value;
+                this.RaisePropertyChanged("PermissionsManageUnlistedGroups");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageUnlistedGroupsSpecified {
+            get {
+                return this.permissionsManageUnlistedGroupsFieldSpecified;
+            }
+            set {
+                this.permissionsManageUnlistedGroupsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageUnlistedGroupsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=137, IsNullable=true)]
+        public System.Nullable<bool> PermissionsManageUsers {
+            get {
+                return this.permissionsManageUsersField;
+            }
+            set {
+                this.permissionsManageUsersField = value;
+                this.RaisePropertyChanged("PermissionsManageUsers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsManageUsersSpecified {
+            get {
+                return this.permissionsManageUsersFieldSpecified;
+            }
+            set {
+                this.permissionsManageUsersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsManageUsersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=138, IsNullable=true)]
+        public System.Nullable<bool> PermissionsMassInlineEdit {
+            get {
+                return this.permissionsMassInlineEditField;
+            }
+            set {
+                this.permissionsMassInlineEditField = value;
+                this.RaisePropertyChanged("PermissionsMassInlineEdit");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsMassInlineEditSpecified {
+            get {
+                return this.permissionsMassInlineEditFieldSpecified;
+            }
+            set {
+                this.permissionsMassInlineEditFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsMassInlineEditSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=139, IsNullable=true)]
+        public System.Nullable<bool> PermissionsMergeTopics {
+            get {
+                return this.permissionsMergeTopicsField;
+            }
+            set {
+                this.permissionsMergeTopicsField = value;
+                this.RaisePropertyChanged("PermissionsMergeTopics");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsMergeTopicsSpecified {
+            get {
+                return this.permissionsMergeTopicsFieldSpecified;
+            }
+            set {
+                this.permissionsMergeTopicsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsMergeTopicsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=140, IsNullable=true)]
+        public System.Nullable<bool> PermissionsModerateChatter {
+            get {
+                return this.permissionsModerateChatterField;
+            }
+            set {
+                this.permissionsModerateChatterField = value;
+                this.RaisePropertyChanged("PermissionsModerateChatter");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsModerateChatterSpecified {
+            get {
+                return this.permissionsModerateChatterFieldSpecified;
+            }
+            set {
+                this.permissionsModerateChatterFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsModerateChatterSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=141, IsNullable=true)]
+        public System.Nullable<bool> PermissionsModerateNetworkUsers {
+            get {
+                return this.permissionsModerateNetworkUsersField;
+            }
+            set {
+                this.permissionsModerateNetworkUsersField = value;
+                this.RaisePropertyChanged("PermissionsModerateNetworkUsers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsModerateNetworkUsersSpecified {
+            get {
+                return this.permissionsModerateNetworkUsersFieldSpecified;
+            }
+            set {
+                this.permissionsModerateNetworkUsersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsModerateNetworkUsersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=142, IsNullable=true)]
+        public System.Nullable<bool> PermissionsModifyAllData {
+            get {
+                return this.permissionsModifyAllDataField;
+            }
+            set {
+                this.permissionsModifyAllDataField = value;
+                this.RaisePropertyChanged("PermissionsModifyAllData");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsModifyAllDataSpecified {
+            get {
+                return this.permissionsModifyAllDataFieldSpecified;
+            }
+            set {
+                this.permissionsModifyAllDataFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsModifyAllDataSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=143, IsNullable=true)]
+        public System.Nullable<bool> PermissionsModifyMetadata {
+            get {
+                return this.permissionsModifyMetadataField;
+            }
+            set {
+                this.permissionsModifyMetadataField = value;
+                this.RaisePropertyChanged("PermissionsModifyMetadata");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsModifyMetadataSpecified {
+            get {
+                return this.permissionsModifyMetadataFieldSpecified;
+            }
+            set {
+                this.permissionsModifyMetadataFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsModifyMetadataSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=144, IsNullable=true)]
+        public System.Nullable<bool> PermissionsModifySecureAgents {
+            get {
+                return this.permissionsModifySecureAgentsField;
+            }
+            set {
+                this.permissionsModifySecureAgentsField = value;
+                this.RaisePropertyChanged("PermissionsModifySecureAgents");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsModifySecureAgentsSpecified {
+            get {
+                return this.permissionsModifySecureAgentsFieldSpecified;
+            }
+            set {
+                this.permissionsModifySecureAgentsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsModifySecureAgentsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=145, IsNullable=true)]
+        public System.Nullable<bool> PermissionsNewReportBuilder {
+            get {
+                return this.permissionsNewReportBuilderField;
+            }
+            set {
+                this.permissionsNewReportBuilderField = value;
+                this.RaisePropertyChanged("PermissionsNewReportBuilder");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsNewReportBuilderSpecified {
+            get {
+                return this.permissionsNewReportBuilderFieldSpecified;
+            }
+            set {
+                this.permissionsNewReportBuilderFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsNewReportBuilderSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=146, IsNullable=true)]
+        public System.Nullable<bool> PermissionsPackaging2 {
+            get {
+                return this.permissionsPackaging2Field;
+            }
+            set {
+                this.permissionsPackaging2Field = value;
+                this.RaisePropertyChanged("PermissionsPackaging2");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsPackaging2Specified {
+            get {
+                return this.permissionsPackaging2FieldSpecified;
+            }
+            set {
+                this.permissionsPackaging2FieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsPackaging2Specified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=147, IsNullable=true)]
+        public System.Nullable<bool> PermissionsPasswordNeverExpires {
+            get {
+                return this.permissionsPasswordNeverExpiresField;
+            }
+            set {
+                this.permissionsPasswordNeverExpiresField = value;
+                this.RaisePropertyChanged("PermissionsPasswordNeverExpires");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsPasswordNeverExpiresSpecified {
+            get {
+                return this.permissionsPasswordNeverExpiresFieldSpecified;
+            }
+            set {
+                this.permissionsPasswordNeverExpiresFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsPasswordNeverExpiresSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=148, IsNullable=true)]
+        public System.Nullable<bool> PermissionsPortalSuperUser {
+            get {
+                return this.permissionsPortalSuperUserField;
+            }
+            set {
+                this.permissionsPortalSuperUserField = value;
+                this.RaisePropertyChanged("PermissionsPortalSuperUser");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsPortalSuperUserSpecified {
+            get {
+                return this.permissionsPortalSuperUserFieldSpecified;
+            }
+            set {
+                this.permissionsPortalSuperUserFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsPortalSuperUserSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=149, IsNullable=true)]
+        public System.Nullable<bool> PermissionsPreventClassicExperience {
+            get {
+                return this.permissionsPreventClassicExperienceField;
+            }
+            set {
+                this.permissionsPreventClassicExperienceField = value;
+                this.RaisePropertyChanged("PermissionsPreventClassicExperience");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsPreventClassicExperienceSpecified {
+            get {
+                return this.permissionsPreventClassicExperienceFieldSpecified;
+            }
+            set {
+                this.permissionsPreventClassicExperienceFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsPreventClassicExperienceSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=150, IsNullable=true)]
+        public System.Nullable<bool> PermissionsPublishPackaging {
+            get {
+                return this.permissionsPublishPackagingField;
+            }
+            set {
+                this.permissionsPublishPackagingField = value;
+                this.RaisePropertyChanged("PermissionsPublishPackaging");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsPublishPackagingSpecified {
+            get {
+                return this.permissionsPublishPackagingFieldSpecified;
+            }
+            set {
+                this.permissionsPublishPackagingFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsPublishPackagingSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=151, IsNullable=true)]
+        public System.Nullable<bool> PermissionsRemoveDirectMessageMembers {
+            get {
+                return this.permissionsRemoveDirectMessageMembersField;
+            }
+            set {
+                this.permissionsRemoveDirectMessageMembersField = value;
+                this.RaisePropertyChanged("PermissionsRemoveDirectMessageMembers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsRemoveDirectMessageMembersSpecified {
+            get {
+                return this.permissionsRemoveDirectMessageMembersFieldSpecified;
+            }
+            set {
+                this.permissionsRemoveDirectMessageMembersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsRemoveDirectMessageMembersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=152, IsNullable=true)]
+        public System.Nullable<bool> PermissionsResetPasswords {
+            get {
+                return this.permissionsResetPasswordsField;
+            }
+            set {
+                this.permissionsResetPasswordsField = value;
+                this.RaisePropertyChanged("PermissionsResetPasswords");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsResetPasswordsSpecified {
+            get {
+                return this.permissionsResetPasswordsFieldSpecified;
+            }
+            set {
+                this.permissionsResetPasswordsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsResetPasswordsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=153, IsNullable=true)]
+        public System.Nullable<bool> PermissionsRunFlow {
+            get {
+                return this.permissionsRunFlowField;
+            }
+            set {
+                this.permissionsRunFlowField = value;
+                this.RaisePropertyChanged("PermissionsRunFlow");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsRunFlowSpecified {
+            get {
+                return this.permissionsRunFlowFieldSpecified;
+            }
+            set {
+                this.permissionsRunFlowFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsRunFlowSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=154, IsNullable=true)]
+        public System.Nullable<bool> PermissionsRunReports {
+            get {
+                return this.permissionsRunReportsField;
+            }
+            set {
+                this.permissionsRunReportsField = value;
+                this.RaisePropertyChanged("PermissionsRunReports");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsRunReportsSpecified {
+            get {
+                return this.permissionsRunReportsFieldSpecified;
+            }
+            set {
+                this.permissionsRunReportsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsRunReportsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=155, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSalesConsole {
+            get {
+                return this.permissionsSalesConsoleField;
+            }
+            set {
+                this.permissionsSalesConsoleField = value;
+                this.RaisePropertyChanged("PermissionsSalesConsole");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSalesConsoleSpecified {
+            get {
+                return this.permissionsSalesConsoleFieldSpecified;
+            }
+            set {
+                this.permissionsSalesConsoleFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSalesConsoleSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=156, IsNullable=true)]
+        public System.Nullable<bool> PermissionsScheduleReports {
+            get {
+                return this.permissionsScheduleReportsField;
+            }
+            set {
+                this.permissionsScheduleReportsField = value;
+                this.RaisePropertyChanged("PermissionsScheduleReports");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsScheduleReportsSpecified {
+            get {
+                return this.permissionsScheduleReportsFieldSpecified;
+            }
+            set {
+                this.permissionsScheduleReportsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsScheduleReportsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=157, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSelectFilesFromSalesforce {
+            get {
+                return this.permissionsSelectFilesFromSalesforceField;
+            }
+            set {
+                this.permissionsSelectFilesFromSalesforceField = value;
+                this.RaisePropertyChanged("PermissionsSelectFilesFromSalesforce");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSelectFilesFromSalesforceSpecified {
+            get {
+                return this.permissionsSelectFilesFromSalesforceFieldSpecified;
+            }
+            set {
+                this.permissionsSelectFilesFromSalesforceFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSelectFilesFromSalesforceSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=158, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSendAnnouncementEmails {
+            get {
+                return this.permissionsSendAnnouncementEmailsField;
+            }
+            set {
+                this.permissionsSendAnnouncementEmailsField = value;
+                this.RaisePropertyChanged("PermissionsSendAnnouncementEmails");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSendAnnouncementEmailsSpecified {
+            get {
+                return this.permissionsSendAnnouncementEmailsFieldSpecified;
+            }
+            set {
+                this.permissionsSendAnnouncementEmailsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSendAnnouncementEmailsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=159, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSendSitRequests {
+            get {
+                return this.permissionsSendSitRequestsField;
+            }
+            set {
+                this.permissionsSendSitRequestsField = value;
+                this.RaisePropertyChanged("PermissionsSendSitRequests");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSendSitRequestsSpecified {
+            get {
+                return this.permissionsSendSitRequestsFieldSpecified;
+            }
+            set {
+                this.permissionsSendSitRequestsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSendSitRequestsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=160, IsNullable=true)]
+        public System.Nullable<bool> PermissionsShareInternalArticles {
+            get {
+                return this.permissionsShareInternalArticlesField;
+            }
+            set {
+                this.permissionsShareInternalArticlesField = value;
+                this.RaisePropertyChanged("PermissionsShareInternalArticles");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsShareInternalArticlesSpecified {
+            get {
+                return this.permissionsShareInternalArticlesFieldSpecified;
+            }
+            set {
+                this.permissionsShareInternalArticlesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsShareInternalArticlesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=161, IsNullable=true)]
+        public System.Nullable<bool> PermissionsShowCompanyNameAsUserBadge {
+            get {
+                return this.permissionsShowCompanyNameAsUserBadgeField;
+            }
+            set {
+                this.permissionsShowCompanyNameAsUserBadgeField = value;
+                this.RaisePropertyChanged("PermissionsShowCompanyNameAsUserBadge");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsShowCompanyNameAsUserBadgeSpecified {
+            get {
+                return this.permissionsShowCompanyNameAsUserBadgeFieldSpecified;
+            }
+            set {
+                this.permissionsShowCompanyNameAsUserBadgeFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsShowCompanyNameAsUserBadgeSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=162, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSolutionImport {
+            get {
+                return this.permissionsSolutionImportField;
+            }
+            set {
+                this.permissionsSolutionImportField = value;
+                this.RaisePropertyChanged("PermissionsSolutionImport");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSolutionImportSpecified {
+            get {
+                return this.permissionsSolutionImportFieldSpecified;
+            }
+            set {
+                this.permissionsSolutionImportFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSolutionImportSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=163, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSubmitMacrosAllowed {
+            get {
+                return this.permissionsSubmitMacrosAllowedField;
+            }
+            set {
+                this.permissionsSubmitMacrosAllowedField = value;
+                this.RaisePropertyChanged("PermissionsSubmitMacrosAllowed");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSubmitMacrosAllowedSpecified {
+            get {
+                return this.permissionsSubmitMacrosAllowedFieldSpecified;
+            }
+            set {
+                this.permissionsSubmitMacrosAllowedFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSubmitMacrosAllowedSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=164, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSubscribeDashboardToOtherUsers {
+            get {
+                return this.permissionsSubscribeDashboardToOtherUsersField;
+            }
+            set {
+                this.permissionsSubscribeDashboardToOtherUsersField = value;
+                this.RaisePropertyChanged("PermissionsSubscribeDashboardToOtherUsers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSubscribeDashboardToOtherUsersSpecified {
+            get {
+                return this.permissionsSubscribeDashboardToOtherUsersFieldSpecified;
+            }
+            set {
+                this.permissionsSubscribeDashboardToOtherUsersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSubscribeDashboardToOtherUsersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=165, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSubscribeReportToOtherUsers {
+            get {
+                return this.permissionsSubscribeReportToOtherUsersField;
+            }
+            set {
+                this.permissionsSubscribeReportToOtherUsersField = value;
+                this.RaisePropertyChanged("PermissionsSubscribeReportToOtherUsers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSubscribeReportToOtherUsersSpecified {
+            get {
+                return this.permissionsSubscribeReportToOtherUsersFieldSpecified;
+            }
+            set {
+                this.permissionsSubscribeReportToOtherUsersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSubscribeReportToOtherUsersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=166, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSubscribeReportsRunAsUser {
+            get {
+                return this.permissionsSubscribeReportsRunAsUserField;
+            }
+            set {
+                this.permissionsSubscribeReportsRunAsUserField = value;
+                this.RaisePropertyChanged("PermissionsSubscribeReportsRunAsUser");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSubscribeReportsRunAsUserSpecified {
+            get {
+                return this.permissionsSubscribeReportsRunAsUserFieldSpecified;
+            }
+            set {
+                this.permissionsSubscribeReportsRunAsUserFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSubscribeReportsRunAsUserSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=167, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSubscribeToLightningDashboards {
+            get {
+                return this.permissionsSubscribeToLightningDashboardsField;
+            }
+            set {
+                this.permissionsSubscribeToLightningDashboardsField = value;
+                this.RaisePropertyChanged("PermissionsSubscribeToLightningDashboards");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSubscribeToLightningDashboardsSpecified {
+            get {
+                return this.permissionsSubscribeToLightningDashboardsFieldSpecified;
+            }
+            set {
+                this.permissionsSubscribeToLightningDashboardsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSubscribeToLightningDashboardsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=168, IsNullable=true)]
+        public System.Nullable<bool> PermissionsSubscribeToLightningReports {
+            get {
+                return this.permissionsSubscribeToLightningReportsField;
+            }
+            set {
+                this.permissionsSubscribeToLightningReportsField = value;
+                this.RaisePropertyChanged("PermissionsSubscribeToLightningReports");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsSubscribeToLightningReportsSpecified {
+            get {
+                return this.permissionsSubscribeToLightningReportsFieldSpecified;
+            }
+            set {
+                this.permissionsSubscribeToLightningReportsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsSubscribeToLightningReportsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=169, IsNullable=true)]
+        public System.Nullable<bool> PermissionsTransferAnyCase {
+            get {
+                return this.permissionsTransferAnyCaseField;
+            }
+            set {
+                this.permissionsTransferAnyCaseField = value;
+                this.RaisePropertyChanged("PermissionsTransferAnyCase");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsTransferAnyCaseSpecified {
+            get {
+                return this.permissionsTransferAnyCaseFieldSpecified;
+            }
+            set {
+                this.permissionsTransferAnyCaseFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsTransferAnyCaseSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=170, IsNullable=true)]
+        public System.Nullable<bool> PermissionsTransferAnyEntity {
+            get {
+                return this.permissionsTransferAnyEntityField;
+            }
+            set {
+                this.permissionsTransferAnyEntityField = value;
+                this.RaisePropertyChanged("PermissionsTransferAnyEntity");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsTransferAnyEntitySpecified {
+            get {
+                return this.permissionsTransferAnyEntityFieldSpecified;
+            }
+            set {
+                this.permissionsTransferAnyEntityFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsTransferAnyEntitySpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=171, IsNullable=true)]
+        public System.Nullable<bool> PermissionsTransferAnyLead {
+            get {
+                return this.permissionsTransferAnyLeadField;
+            }
+            set {
+                this.permissionsTransferAnyLeadField = value;
+                this.RaisePropertyChanged("PermissionsTransferAnyLead");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsTransferAnyLeadSpecified {
+            get {
+                return this.permissionsTransferAnyLeadFieldSpecified;
+            }
+            set {
+                this.permissionsTransferAnyLeadFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsTransferAnyLeadSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=172, IsNullable=true)]
+        public System.Nullable<bool> PermissionsTwoFactorApi {
+            get {
+                return this.permissionsTwoFactorApiField;
+            }
+            set {
+                this.permissionsTwoFactorApiField = value;
+                this.RaisePropertyChanged("PermissionsTwoFactorApi");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsTwoFactorApiSpecified {
+            get {
+                return this.permissionsTwoFactorApiFieldSpecified;
+            }
+            set {
+                this.permissionsTwoFactorApiFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsTwoFactorApiSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=173, IsNullable=true)]
+        public System.Nullable<bool> PermissionsUseTeamReassignWizards {
+            get {
+                return this.permissionsUseTeamReassignWizardsField;
+            }
+            set {
+                this.permissionsUseTeamReassignWizardsField = value;
+                this.RaisePropertyChanged("PermissionsUseTeamReassignWizards");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsUseTeamReassignWizardsSpecified {
+            get {
+                return this.permissionsUseTeamReassignWizardsFieldSpecified;
+            }
+            set {
+                this.permissionsUseTeamReassignWizardsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsUseTeamReassignWizardsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=174, IsNullable=true)]
+        public System.Nullable<bool> PermissionsUseWebLink {
+            get {
+                return this.permissionsUseWebLinkField;
+            }
+            set {
+                this.permissionsUseWebLinkField = value;
+                this.RaisePropertyChanged("PermissionsUseWebLink");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsUseWebLinkSpecified {
+            get {
+                return this.permissionsUseWebLinkFieldSpecified;
+            }
+            set {
+                this.permissionsUseWebLinkFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsUseWebLinkSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=175, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewAllActivities {
+            get {
+                return this.permissionsViewAllActivitiesField;
+            }
+            set {
+                this.permissionsViewAllActivitiesField = value;
+                this.RaisePropertyChanged("PermissionsViewAllActivities");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewAllActivitiesSpecified {
+            get {
+                return this.permissionsViewAllActivitiesFieldSpecified;
+            }
+            set {
+                this.permissionsViewAllActivitiesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewAllActivitiesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=176, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewAllData {
+            get {
+                return this.permissionsViewAllDataField;
+            }
+            set {
+                this.permissionsViewAllDataField = value;
+                this.RaisePropertyChanged("PermissionsViewAllData");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewAllDataSpecified {
+            get {
+                return this.permissionsViewAllDataFieldSpecified;
+            }
+            set {
+                this.permissionsViewAllDataFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewAllDataSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=177, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewAllUsers {
+            get {
+                return this.permissionsViewAllUsersField;
+            }
+            set {
+                this.permissionsViewAllUsersField = value;
+                this.RaisePropertyChanged("PermissionsViewAllUsers");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewAllUsersSpecified {
+            get {
+                return this.permissionsViewAllUsersFieldSpecified;
+            }
+            set {
+                this.permissionsViewAllUsersFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewAllUsersSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=178, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewContent {
+            get {
+                return this.permissionsViewContentField;
+            }
+            set {
+                this.permissionsViewContentField = value;
+                this.RaisePropertyChanged("PermissionsViewContent");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewContentSpecified {
+            get {
+                return this.permissionsViewContentFieldSpecified;
+            }
+            set {
+                this.permissionsViewContentFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewContentSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=179, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewDataAssessment {
+            get {
+                return this.permissionsViewDataAssessmentField;
+            }
+            set {
+                this.permissionsViewDataAssessmentField = value;
+                this.RaisePropertyChanged("PermissionsViewDataAssessment");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewDataAssessmentSpecified {
+            get {
+                return this.permissionsViewDataAssessmentFieldSpecified;
+            }
+            set {
+                this.permissionsViewDataAssessmentFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewDataAssessmentSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=180, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewDataCategories {
+            get {
+                return this.permissionsViewDataCategoriesField;
+            }
+            set {
+                this.permissionsViewDataCategoriesField = value;
+                this.RaisePropertyChanged("PermissionsViewDataCategories");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewDataCategoriesSpecified {
+            get {
+                return this.permissionsViewDataCategoriesFieldSpecified;
+            }
+            set {
+                this.permissionsViewDataCategoriesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewDataCategoriesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=181, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewEncryptedData {
+            get {
+                return this.permissionsViewEncryptedDataField;
+            }
+            set {
+                this.permissionsViewEncryptedDataField = value;
+                this.RaisePropertyChanged("PermissionsViewEncryptedData");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewEncryptedDataSpecified {
+            get {
+                return this.permissionsViewEncryptedDataFieldSpecified;
+            }
+            set {
+                this.permissionsViewEncryptedDataFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewEncryptedDataSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=182, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewEventLogFiles {
+            get {
+                return this.permissionsViewEventLogFilesField;
+            }
+            set {
+                this.permissionsViewEventLogFilesField = value;
+                this.RaisePropertyChanged("PermissionsViewEventLogFiles");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewEventLogFilesSpecified {
+            get {
+                return this.permissionsViewEventLogFilesFieldSpecified;
+            }
+            set {
+                this.permissionsViewEventLogFilesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewEventLogFilesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=183, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewHealthCheck {
+            get {
+                return this.permissionsViewHealthCheckField;
+            }
+            set {
+                this.permissionsViewHealthCheckField = value;
+                this.RaisePropertyChanged("PermissionsViewHealthCheck");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewHealthCheckSpecified {
+            get {
+                return this.permissionsViewHealthCheckFieldSpecified;
+            }
+            set {
+                this.permissionsViewHealthCheckFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewHealthCheckSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=184, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewHelpLink {
+            get {
+                return this.permissionsViewHelpLinkField;
+            }
+            set {
+                this.permissionsViewHelpLinkField = value;
+                this.RaisePropertyChanged("PermissionsViewHelpLink");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewHelpLinkSpecified {
+            get {
+                return this.permissionsViewHelpLinkFieldSpecified;
+            }
+            set {
+                this.permissionsViewHelpLinkFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewHelpLinkSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=185, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewMyTeamsDashboards {
+            get {
+                return this.permissionsViewMyTeamsDashboardsField;
+            }
+            set {
+                this.permissionsViewMyTeamsDashboardsField = value;
+                this.RaisePropertyChanged("PermissionsViewMyTeamsDashboards");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewMyTeamsDashboardsSpecified {
+            get {
+                return this.permissionsViewMyTeamsDashboardsFieldSpecified;
+            }
+            set {
+                this.permissionsViewMyTeamsDashboardsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewMyTeamsDashboardsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=186, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewPublicDashboards {
+            get {
+                return this.permissionsViewPublicDashboardsField;
+            }
+            set {
+                this.permissionsViewPublicDashboardsField = value;
+                this.RaisePropertyChanged("PermissionsViewPublicDashboards");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewPublicDashboardsSpecified {
+            get {
+                return this.permissionsViewPublicDashboardsFieldSpecified;
+            }
+            set {
+                this.permissionsViewPublicDashboardsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewPublicDashboardsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=187, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewPublicReports {
+            get {
+                return this.permissionsViewPublicReportsField;
+            }
+            set {
+                this.permissionsViewPublicReportsField = value;
+                this.RaisePropertyChanged("PermissionsViewPublicReports");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewPublicReportsSpecified {
+            get {
+                return this.permissionsViewPublicReportsFieldSpecified;
+            }
+            set {
+                this.permissionsViewPublicReportsFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewPublicReportsSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=188, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewRoles {
+            get {
+                return this.permissionsViewRolesField;
+            }
+            set {
+                this.permissionsViewRolesField = value;
+                this.RaisePropertyChanged("PermissionsViewRoles");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewRolesSpecified {
+            get {
+                return this.permissionsViewRolesFieldSpecified;
+            }
+            set {
+                this.permissionsViewRolesFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewRolesSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=189, IsNullable=true)]
+        public System.Nullable<bool> PermissionsViewSetup {
+            get {
+                return this.permissionsViewSetupField;
+            }
+            set {
+                this.permissionsViewSetupField = value;
+                this.RaisePropertyChanged("PermissionsViewSetup");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsViewSetupSpecified {
+            get {
+                return this.permissionsViewSetupFieldSpecified;
+            }
+            set {
+                this.permissionsViewSetupFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsViewSetupSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=190, IsNullable=true)]
+        public System.Nullable<bool> PermissionsWorkCalibrationUser {
+            get {
+                return this.permissionsWorkCalibrationUserField;
+            }
+            set {
+                this.permissionsWorkCalibrationUserField = value;
+                this.RaisePropertyChanged("PermissionsWorkCalibrationUser");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsWorkCalibrationUserSpecified {
+            get {
+                return this.permissionsWorkCalibrationUserFieldSpecified;
+            }
+            set {
+                this.permissionsWorkCalibrationUserFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsWorkCalibrationUserSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=191, IsNullable=true)]
+        public System.Nullable<bool> PermissionsWorkDotComUserPerm {
+            get {
+                return this.permissionsWorkDotComUserPermField;
+            }
+            set {
+                this.permissionsWorkDotComUserPermField = value;
+                this.RaisePropertyChanged("PermissionsWorkDotComUserPerm");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PermissionsWorkDotComUserPermSpecified {
+            get {
+                return this.permissionsWorkDotComUserPermFieldSpecified;
+            }
+            set {
+                this.permissionsWorkDotComUserPermFieldSpecified = value;
+                this.RaisePropertyChanged("PermissionsWorkDotComUserPermSpecified");
+            }
+        }
+        #endregion
+    }
+}

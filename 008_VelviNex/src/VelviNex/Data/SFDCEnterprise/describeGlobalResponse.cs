@@ -1,0 +1,30 @@
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace VelviNex.Data.SFDCEnterprise
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "describeGlobalResponse", WrapperNamespace = "urn:enterprise.soap.sforce.com", IsWrapped = true)]
+    public class describeGlobalResponse
+    {
+
+        [MessageHeader(Namespace = "urn:enterprise.soap.sforce.com")]
+        [XmlArrayItem("limitInfo", IsNullable = false)]
+        public LimitInfo[] LimitInfoHeader;
+
+        [MessageBodyMember(Namespace = "urn:enterprise.soap.sforce.com", Order = 0)]
+        public DescribeGlobalResult result;
+
+        public describeGlobalResponse()
+        {
+        }
+
+        public describeGlobalResponse(LimitInfo[] LimitInfoHeader, DescribeGlobalResult result)
+        {
+            this.LimitInfoHeader = LimitInfoHeader;
+            this.result = result;
+        }
+    }
+}

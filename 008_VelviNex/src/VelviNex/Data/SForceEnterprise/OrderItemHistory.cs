@@ -1,0 +1,154 @@
+namespace VelviNex.Data.SForceEnterprise {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class OrderItemHistory : sObject {
+        
+        private sObject createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private string fieldField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private object newValueField;
+        
+        private object oldValueField;
+        
+        private OrderItem orderItemField;
+        
+        private string orderItemIdField;
+        
+        public OrderItemHistory() {
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
+        public sObject CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                this.RaisePropertyChanged("CreatedBy");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                this.RaisePropertyChanged("CreatedById");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged("CreatedDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                this.RaisePropertyChanged("CreatedDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
+        public string Field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+                this.RaisePropertyChanged("Field");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged("IsDeleted");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged("IsDeletedSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
+        public object NewValue {
+            get {
+                return this.newValueField;
+            }
+            set {
+                this.newValueField = value;
+                this.RaisePropertyChanged("NewValue");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
+        public object OldValue {
+            get {
+                return this.oldValueField;
+            }
+            set {
+                this.oldValueField = value;
+                this.RaisePropertyChanged("OldValue");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
+        public OrderItem OrderItem {
+            get {
+                return this.orderItemField;
+            }
+            set {
+                this.orderItemField = value;
+                this.RaisePropertyChanged("OrderItem");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
+        public string OrderItemId {
+            get {
+                return this.orderItemIdField;
+            }
+            set {
+                this.orderItemIdField = value;
+                this.RaisePropertyChanged("OrderItemId");
+            }
+        }
+    }
+}

@@ -1,0 +1,137 @@
+namespace VelviNex.Data.SForceEnterprise {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:enterprise.soap.sforce.com")]
+    public class RecordTypeMapping : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool activeField;
+        
+        private bool availableField;
+        
+        private bool defaultRecordTypeMappingField;
+        
+        private string developerNameField;
+        
+        private string layoutIdField;
+        
+        private bool masterField;
+        
+        private string nameField;
+        
+        private PicklistForRecordType[] picklistsForRecordTypeField;
+        
+        private string recordTypeIdField;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        public RecordTypeMapping() {
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool active {
+            get {
+                return this.activeField;
+            }
+            set {
+                this.activeField = value;
+                this.RaisePropertyChanged(af.fl(-1154666038));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool available {
+            get {
+                return this.availableField;
+            }
+            set {
+                this.availableField = value;
+                this.RaisePropertyChanged(af.fl(-1154733443));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool defaultRecordTypeMapping {
+            get {
+                return this.defaultRecordTypeMappingField;
+            }
+            set {
+                this.defaultRecordTypeMappingField = value;
+                this.RaisePropertyChanged(af.fl(-1154733400));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string developerName {
+            get {
+                return this.developerNameField;
+            }
+            set {
+                this.developerNameField = value;
+                this.RaisePropertyChanged(af.fl(-1154666098));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string layoutId {
+            get {
+                return this.layoutIdField;
+            }
+            set {
+                this.layoutIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154733316));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public bool master {
+            get {
+                return this.masterField;
+            }
+            set {
+                this.masterField = value;
+                this.RaisePropertyChanged(af.fl(-1154733365));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged(af.fl(-1154643661));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("picklistsForRecordType", Order=7, IsNullable=true)]
+        public PicklistForRecordType[] picklistsForRecordType {
+            get {
+                return this.picklistsForRecordTypeField;
+            }
+            set {
+                this.picklistsForRecordTypeField = value;
+                this.RaisePropertyChanged(af.fl(-1154666471));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
+        public string recordTypeId {
+            get {
+                return this.recordTypeIdField;
+            }
+            set {
+                this.recordTypeIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154666438));
+            }
+        }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,1103 @@
+namespace VelviNex.Data.SForceEnterprise {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class DashboardFeed : sObject {
+        
+        private string bodyField;
+        
+        private System.Nullable<int> commentCountField;
+        
+        private bool commentCountFieldSpecified;
+        
+        private sObject createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult feedAttachmentsField;
+        
+        private QueryResult feedCommentsField;
+        
+        private QueryResult feedLikesField;
+        
+        private QueryResult feedSignalsField;
+        
+        private QueryResult feedTrackedChangesField;
+        
+        private sObject insertedByField;
+        
+        private string insertedByIdField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private System.Nullable<bool> isRichTextField;
+        
+        private bool isRichTextFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private System.Nullable<int> likeCountField;
+        
+        private bool likeCountFieldSpecified;
+        
+        private string linkUrlField;
+        
+        private Dashboard parentField;
+        
+        private string parentIdField;
+        
+        private string relatedRecordIdField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private string titleField;
+        
+        private string typeField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
+        public string Body {
+            get {
+                return this.bodyField;
+            }
+            set {
+                this.bodyField = value;
+                this.RaisePropertyChanged(af.fl(-1154631553));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
+        public System.Nullable<int> CommentCount {
+            get {
+                return this.commentCountField;
+            }
+            set {
+                this.commentCountField = value;
+                this.RaisePropertyChanged(af.fl(-1154631566));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CommentCountSpecified {
+            get {
+                return this.commentCountFieldSpecified;
+            }
+            set {
+                this.commentCountFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154631583));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
+        public sObject CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                this.RaisePropertyChanged(af.fl(-1154639735));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154639687));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged(af.fl(-1154639705));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154639659));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
+        public QueryResult FeedAttachments {
+            get {
+                return this.feedAttachmentsField;
+            }
+            set {
+                this.feedAttachmentsField = value;
+                this.RaisePropertyChanged(af.fl(-1154631547));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
+        public QueryResult FeedComments {
+            get {
+                return this.feedCommentsField;
+            }
+            set {
+                this.feedCommentsField = value;
+                this.RaisePropertyChanged(af.fl(-1154631505));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
+        public QueryResult FeedLikes {
+            get {
+                return this.feedLikesField;
+            }
+            set {
+                this.feedLikesField = value;
+                this.RaisePropertyChanged(af.fl(-1154631462));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
+        public QueryResult FeedSignals {
+            get {
+                return this.feedSignalsField;
+            }
+            set {
+                this.feedSignalsField = value;
+                this.RaisePropertyChanged(af.fl(-1154631478));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9, IsNullable=true)]
+        public QueryResult FeedTrackedChanges {
+            get {
+                return this.feedTrackedChangesField;
+            }
+            set {
+                this.feedTrackedChangesField = value;
+                this.RaisePropertyChanged(af.fl(-1154631432));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10, IsNullable=true)]
+        public sObject InsertedBy {
+            get {
+                return this.insertedByField;
+            }
+            set {
+                this.insertedByField = value;
+                this.RaisePropertyChanged(af.fl(-1154631455));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11, IsNullable=true)]
+        public string InsertedById {
+            get {
+                return this.insertedByIdField;
+            }
+            set {
+                this.insertedByIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154630898));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12, IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged(af.fl(-1154639074));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154639090));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13, IsNullable=true)]
+        public System.Nullable<bool> IsRichText {
+            get {
+                return this.isRichTextField;
+            }
+            set {
+                this.isRichTextField = value;
+                this.RaisePropertyChanged(af.fl(-1154630851));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsRichTextSpecified {
+            get {
+                return this.isRichTextFieldSpecified;
+            }
+            set {
+                this.isRichTextFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154630870));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14, IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+                this.RaisePropertyChanged(af.fl(-1154639029));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154638990));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15, IsNullable=true)]
+        public System.Nullable<int> LikeCount {
+            get {
+                return this.likeCountField;
+            }
+            set {
+                this.likeCountField = value;
+                this.RaisePropertyChanged(af.fl(-1154630832));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LikeCountSpecified {
+            get {
+                return this.likeCountFieldSpecified;
+            }
+            set {
+                this.likeCountFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154630848));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16, IsNullable=true)]
+        public string LinkUrl {
+            get {
+                return this.linkUrlField;
+            }
+            set {
+                this.linkUrlField = value;
+                this.RaisePropertyChanged(af.fl(-1154630807));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17, IsNullable=true)]
+        public Dashboard Parent {
+            get {
+                return this.parentField;
+            }
+            set {
+                this.parentField = value;
+                this.RaisePropertyChanged(af.fl(-1154637050));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18, IsNullable=true)]
+        public string ParentId {
+            get {
+                return this.parentIdField;
+            }
+            set {
+                this.parentIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154636997));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19, IsNullable=true)]
+        public string RelatedRecordId {
+            get {
+                return this.relatedRecordIdField;
+            }
+            set {
+                this.relatedRecordIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154630757));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20, IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+                this.RaisePropertyChanged(af.fl(-1154638862));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154639329));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=21, IsNullable=true)]
+        public string Title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
+                this.RaisePropertyChanged(af.fl(-1154630779));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=22, IsNullable=true)]
+        public string Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged(af.fl(-1154643967));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class DataAssessmentFieldMetric : sObject {
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private DataAssessmentMetric dataAssessmentMetricField;
+        
+        private string dataAssessmentMetricIdField;
+        
+        private QueryResult dataAssessmentValueMetricsField;
+        
+        private string fieldNameField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                this.RaisePropertyChanged(af.fl(-1154639735));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154639687));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged(af.fl(-1154639705));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154639659));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
+        public DataAssessmentMetric DataAssessmentMetric {
+            get {
+                return this.dataAssessmentMetricField;
+            }
+            set {
+                this.dataAssessmentMetricField = value;
+                this.RaisePropertyChanged(af.fl(-1154669627));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
+        public string DataAssessmentMetricId {
+            get {
+                return this.dataAssessmentMetricIdField;
+            }
+            set {
+                this.dataAssessmentMetricIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154669592));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
+        public QueryResult DataAssessmentValueMetrics {
+            get {
+                return this.dataAssessmentValueMetricsField;
+            }
+            set {
+                this.dataAssessmentValueMetricsField = value;
+                this.RaisePropertyChanged(af.fl(-1154670067));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
+        public string FieldName {
+            get {
+                return this.fieldNameField;
+            }
+            set {
+                this.fieldNameField = value;
+                this.RaisePropertyChanged(af.fl(-1154670038));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged(af.fl(-1154639074));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154639090));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+                this.RaisePropertyChanged(af.fl(-1154639049));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9, IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154639072));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10, IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+                this.RaisePropertyChanged(af.fl(-1154639029));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154638990));
+            }
+        }
+        
+        private string nameField;
+        
+        private System.Nullable<int> numMatchedBlanksField;
+        
+        private bool numMatchedBlanksFieldSpecified;
+        
+        private System.Nullable<int> numMatchedDifferentField;
+        
+        private bool numMatchedDifferentFieldSpecified;
+        
+        private System.Nullable<int> numMatchedInSyncField;
+        
+        private bool numMatchedInSyncFieldSpecified;
+        
+        private System.Nullable<int> numUnmatchedBlanksField;
+        
+        private bool numUnmatchedBlanksFieldSpecified;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private UserRecordAccess userRecordAccessField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=11, IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged(af.fl(-1154643958));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12, IsNullable=true)]
+        public System.Nullable<int> NumMatchedBlanks {
+            get {
+                return this.numMatchedBlanksField;
+            }
+            set {
+                this.numMatchedBlanksField = value;
+                this.RaisePropertyChanged(af.fl(-1154669990));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumMatchedBlanksSpecified {
+            get {
+                return this.numMatchedBlanksFieldSpecified;
+            }
+            set {
+                this.numMatchedBlanksFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154670011));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13, IsNullable=true)]
+        public System.Nullable<int> NumMatchedDifferent {
+            get {
+                return this.numMatchedDifferentField;
+            }
+            set {
+                this.numMatchedDifferentField = value;
+                this.RaisePropertyChanged(af.fl(-1154669979));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumMatchedDifferentSpecified {
+            get {
+                return this.numMatchedDifferentFieldSpecified;
+            }
+            set {
+                this.numMatchedDifferentFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154669941));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14, IsNullable=true)]
+        public System.Nullable<int> NumMatchedInSync {
+            get {
+                return this.numMatchedInSyncField;
+            }
+            set {
+                this.numMatchedInSyncField = value;
+                this.RaisePropertyChanged(af.fl(-1154669914));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumMatchedInSyncSpecified {
+            get {
+                return this.numMatchedInSyncFieldSpecified;
+            }
+            set {
+                this.numMatchedInSyncFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154669871));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15, IsNullable=true)]
+        public System.Nullable<int> NumUnmatchedBlanks {
+            get {
+                return this.numUnmatchedBlanksField;
+            }
+            set {
+                this.numUnmatchedBlanksField = value;
+                this.RaisePropertyChanged(af.fl(-1154669839));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumUnmatchedBlanksSpecified {
+            get {
+                return this.numUnmatchedBlanksFieldSpecified;
+            }
+            set {
+                this.numUnmatchedBlanksFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154669290));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16, IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+                this.RaisePropertyChanged(af.fl(-1154638862));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154639329));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17, IsNullable=true)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+                this.RaisePropertyChanged(af.fl(-1154636395));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class DataAssessmentMetric : sObject {
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult dataAssessmentMetricsField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+                this.RaisePropertyChanged(af.fl(-1154639735));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154639687));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+                this.RaisePropertyChanged(af.fl(-1154639705));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154639659));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
+        public QueryResult DataAssessmentMetrics {
+            get {
+                return this.dataAssessmentMetricsField;
+            }
+            set {
+                this.dataAssessmentMetricsField = value;
+                this.RaisePropertyChanged(af.fl(-1154669260));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+                this.RaisePropertyChanged(af.fl(-1154639074));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154639090));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+                this.RaisePropertyChanged(af.fl(-1154639049));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+                this.RaisePropertyChanged(af.fl(-1154639072));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+                this.RaisePropertyChanged(af.fl(-1154639029));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154638990));
+            }
+        }
+        
+        private string nameField;
+        
+        private System.Nullable<int> numDuplicatesField;
+        
+        private bool numDuplicatesFieldSpecified;
+        
+        private System.Nullable<int> numMatchedField;
+        
+        private bool numMatchedFieldSpecified;
+        
+        private System.Nullable<int> numMatchedDifferentField;
+        
+        private bool numMatchedDifferentFieldSpecified;
+        
+        private System.Nullable<int> numProcessedField;
+        
+        private bool numProcessedFieldSpecified;
+        
+        private System.Nullable<int> numTotalField;
+        
+        private bool numTotalFieldSpecified;
+        
+        private System.Nullable<int> numUnmatchedField;
+        
+        private bool numUnmatchedFieldSpecified;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private UserRecordAccess userRecordAccessField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged(af.fl(-1154643958));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9, IsNullable=true)]
+        public System.Nullable<int> NumDuplicates {
+            get {
+                return this.numDuplicatesField;
+            }
+            set {
+                this.numDuplicatesField = value;
+                this.RaisePropertyChanged(af.fl(-1154669224));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumDuplicatesSpecified {
+            get {
+                return this.numDuplicatesFieldSpecified;
+            }
+            set {
+                this.numDuplicatesFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154669244));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10, IsNullable=true)]
+        public System.Nullable<int> NumMatched {
+            get {
+                return this.numMatchedField;
+            }
+            set {
+                this.numMatchedField = value;
+                this.RaisePropertyChanged(af.fl(-1154669207));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumMatchedSpecified {
+            get {
+                return this.numMatchedFieldSpecified;
+            }
+            set {
+                this.numMatchedFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154669162));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11, IsNullable=true)]
+        public System.Nullable<int> NumMatchedDifferent {
+            get {
+                return this.numMatchedDifferentField;
+            }
+            set {
+                this.numMatchedDifferentField = value;
+                this.RaisePropertyChanged(af.fl(-1154669979));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumMatchedDifferentSpecified {
+            get {
+                return this.numMatchedDifferentFieldSpecified;
+            }
+            set {
+                this.numMatchedDifferentFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154669941));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12, IsNullable=true)]
+        public System.Nullable<int> NumProcessed {
+            get {
+                return this.numProcessedField;
+            }
+            set {
+                this.numProcessedField = value;
+                this.RaisePropertyChanged(af.fl(-1154669124));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumProcessedSpecified {
+            get {
+                return this.numProcessedFieldSpecified;
+            }
+            set {
+                this.numProcessedFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154669141));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13, IsNullable=true)]
+        public System.Nullable<int> NumTotal {
+            get {
+                return this.numTotalField;
+            }
+            set {
+                this.numTotalField = value;
+                this.RaisePropertyChanged(af.fl(-1154669105));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumTotalSpecified {
+            get {
+                return this.numTotalFieldSpecified;
+            }
+            set {
+                this.numTotalFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154669058));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14, IsNullable=true)]
+        public System.Nullable<int> NumUnmatched {
+            get {
+                return this.numUnmatchedField;
+            }
+            set {
+                this.numUnmatchedField = value;
+                this.RaisePropertyChanged(af.fl(-1154669082));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumUnmatchedSpecified {
+            get {
+                return this.numUnmatchedFieldSpecified;
+            }
+            set {
+                this.numUnmatchedFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154669547));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15, IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+                this.RaisePropertyChanged(af.fl(-1154638862));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+                this.RaisePropertyChanged(af.fl(-1154639329));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16, IsNullable=true)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+                this.RaisePropertyChanged(af.fl(-1154636395));
+            }
+        }
+    }
+}

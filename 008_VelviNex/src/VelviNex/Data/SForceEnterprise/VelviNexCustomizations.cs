@@ -1,0 +1,3 @@
+namespace VelviNex.Data.SForceEnterprise
+{
+}

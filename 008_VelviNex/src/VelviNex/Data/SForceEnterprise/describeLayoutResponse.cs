@@ -1,0 +1,26 @@
+namespace VelviNex.Data.SForceEnterprise {
+    
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="describeLayoutResponse", WrapperNamespace="urn:enterprise.soap.sforce.com", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class describeLayoutResponse {
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("limitInfo", IsNullable=false)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace = "urn:enterprise.soap.sforce.com")]
+        public LimitInfo[] LimitInfoHeader;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:enterprise.soap.sforce.com", Order=0)]
+        public DescribeLayoutResult result;
+        
+        public describeLayoutResponse() {
+        }
+        
+        public describeLayoutResponse(LimitInfo[] LimitInfoHeader, DescribeLayoutResult result) {
+            this.LimitInfoHeader = LimitInfoHeader;
+            this.result = result;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace VelviNex.Data.SForcePartner {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="search", WrapperNamespace="urn:partner.soap.sforce.com", IsWrapped=true)]
+    public class searchRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:partner.soap.sforce.com")]
+        public VelviNex.Data.SForcePartner.SessionHeader SessionHeader;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:partner.soap.sforce.com")]
+        public VelviNex.Data.SForcePartner.CallOptions CallOptions;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:partner.soap.sforce.com")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("packageVersions", IsNullable=false)]
+        public VelviNex.Data.SForcePartner.PackageVersion[] PackageVersionHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:partner.soap.sforce.com", Order=0)]
+        public string searchString;
+        
+        public searchRequest() {
+        }
+        
+        public searchRequest(VelviNex.Data.SForcePartner.SessionHeader SessionHeader, VelviNex.Data.SForcePartner.CallOptions CallOptions, VelviNex.Data.SForcePartner.PackageVersion[] PackageVersionHeader, string searchString) {
+            this.SessionHeader = SessionHeader;
+            this.CallOptions = CallOptions;
+            this.PackageVersionHeader = PackageVersionHeader;
+            this.searchString = searchString;
+        }
+    }
+}

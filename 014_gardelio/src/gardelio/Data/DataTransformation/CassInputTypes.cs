@@ -1,0 +1,11 @@
+namespace gardelio.Data.DataTransformation
+{
+    /// <summary>
+    /// Each member equals its V-prefixed TransformationTypes counterpart minus 5, for example
+    /// VZipCode 10 and ZipCode 5. Keep both orders matched.
+    /// </summary>
+    public enum CassInputTypes
+    {
+        CompanyName = 0, PrimaryAddress, SecondaryAddress, CityName, StateName, ZipCode, Urbanization, Country, PostalCode
+    }
+}

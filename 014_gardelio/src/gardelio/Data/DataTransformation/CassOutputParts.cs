@@ -1,0 +1,66 @@
+using gardelio.Data.DataTransformation;
+
+namespace gardelio.Data.DataTransformation
+{
+    /// <summary>
+    /// Only Status has an explicit number. The rest follow by position, giving 54 parts numbered 0
+    /// to 53, so inserting one shifts every later number.
+    /// </summary>
+    public enum CassOutputParts
+    {
+        Status = 0,
+        ResidentialDeliveryIndicator,
+        CompanyFirm,
+        PrimaryAddress,
+        SecondaryAddress,
+        City,
+        State,
+        ZipCode,
+        PostalCode,
+        Plus4,
+        DeliveryPointCheckDigit,
+        DeliveryPoint,
+        Plus6,
+        CarrierRouteCode,
+        LineOfTravelNumber,
+        LineOfTravelCode,
+        AddressRecordType,
+        Urbanization,
+        StateFips,
+        CountyFips,
+        CountyName,
+        CongressDist,
+        PreferredCity,
+        AbreviatedCity,
+        LastLine,
+        LacsMatch,
+        LacsLink,
+        LacsLinkIndicator,
+        SuiteLink,
+        ReturnCode,
+        ErrorAndWarning,
+        BuildingNumber,
+        PreDirection,
+        StreetName,
+        PostDirection,
+        Suffix,
+        SecondaryName,
+        SecondaryNumber,
+        PMBIndicator,
+        PMBNumber,
+        VacancyFlag,
+        CountyFIPSCode,
+        StateFIPSCode,
+        CongressDistNumber,
+        DPV,
+        DPVFlag,
+        LACSFlag,
+        LACSReturnCode,
+        SteLinkInd,
+        CensusTract,
+        CensusBlockGroup,
+        Latitude,
+        Longitude,
+        ErrorExplanation,
+    }
+}
