@@ -7,6 +7,7 @@ using System.Linq;
 using gardelio.Data.DataTransformation;
 using gardelio.XtraGridHelper;
 using gardelio.Licensing;
+using gardelio.Parsers;
 
 namespace gardelio.AddressVerification
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using gardelio.Data;
+using gardelio.Globalization;
 
 namespace gardelio.Matching.Project
 {

@@ -1,0 +1,14 @@
+namespace gardelio.Matching.Project
+{
+    /// <summary>
+    /// Stand-in for the accessor of the product's hidden strings: the texts are not in the repo
+    /// and are not decoded, so each call returns a placeholder that names its id.
+    /// </summary>
+    internal static class CurrentLocalizator
+    {
+        internal static string Translate(long id)
+        {
+            return "#" + id;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace VelviNex.Collections.Lists
+{
+    /// <summary>
+    /// Stand-in for the accessor of the product's hidden strings: the texts are not in the repo
+    /// and are not decoded, so each call returns a placeholder that names its id.
+    /// </summary>
+    internal static class Strings
+    {
+        internal static string GetString(int id)
+        {
+            return "#" + id;
+        }
+    }
+}
