@@ -105,7 +105,7 @@ namespace gardelio.Licensing
             }
             else
             {
-                int days = expirationDate.Subtract(DateTime.Now).Days;
+                int days = f_expirationDate.Subtract(DateTime.Now).Days;
                 if (productId == "E" || productId == "A")
                     message = string.Format(Resources.LicensingIssues_LicenseExpiresIn, days);
                 else
@@ -114,7 +114,6 @@ namespace gardelio.Licensing
 
                 // The key's fields are copied to the outputs only when the date has not passed.
                 registrationName = f_registrationName;
-                message = f_message;
                 expirationDate = f_expirationDate;
                 demoExtension = f_demoExtension;
                 unlimitedDemo = f_unlimitedDemo;
