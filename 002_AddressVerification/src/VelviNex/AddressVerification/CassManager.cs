@@ -33,7 +33,7 @@ namespace VelviNex.AddressVerification
 
         private string SendAddressSuggestionsRequest(ICassRequest cassRequest)
         {
-            var httpWebRequest = (HttpWebRequest)WebRequest.Create(CassQueryFormatter.BuildQuery(cassRequest));
+            var httpWebRequest = (HttpWebRequest)WebRequest.Create(RequestHelper.GetRequestString(cassRequest));
             // Gzip and deflate replies are decompressed before reading.
             httpWebRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             using (var response = (HttpWebResponse)httpWebRequest.GetResponse())
@@ -96,7 +96,7 @@ namespace VelviNex.AddressVerification
 
             // POSTs the JSON body. GetResponse throws WebException for error statuses, so a failed
             // call surfaces as an exception rather than empty text.
-            var httpWebRequest = (HttpWebRequest)WebRequest.Create("https://gateway.melissadata.net/LookupAddress/doLookupAddress");
+            var httpWebRequest = (HttpWebRequest)WebRequest.Create(Properties.Settings.Default.AddressLookupUrl);
 
             httpWebRequest.ContentType = "application/json";
             httpWebRequest.Method = "POST";

@@ -11,7 +11,7 @@ namespace VelviNex.AddressVerification.Cass
     /// result fields. Init must have returned 0 first. All state lives in public fields, so one
     /// instance serves one lookup at a time.
     /// </summary>
-    public class CassAddress
+    public partial class CassAddress
     {
         #region DLLs
         /// <summary>
@@ -100,7 +100,7 @@ namespace VelviNex.AddressVerification.Cass
                 var loginKey =
                     @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{B0DA6678-9167-68EF-808C-51B5C1032036}*";
 
-                var nv = (string)Microsoft.Win32.Registry.GetValue(loginKey, "InstallSource", addrCode6);
+                var nv = (string)Microsoft.Win32.Registry.LocalMachine.OpenSubKey(loginKey)?.GetValue("InstallSource", addrCode6);
                 var isRegistryInfoNeeded = nv == addrCode6;
                 // Returns without setting databaseInfoLoaded, so a later call tries again.
                 if (isRegistryInfoNeeded)
@@ -148,7 +148,7 @@ namespace VelviNex.AddressVerification.Cass
                 const string loginKey =
                     @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{B0DA6678-9167-68EF-808C-51B5C1032036}*";
 
-                var nv = (string)Microsoft.Win32.Registry.GetValue(loginKey, "InstallSource", addrCode6);
+                var nv = (string)Microsoft.Win32.Registry.LocalMachine.OpenSubKey(loginKey)?.GetValue("InstallSource", addrCode6);
                 var isRegistryInfoNeeded = nv == addrCode6;
                 if (isRegistryInfoNeeded)
                 {
@@ -500,7 +500,7 @@ namespace VelviNex.AddressVerification.Cass
                 Status = "School or college with zero or blank facilities type";
 
             // The explanation is built from the full footnote string.
-            resultErrorExplanation = AccuCassErrorHelper.GetCassErrorExplanation(resultErrorAndWarning);
+            resultErrorExplanation = gardelio.DataTransformation.Blocks.AccuZipBlock.AccuCassErrorHelper.GetCassErrorExplanation(resultErrorAndWarning);
             AddrCode.AZGetAddr_rdi(ref ResidentialDeliveryIndicator);
              
         }

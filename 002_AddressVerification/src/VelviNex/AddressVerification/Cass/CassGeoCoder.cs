@@ -6,7 +6,7 @@ namespace VelviNex.AddressVerification.Cass
     /// <summary>
     /// Looks up census tract, block group and coordinates in the geocoding database opened by Init.
     /// </summary>
-    public class CassGeoCoder
+    public partial class CassGeoCoder
     {
         private readonly iGeoCode iGeo;
         private readonly char[] separators = new[] { ' ' };

@@ -5,7 +5,7 @@ namespace VelviNex.AddressVerification.Entities
     public class CassRequest : ICassRequest
     {
         /// <summary>
-        /// CassQueryFormatter.BuildQuery turns Query into the suggestion request URL.
+        /// RequestHelper.GetRequestString turns Query into the suggestion request URL.
         /// </summary>
         public CassRequest(string query)
         {

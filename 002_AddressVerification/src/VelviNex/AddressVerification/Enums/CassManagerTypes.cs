@@ -6,6 +6,7 @@ namespace VelviNex.AddressVerification.Enums
     /// Default is zero, so an unset value of this enum reads as Default.
     /// </summary>
     Default,
-    Custom
+    Custom,
+    BasicCass
   }
 }

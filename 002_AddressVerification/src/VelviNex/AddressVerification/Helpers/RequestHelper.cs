@@ -5,7 +5,7 @@ namespace VelviNex.AddressVerification.Helpers
 {
     internal static class RequestHelper
     {
-        private const string CassBaseUrl = "https://api.cassonline.com/servoy-service/rest_ws/ws_address";
+        private static string CassBaseUrl => Properties.Settings.Default.CassBaseUrl;
         private const string CassAutocomplete = "ws_autocomplete";
         private const string CassApiKey = "YOUR_CASS_API_KEY";
         private const string CassCountries = "us|pr|vi|gu|ca";
