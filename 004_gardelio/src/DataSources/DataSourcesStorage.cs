@@ -2,7 +2,7 @@ using VelviNex.Core.Contracts;
 using VelviNex.Core.Security;
 using gardelio.App;
 using gardelio.Data;
-using gardelio.Data.DataEvents;
+using static gardelio.Data.DataEvents;
 using gardelio.Extensions;
 using gardelio.Matching.Project;
 using log4net;

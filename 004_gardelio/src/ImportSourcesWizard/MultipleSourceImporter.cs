@@ -7,7 +7,7 @@ using log4net;
 
 using gardelio.Data;
 using gardelio.Globalization;
-using gardelio.Data.DataEvents;
+using static gardelio.Data.DataEvents;
 using gardelio.DataSources;
 using gardelio.DataSources.UtilityClasses;
 using gardelio.ImportSourcesWizard.ImportStages;

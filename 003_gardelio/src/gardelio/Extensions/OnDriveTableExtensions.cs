@@ -1,6 +1,6 @@
 using System;
 using gardelio.Data;
-using gardelio.Data.DataEvents;
+using static gardelio.Data.DataEvents;
 
 namespace gardelio.Extensions
 {

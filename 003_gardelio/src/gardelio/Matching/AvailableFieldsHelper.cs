@@ -174,7 +174,7 @@ namespace gardelio.Matching
                 }
             }
 
-            IContainer2CoordsMapperHelper.CopyMapperToTable(availableFields, table);
+            Container2CoordsHelper.CopyMapperToTable(availableFields, table);
 
             return table;
         }

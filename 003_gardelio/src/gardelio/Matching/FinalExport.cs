@@ -4,7 +4,7 @@ using System.Data;
 using System.IO;
 using System.Reflection;
 using gardelio.Data;
-using gardelio.Data.DataEvents;
+using static gardelio.Data.DataEvents;
 using gardelio.Matching.Enums;
 using gardelio.Matching.Project;
 using gardelio.PerformanceInfo;
@@ -164,7 +164,7 @@ namespace gardelio.Matching
 
 								if (fieldMapInfo != null)
 								{
-									deletedColumnIndex = IContainer2CoordsMapperHelper.GetColumnIndex(fieldMapInfo.FieldName, info.TransformedValuesTable);
+									deletedColumnIndex = Container2CoordsHelper.GetColumnIndex(info.TransformedValuesTable, fieldMapInfo.FieldName);
 
 									if (fieldMapInfo.FieldIndex != deletedColumnIndex)
 									{

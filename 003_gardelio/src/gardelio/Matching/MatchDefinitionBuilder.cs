@@ -423,7 +423,7 @@ namespace gardelio.Matching
 				InitialMapping();
 			}
 
-			XtraGridHelper.Container2CoordsHelper.CopyTableToMapper(AvailableFields, table, XtraGridHelper.Container2CoordsHelper.TableToMapperMode.ByTableNameAndColumnName);
+			XtraGridHelper.Container2CoordsHelper.CopyTableToMapper(AvailableFields, table, XtraGridHelper.Container2CoordsHelper.TableToMapperMode.Add);
 		}
 
 		/// <summary>

@@ -253,7 +253,7 @@ namespace gardelio.Matching
                 // the second Rebuild redraws the matrix from the pairs the copy produced.
                 this.Rebuild();
 
-                Container2CoordsHelper.CopyTableToMapper(this, table, Container2CoordsHelper.TableToMapperMode.Clear);
+                Container2CoordsHelper.CopyTableToMapper(this, table, Container2CoordsHelper.TableToMapperMode.Replace);
 
                 this.Rebuild();
             }

@@ -792,7 +792,7 @@ namespace gardelio.Data
 				// Should the file be appended to?
 				bool tableAppend = (i != 0) ? true : append;
                 if (
-                    !(result = IContainer2CoordsMapperHelper.ExportToTabDelimitedFile((IContainer2CoordsMapper)table, filename, tableAppend, null, null))
+                    !(result = table.ExportToTabDelimitedFile(filename, tableAppend))
                     )
                 {
                     break;

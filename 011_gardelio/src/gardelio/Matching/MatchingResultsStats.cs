@@ -96,7 +96,7 @@ namespace gardelio.Matching
                 // column is looked up by name because its position differs there.
                 var sourceIndex2 = 6;
                 if (ResultsToAnalyze is FinalPairsView) {
-                    sourceIndex2 = ResultsToAnalyze.GetColumnIndex(_matchEngine.FinalScoresGroupsTable.GetColumnName(sourceIndex2));
+                    sourceIndex2 = Container2CoordsHelper.GetColumnIndex(ResultsToAnalyze, _matchEngine.FinalScoresGroupsTable.GetColumnName(sourceIndex2));
                 }
 
                 CreateMatchingStatsCellTable(DataSourceCount, resultTableTags, scoresStep, _matchingStatsCellTable, symmetric);

@@ -91,7 +91,7 @@ namespace gardelio.Matching
                     include = isThreshold;
                 }
                 if (include) {
-                    var columnIndex = resultsToAnalyze.GetColumnIndex(currentFieldTag.FieldName);
+                    var columnIndex = Container2CoordsHelper.GetColumnIndex(resultsToAnalyze, currentFieldTag.FieldName);
                     AddToListHelper(rowIndex, columnIndex, resultsToAnalyze);
                 }
             }

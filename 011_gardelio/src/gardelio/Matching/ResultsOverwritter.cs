@@ -786,7 +786,7 @@ namespace gardelio.Matching
         public DataTable ToTable()
         {
             DataTable t = CreateStorageTable();
-            this.CopyMapperToTable(t);
+            Container2CoordsHelper.CopyMapperToTable(this, t);
             t.AcceptChanges();
             return t;
         }
@@ -826,7 +826,7 @@ namespace gardelio.Matching
         public void FromTable(DataTable table)
         {
             ReorderOverwriteFieldRulesList(table);
-            this.CopyTableToMapper(table, IContainer2CoordsMapperHelper.TableToMapperMode.Overwrite);
+            Container2CoordsHelper.CopyTableToMapper(this, table, Container2CoordsHelper.TableToMapperMode.Owerwrite);
             // Source tick boxes are copied again explicitly as bools, one column per source
             // starting at column 1. This requires the saved table to have at least
             // _dataSourceCount source columns and as many rows as there are rules.

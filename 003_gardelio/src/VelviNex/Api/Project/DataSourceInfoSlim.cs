@@ -3,7 +3,7 @@ using gardelio.Data;
 using gardelio.Data.DataTransformation;
 using gardelio.IO;
 using gardelio.Matching.Project;
-using VelviNex.Core.Delegates.ProjectDelegates;
+using static VelviNex.Core.Delegates.ProjectDelegates;
 
 namespace VelviNex.Api.Project
 {

@@ -556,7 +556,7 @@ namespace gardelio.Matching.Project
 
             var row = mainTable.NewRow();
             mainTable.Rows.Add(row);
-            row[StorageFieldNamesExtended.ProjectId] = Id.ToString(FormatSettings.MachineCulture);
+            row[StorageFieldNamesExtended.ProjectId] = Id.ToString(null, FormatSettings.MachineCulture);
             row[StorageFieldNamesExtended.ProjectDescription] = Description;
             row[StorageFieldNames.MatchDefinition] = MatchDefinitionBuilder.GetDefinitionAsTable();
             row[StorageFieldNames.SavedResultsMatchDefinition] = SavedResultsMatchDefinitionBuilder.GetDefinitionAsTable();

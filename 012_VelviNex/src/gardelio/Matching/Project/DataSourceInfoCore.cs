@@ -331,7 +331,7 @@ namespace gardelio.Matching.Project {
 		/// <summary>
 		///   The delegate that is called when table onDrive detects an IO error.
 		/// </summary>
-		public ErrorHandler.OnErrorDelegate OnError { get; set; }
+		public gardelio.Data.ErrorHandler.OnErrorDelegate OnError { get; set; }
 
 		/// <summary>
 		///   Stores the merge block information of this data source.

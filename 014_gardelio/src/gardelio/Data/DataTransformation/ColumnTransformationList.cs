@@ -111,7 +111,7 @@ namespace gardelio.Data.DataTransformation
         {
             DataTable result = CreateStorageTable();
 
-            IContainer2CoordsMapperHelper.CopyMapperToTable(this, result);
+            Container2CoordsHelper.CopyMapperToTable(this, result);
 
             // The Word Smith column gets the older 2.x text, so readers of that format can still
             // load it. The full current text moves to the case-sensitivity column, which FromTable
@@ -167,7 +167,7 @@ namespace gardelio.Data.DataTransformation
             if (table != null)
             {
                 
-                IContainer2CoordsMapperHelper.CopyTableToMapper(this, table, IContainer2CoordsMapperHelper.TableToMapperMode.CopyIfNeeded);
+                Container2CoordsHelper.CopyTableToMapper(this, table, Container2CoordsHelper.TableToMapperMode.Replace);
 
                 if (table.Rows.Count > 0)
                 {

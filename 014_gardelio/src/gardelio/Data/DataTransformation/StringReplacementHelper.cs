@@ -1,4 +1,4 @@
-using ErrorHandler;
+using gardelio.Data.ErrorHandler;
 
 namespace gardelio.Data.DataTransformation
 {
