@@ -9,7 +9,7 @@ using System.Data.Odbc;
 using System.Linq;
 using VelviNex.Connectors.Exceptions;
 using VelviNex.Connectors.Data;
-using VelviNex.Core.Utils;
+using VelviNex.Core;
 using gardelio.Data.AdoNetClients.DB;
 using gardelio.EncryptDecrypt;
 using log4net;

@@ -32,7 +32,7 @@ namespace gardelio.Data
 		/// </summary>
 		public DbConnection CreateNewConnection()
 		{
-            DbConnection connection = new OleDbConnection(VelviNex.Core.Utils.Sanitizer.CloneAndCheckConnectionStringOleDb(_dbConnectionStringBuilder.ToString()));
+            DbConnection connection = new OleDbConnection(VelviNex.Core.Sanitizer.CloneAndCheckConnectionStringOleDb(_dbConnectionStringBuilder.ToString()));
 			return connection;
 		}
 
@@ -41,7 +41,7 @@ namespace gardelio.Data
 		/// </summary>
 		public override DbConnection CreateConnection()
 		{
-            _connection = new OleDbConnection(VelviNex.Core.Utils.Sanitizer.CloneAndCheckConnectionStringOleDb(_dbConnectionStringBuilder.ToString()));
+            _connection = new OleDbConnection(VelviNex.Core.Sanitizer.CloneAndCheckConnectionStringOleDb(_dbConnectionStringBuilder.ToString()));
             return _connection;
 		}
 

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using ADODB;
 using VelviNex.Core;
-using VelviNex.Core.Utils;
 using VelviNex.Connectors.Properties;
 using MSDASC;
 

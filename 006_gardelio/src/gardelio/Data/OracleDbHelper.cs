@@ -41,7 +41,7 @@ namespace gardelio.Data
 			// Add replaces any existing value, so every call sets the pool limit to 1000 in the
 			// stored builder as well.
 			_dbConnectionStringBuilder.Add("Max Pool Size", "1000");
-			DbConnection conn = new OracleConnection(VelviNex.Core.Utils.Sanitizer.CloneAndCheckConnectionStringOracle(_dbConnectionStringBuilder.ToString()));
+			DbConnection conn = new OracleConnection(VelviNex.Core.Sanitizer.CloneAndCheckConnectionStringOracle(_dbConnectionStringBuilder.ToString()));
 			return conn;
 		}
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using gardelio.Data;
 using gardelio.Licensing;
 using VelviNex.Core;
-using VelviNex.Core.Utils;
 using log4net;
 using VelviNex.Connectors.Properties;
 using gardelio.XtraGridHelper;

@@ -1,5 +1,5 @@
 using gardelio.Data.SnowflakeConnector;
-using VelviNex.Core.Utils;
+using VelviNex.Core;
 using Snowflake.Data.Client;
 using System.Data;
 using System.Data.Common;

@@ -1,5 +1,5 @@
 using gardelio.Data.SqlConnector;
-using VelviNex.Core.Utils;
+using VelviNex.Core;
 using System;
 using System.Data;
 using System.Data.Common;

@@ -38,7 +38,7 @@ namespace gardelio.Matching
 
         public MatchCriteriaGroup(int matchDefinitionIndex, int groupId, int scoreFieldIndex) : base(matchDefinitionIndex)
         {
-            Debug.Assert(matchDefinitionIndex >= 0);
+            System.Diagnostics.Debug.Assert(matchDefinitionIndex >= 0);
             GroupId = groupId;
             GroupScoreFieldIndex = scoreFieldIndex;
             BasicMatchCriteriaList = new MatchCriteriaListCommon(matchDefinitionIndex);

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Text;
 using VelviNex.Core;
-using VelviNex.Core.Utils;
 using gardelio.Bll;
 using VelviNex.Connectors.Properties;
 using gardelio.EncryptDecrypt;

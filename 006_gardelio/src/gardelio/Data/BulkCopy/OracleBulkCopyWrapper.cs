@@ -2,7 +2,7 @@ using System.Data;
 using System.Linq;
 using VelviNex.Connectors.Exceptions;
 using VelviNex.Connectors.Helpers;
-using VelviNex.Core.Utils;
+using VelviNex.Core;
 using log4net;
 using Oracle.ManagedDataAccess.Client;
 

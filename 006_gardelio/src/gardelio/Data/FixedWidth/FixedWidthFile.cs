@@ -7,7 +7,6 @@ using gardelio.Bll;
 using gardelio.Data;
 using System.Linq;
 using ICSharpCode.SharpZipLib.Zip;
-using VelviNex.Core.Utils;
 using VelviNex.Core;
 using VelviNex.Connectors.UCEquivalents;
 using VelviNex.Core.Security;

@@ -9,7 +9,6 @@ using gardelio.Data.AdoNetClients;
 using gardelio.Bll;
 
 using VelviNex.Core;
-using VelviNex.Core.Utils;
 using Npgsql;
 using NpgsqlTypes;
 

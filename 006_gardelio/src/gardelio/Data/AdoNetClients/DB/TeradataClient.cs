@@ -11,7 +11,6 @@ using VelviNex.Connectors.Enums;
 using VelviNex.Connectors.Exceptions;
 using VelviNex.Connectors.Properties;
 using VelviNex.Core;
-using VelviNex.Core.Utils;
 using gardelio.Data.DB;
 using Teradata.Client.Provider;
 
