@@ -13,7 +13,7 @@ namespace VelviNex.Project.Helpers
         /// Returns false and leaves the assignee untouched when the column is absent or DBNull. A
         /// value of another type makes the cast throw.
         /// </summary>
-        public static bool TryFromTable<T>(T assignee, DataRow dataRow, string columnName) where T: ITableSerializable
+        public static bool TryFromTable<T>(this T assignee, DataRow dataRow, string columnName) where T: ITableSerializable
         {
             DataTable dataTable;
 

@@ -11,5 +11,7 @@ namespace VelviNex.Project.Descriptors.DataSource {
         public StandardizedInfoSpec() { }
 
         public void FromTable(DataTable table) { }
+
+        public DataTable ToTable() { return new DataTable(); }
     }
 }
