@@ -42,6 +42,14 @@ namespace gardelio.Connectors
       get { return "Oracle"; }
     }
 
+    /// <summary>
+    /// The connection details are kept as separate fields, not as connection-string keywords.
+    /// </summary>
+    public override System.Collections.Generic.IEnumerable<string> KeyConnectionSettingsNames
+    {
+      get { throw new NotSupportedException(); }
+    }
+
     [XmlElement("ServerName")]
     public string ServerName { get; set; }
 

@@ -65,7 +65,7 @@ namespace gardelio.Data
         public RedshiftHelper(string connectionString)
         {
             _dbConnectionStringBuilder = new RedshiftDbConnectionStringBuilder(connectionString);
-            _basicAWSCredentials = new BasicAWSCredentials(_dbConnectionStringBuilder.AcсessKey, _dbConnectionStringBuilder.SecretKey);
+            _basicAWSCredentials = new BasicAWSCredentials(_dbConnectionStringBuilder.AccessKey, _dbConnectionStringBuilder.SecretKey);
         }
         #endregion
 
@@ -111,7 +111,7 @@ namespace gardelio.Data
             {
                 if (_basicAWSCredentials == null)
                 {
-                    _basicAWSCredentials = new BasicAWSCredentials(_dbConnectionStringBuilder.AcсessKey, _dbConnectionStringBuilder.SecretKey);
+                    _basicAWSCredentials = new BasicAWSCredentials(_dbConnectionStringBuilder.AccessKey, _dbConnectionStringBuilder.SecretKey);
                 }
 
                 _serviceClient = new AmazonRedshiftDataAPIServiceClient(_basicAWSCredentials, RegionEndpoint.GetBySystemName(_dbConnectionStringBuilder.RegionName));

@@ -43,6 +43,17 @@ namespace gardelio.Data {
       return new TableauConnection();
     }
 
+    /// <summary>
+    /// Like TableauConnection, no commands: data goes through TableauHelper.
+    /// </summary>
+    public override DbCommand CreateCommand(string cmdText, DbConnection conn) {
+      throw new System.NotSupportedException();
+    }
+
+    protected override DbDataAdapter CreateAdapter() {
+      throw new System.NotSupportedException();
+    }
+
     public override bool CreateTable(string schemaName, string tableName, System.Collections.Generic.List<Field> fields, bool withOverwriteDialog, bool useGui) {
       return true;
     }

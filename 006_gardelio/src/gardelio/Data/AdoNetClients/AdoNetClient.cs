@@ -53,6 +53,22 @@ namespace gardelio.Data.AdoNetClients
 
         #region Overriden methods
 
+        /// <summary>
+        /// Returns the connection unopened, after the ResetSchema hook has run. The caller opens
+        /// and disposes it.
+        /// </summary>
+        public override DbConnection CreateConnection()
+        {
+            var connection = _providerFactory.CreateConnection();
+            connection.ConnectionString = _dbConnectionStringBuilder.ToString();
+            ResetSchema(connection, _providerFactory.CreateCommand());
+            return connection;
+        }
+
+        protected virtual void ResetSchema(DbConnection connection, DbCommand command)
+        {
+        }
+
         protected override DbDataAdapter CreateAdapter()
         {
             return _providerFactory.CreateDataAdapter();

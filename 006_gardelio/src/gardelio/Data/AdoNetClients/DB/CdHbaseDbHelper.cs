@@ -111,7 +111,7 @@ namespace gardelio.Data.AdoNetClients.DB
 			return new ApacheHBaseDataAdapter();
 		}
 
-		protected override DbCommand CreateCommand(string cmdText, DbConnection conn)
+		public override DbCommand CreateCommand(string cmdText, DbConnection conn)
 		{
 			return new ApacheHBaseCommand(cmdText, conn as ApacheHBaseConnection);
 		}
@@ -149,7 +149,7 @@ namespace gardelio.Data.AdoNetClients.DB
 			return true;
 		}
 
-		void VelviNex.Data.IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
+		void IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
 		{
 			// Inserts go through the shared _connection. If it is null or not an HBase connection,
 			// nothing is written and no error is raised.

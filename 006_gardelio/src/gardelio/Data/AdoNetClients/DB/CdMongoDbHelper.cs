@@ -81,7 +81,7 @@ namespace gardelio.Data.AdoNetClients.DB
 			return new MongoDBDataAdapter();
 		}
 
-		protected override DbCommand CreateCommand(string cmdText, DbConnection conn)
+		public override DbCommand CreateCommand(string cmdText, DbConnection conn)
 		{
 			return new MongoDBCommand(cmdText, conn as MongoDBConnection);
 		}

@@ -116,7 +116,7 @@ namespace gardelio.Data.AdoNetClients.DB
 			return true;
 		}
 
-		void VelviNex.Data.IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
+		void IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
 		{
 			// Nothing is inserted unless _connection is an open HBase connection. Other cases
 			// return silently.

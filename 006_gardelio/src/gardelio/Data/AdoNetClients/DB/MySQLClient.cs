@@ -52,6 +52,15 @@ namespace gardelio.Data.AdoNetClients.DB
 			return "INSERT INTO " + tableName + " (" + columnNamesString + ") VALUES (" + paramsNamesString + ")";
 		}
 
+		public override void TestConnection()
+		{
+			// Open throws on failure, and that exception is the test result.
+			using (var connection = CreateConnection())
+			{
+				connection.Open();
+			}
+		}
+
 		public override string GetSecureConnectionString()
 		{
 			// The password is masked on a copy built from the current string. The builder used for

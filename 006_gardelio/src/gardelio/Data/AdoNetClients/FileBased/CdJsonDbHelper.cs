@@ -89,7 +89,7 @@ namespace gardelio.Data.AdoNetClients.FileBased
 			return new JSONDataAdapter();
 		}
 
-		protected override DbCommand CreateCommand(string cmdText, DbConnection conn)
+		public override DbCommand CreateCommand(string cmdText, DbConnection conn)
 		{
 			return new JSONCommand(cmdText, conn as JSONConnection);
 		}
@@ -158,7 +158,7 @@ namespace gardelio.Data.AdoNetClients.FileBased
 			return sb.ToString();
 		}
 
-		void VelviNex.Data.IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
+		void IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
 		{
 			SbInsertValues.Clear();
 

@@ -199,7 +199,7 @@ namespace gardelio.Data.AdoNetClients.FileBased
 			_writer?.Close();
 		}
 
-		void VelviNex.Data.IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
+		void IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
 		{
 			// Rows go straight to XlsxHelper. CreateTable must have succeeded first, or _writer is
 			// null.

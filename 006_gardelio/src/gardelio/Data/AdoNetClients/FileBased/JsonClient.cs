@@ -126,7 +126,7 @@ namespace gardelio.Data.AdoNetClients.FileBased
 			return sb.ToString();
 		}
 
-		void VelviNex.Data.IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
+		void IReader.InsertValues(string tableName, List<object> values, List<Field> fields)
 		{
 			SbInsertValues.Clear();
 

@@ -1,0 +1,6 @@
+namespace VelviNex.Data.Data.ReaderFactories.ConnectorFactories.Contracts
+{
+    public interface IDb2Factory<out T> : IReaderCreator<T> where T : IReaderFactoryOptions
+    {
+    }
+}
