@@ -30,7 +30,7 @@ namespace Amazon.RedshiftDataAPIService
         }
     }
 
-    public class AmazonRedshiftDataAPIServiceClient
+    public class AmazonRedshiftDataAPIServiceClient : System.IDisposable
     {
         private readonly RegionEndpoint _region;
 
@@ -46,6 +46,10 @@ namespace Amazon.RedshiftDataAPIService
         public DescribeStatementResponse DescribeStatement(DescribeStatementRequest request) => throw Unavailable();
         public GetStatementResultResponse GetStatementResult(GetStatementResultRequest request) => throw Unavailable();
         public ListTablesResponse ListTables(ListTablesRequest request) => throw Unavailable();
+
+        public void Dispose()
+        {
+        }
     }
 }
 

@@ -70,8 +70,12 @@ namespace Oracle.ManagedDataAccess.Client
         public int ArrayBindCount { get; set; }
     }
 
-    public class OracleParameter : StandInParameter
+    public class OracleParameter : StandInParameter, IDisposable
     {
+        public void Dispose()
+        {
+        }
+
         public OracleParameter() { }
         public OracleParameter(string parameterName, object value) : base(parameterName, value) { }
         public OracleDbType OracleDbType { get; set; } = OracleDbType.Varchar2;

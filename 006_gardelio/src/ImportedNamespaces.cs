@@ -12,4 +12,3 @@ namespace VelviNex.Exceptions { }
 namespace VelviNex.Model { }
 namespace VelviNex.Data.Data.Access { }
 namespace VelviNex.Data.Data.Oracle { }
-namespace VelviNex.Data.Data.BulkCopy { }

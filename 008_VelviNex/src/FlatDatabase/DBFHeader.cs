@@ -20,7 +20,7 @@ namespace FlatDatabase
         /// <summary>
         /// 3 bytes. The date of last update, interpreted as yymmdd.
         /// </summary>
-        public Date last_changed;
+        public DBase.DBF_FILEHEADER_TIME last_changed;
         /// <summary>
         /// 32 bit number representing the number of records in the file. Least significant byte first.
         /// </summary>

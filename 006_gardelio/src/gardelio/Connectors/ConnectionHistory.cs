@@ -48,19 +48,19 @@ namespace gardelio.Connectors
                         connectionHistory.ConnectionStrings = Properties.Settings.Default.ExcelConnectionStrings;
                     }
                     break;
-                case SourceDb.Xml:
+                case SourceDb.XML:
                     {
                         connectionHistory = new ConnectionHistory<XmlConnectionDescription>();
                         connectionHistory.ConnectionStrings = Properties.Settings.Default.XmlConnectionStrings;
                     }
                     break;
-                case SourceDb.Json:
+                case SourceDb.CdJson:
                     {
                         connectionHistory = new ConnectionHistory<JsonConnectionDescription>();
                         connectionHistory.ConnectionStrings = Properties.Settings.Default.JsonConnectionStrings;
                     }
                     break;
-                case SourceDb.MySql:
+                case SourceDb.Mysql:
                     {
                         connectionHistory = new ConnectionHistory<MySQLConnectionDescription>();
                         connectionHistory.ConnectionStrings = Properties.Settings.Default.MySQLConnectionStrings;
@@ -101,35 +101,35 @@ namespace gardelio.Connectors
                             Properties.Settings.Default.FacebookConnectionStrings;
                     }
                     break;              
-                case SourceDb.MongoDb:
+                case SourceDb.CdMongoDb:
                 {
                     connectionHistory = new ConnectionHistory<MongoDbConnectionDescription>();
                         connectionHistory.ConnectionStrings =
                             Properties.Settings.Default.MongoDbConnectionStrings;
                     }
                     break;
-                case SourceDb.Hbase:
+                case SourceDb.CdHBase:
                 {
                     connectionHistory = new ConnectionHistory<HbaseConnectionDescription>();
                         connectionHistory.ConnectionStrings =
                             Properties.Settings.Default.HbaseConnectionStrings;
                     }
                     break;        
-                case SourceDb.Access:
+                case SourceDb.CdAccess:
                 {
                     connectionHistory = new ConnectionHistory<AccessConnectionDescription>();
                         connectionHistory.ConnectionStrings =
                             Properties.Settings.Default.AccessConnectionStrings;
                     }
                     break;
-                case SourceDb.SugarCRM:
+                case SourceDb.CdSugarCRM:
                     {
                         connectionHistory = new ConnectionHistory<SugarCRMConnectionDescription>();
                         connectionHistory.ConnectionStrings =
                             Properties.Settings.Default.SugarCRMConnectionStrings;
                     }
                     break;
-                case SourceDb.PostgreSQL:
+                case SourceDb.PostgreSql:
                     {
                         connectionHistory = new ConnectionHistory<PostgreSQLConnectionDescription>();
                         connectionHistory.ConnectionStrings =
@@ -268,17 +268,17 @@ namespace gardelio.Connectors
                         Properties.Settings.Default.ExcelConnectionStrings = ToConnectionStrings();
                     }
                     break;
-                case SourceDb.Xml:
+                case SourceDb.XML:
                     {
                         Properties.Settings.Default.XmlConnectionStrings = ToConnectionStrings();
                     }
                     break;
-                case SourceDb.Json:
+                case SourceDb.CdJson:
                     {
                         Properties.Settings.Default.JsonConnectionStrings = ToConnectionStrings();
                     }
                     break;
-                case SourceDb.MySql:
+                case SourceDb.Mysql:
                     {
                         Properties.Settings.Default.MySQLConnectionStrings = ToConnectionStrings();
                     }
@@ -308,27 +308,27 @@ namespace gardelio.Connectors
                         Properties.Settings.Default.FacebookConnectionStrings = ToConnectionStrings();
                     }
                     break;
-                case SourceDb.MongoDb:
+                case SourceDb.CdMongoDb:
                 {
                         Properties.Settings.Default.MongoDbConnectionStrings = ToConnectionStrings();
                     }
                     break;
-                case SourceDb.Hbase:
+                case SourceDb.CdHBase:
                 {
                         Properties.Settings.Default.HbaseConnectionStrings = ToConnectionStrings();
                 }
                     break;
-                case SourceDb.SugarCRM:
+                case SourceDb.CdSugarCRM:
                     {
                         Properties.Settings.Default.SugarCRMConnectionStrings = ToConnectionStrings();
                     }
                     break;
-                case SourceDb.PostgreSQL:
+                case SourceDb.PostgreSql:
                     {
                         Properties.Settings.Default.PostgreSQLConnectionStrings = ToConnectionStrings();
                     }
                     break;
-                case SourceDb.Access:
+                case SourceDb.CdAccess:
                     {
                         Properties.Settings.Default.AccessConnectionStrings = ToConnectionStrings();
                     }

@@ -325,6 +325,21 @@ namespace gardelio.Data
             return flag;
         }
 
+        /// <summary>
+        /// Empties the file: it is made again with its own columns and no records, ready for
+        /// InsertValues.
+        /// </summary>
+        public bool TruncateTable(string schemaName, string tableName)
+        {
+            var existing = new File();
+            existing.Open(FileName, FileMode.Open);
+            List<ColumnInfo> columns = existing.Columns;
+            existing.Close();
+
+            dBaseFile = new File();
+            return dBaseFile.Create(FileName, columns);
+        }
+
         public void InsertValues(string tableName, List<object> values, List<Field> fields)
         {
             // A new record is appended first, each field is written into it, and SaveRecord stores

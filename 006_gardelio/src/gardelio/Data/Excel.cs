@@ -625,8 +625,7 @@ namespace gardelio.Data
             if (_worksheet != null)
             {
                 // The export objects are released too, so Disconnect has to run before Dispose if
-                // the export is to be saved.
-                _worksheet.Dispose();
+                // the export is to be saved. NPOI sheets hold no resources of their own.
                 _worksheet = null;
             }
             if (_workbook != null)
@@ -636,7 +635,6 @@ namespace gardelio.Data
             }
             if (_exportSheet != null)
             {
-                _exportSheet.Dispose();
                 _exportSheet = null;
             }
             if (_exportWorkbook != null)

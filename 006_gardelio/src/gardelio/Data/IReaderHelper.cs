@@ -223,6 +223,9 @@ namespace gardelio.Data
                 case SourceDb.Redshift:
                     return new gardelio.Data.BulkCopy.RedshiftBulkCopyWrapper(connectionString);
 
+                case SourceDb.Excel2007:
+                    return new ExcelBulkCopyWrapper(excelBulkCopySettings);
+
                 case SourceDb.Odbc:
                 case SourceDb.DB2:
                 case SourceDb.Salesforce:

@@ -30,6 +30,7 @@ namespace gardelio.Data
         Teradata,
         Filtered,
         Snowflake,
-        Redshift
+        Redshift,
+        None
     }
 }

@@ -65,7 +65,7 @@ namespace gardelio.Data.AdoNetClients
 
 		public override string TypeIdentification
 		{
-			get { return SourceDb.email.ToString(); }
+			get { return SourceDb.Email.ToString(); }
 		}
 
 		#endregion

@@ -11,7 +11,7 @@ namespace VelviNex.Data.Helpers.ConnectionStrings
     {
         public static ICsbHelper CreateHelper(DbConnectionStringBuilder builder)
         {
-            // A null builder still gets a helper, whose Validate then reports MissingRequired
+            // A null builder still gets a helper, whose Validate then reports Invalid
             // rather than throwing.
             if (builder == null)
                 return new DefaultCsbHelper(null);

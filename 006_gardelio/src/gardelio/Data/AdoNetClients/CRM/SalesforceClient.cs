@@ -51,7 +51,7 @@ namespace gardelio.Data.AdoNetClients.CRM
             set { }
         }
 
-        public override string TypeIdentification => SourceDb.SalesforceCRM.ToString();
+        public override string TypeIdentification => SourceDb.Salesforce.ToString();
 
         /// <summary>
         /// Creates a table in CRM for audit purpose - we have to just return true

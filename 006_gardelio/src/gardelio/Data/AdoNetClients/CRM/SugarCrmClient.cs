@@ -46,7 +46,7 @@ namespace gardelio.Data.AdoNetClients.CRM
             set { }
         }
 
-        public override string TypeIdentification => SourceDb.SugarCRM.ToString();
+        public override string TypeIdentification => SourceDb.CdSugarCRM.ToString();
 
         public override void TestConnection()
         {

@@ -37,7 +37,7 @@ namespace gardelio.Data.AdoNetClients.DB
 
 		public override string TypeIdentification
 		{
-			get { return SourceDb.ms_access.ToString(); }
+			get { return SourceDb.CdAccess.ToString(); }
 		}
 
 		#endregion

@@ -76,7 +76,7 @@ namespace gardelio.Data.AdoNetClients.DB
 		{
 			get
 			{
-				return SourceDb.hbase.ToString();
+				return SourceDb.CdHBase.ToString();
 			}
 		}
 

@@ -63,7 +63,7 @@ namespace gardelio.Data.AdoNetClients.DB
 		{
 			get
 			{
-				return SourceDb.mongodb.ToString();
+				return SourceDb.CdMongoDb.ToString();
 			}
 		}
 

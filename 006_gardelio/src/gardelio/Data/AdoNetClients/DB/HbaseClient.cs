@@ -74,7 +74,7 @@ namespace gardelio.Data.AdoNetClients.DB
 		{
 			get
 			{
-				return SourceDb.hbase.ToString();
+				return SourceDb.CdHBase.ToString();
 			}
 		}
 

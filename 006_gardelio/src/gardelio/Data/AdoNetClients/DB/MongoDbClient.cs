@@ -35,7 +35,7 @@ namespace gardelio.Data.AdoNetClients.DB
 
 		public override string TypeIdentification
 		{
-			get { return SourceDb.mongodb.ToString(); }
+			get { return SourceDb.CdMongoDb.ToString(); }
 		}
 
 		#endregion

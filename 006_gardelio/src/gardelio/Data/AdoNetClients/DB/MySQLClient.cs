@@ -31,7 +31,7 @@ namespace gardelio.Data.AdoNetClients.DB
 
 		public override string TypeIdentification
 		{
-            get { return SourceDb.mysql.ToString(); }
+            get { return SourceDb.Mysql.ToString(); }
 		}
         #endregion
         #region Help Methods

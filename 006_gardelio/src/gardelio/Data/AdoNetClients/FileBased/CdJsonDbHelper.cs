@@ -68,7 +68,7 @@ namespace gardelio.Data.AdoNetClients.FileBased
 
 		public override string TypeIdentification
 		{
-			get { return SourceDb.json.ToString(); }
+			get { return SourceDb.CdJson.ToString(); }
 		}
 
 		private StringBuilder SbInsertValues

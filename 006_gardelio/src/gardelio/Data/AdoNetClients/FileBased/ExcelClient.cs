@@ -87,7 +87,7 @@ namespace gardelio.Data.AdoNetClients.FileBased
 
 		public override string TypeIdentification
 		{
-			get { return SourceDb.excel2007plus.ToString(); }
+			get { return SourceDb.Excel2007.ToString(); }
 		}
 
 		#endregion

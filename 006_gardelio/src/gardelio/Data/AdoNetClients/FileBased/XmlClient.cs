@@ -19,7 +19,7 @@ namespace gardelio.Data.AdoNetClients.FileBased
 
         public override string TypeIdentification
         {
-            get { return SourceDb.Xml.ToString(); }
+            get { return SourceDb.XML.ToString(); }
         }
 
         public override void TestConnection()

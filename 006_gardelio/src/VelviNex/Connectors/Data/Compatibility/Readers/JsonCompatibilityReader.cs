@@ -5,9 +5,9 @@ namespace VelviNex.Connectors.Data.Compatibility.Readers
     public class JsonCompatibilityReader : CompatibilityReader
     {
         /// <summary>
-        /// Passes SourceDb.CdHBase, so TypeIdentification reports the HBase value.
+        /// Reports itself as SourceDb.CdJson through TypeIdentification.
         /// </summary>
-        public JsonCompatibilityReader() : base(SourceDb.CdHBase)
+        public JsonCompatibilityReader() : base(SourceDb.CdJson)
         {
         }
     }

@@ -16,7 +16,7 @@ namespace VelviNex.Data.Helpers.ConnectionStrings.Helpers
         public override CsbValidationResult Validate()
         {
             // Checks presence only, not content: any non-empty string counts as Valid.
-            return Builder == null || String.IsNullOrEmpty(Builder.ConnectionString) ? CsbValidationResult.MissingRequired : CsbValidationResult.Valid;
+            return Builder == null || String.IsNullOrEmpty(Builder.ConnectionString) ? CsbValidationResult.Invalid : CsbValidationResult.Valid;
         }
     }
 }
