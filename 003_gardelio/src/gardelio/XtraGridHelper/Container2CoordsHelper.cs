@@ -155,7 +155,7 @@ namespace gardelio.XtraGridHelper
 		{
 			// XML goes through a DataTable and replaces the mapper contents. Other sources are
 			// read row by row below.
-			if (IReaderHelper.GetDbTypeFromFileName(fileName) == SourceDb.Xml)
+			if (gardelio.Helpers.SourceDbHelper.GetDbTypeFromFileName(fileName) == SourceDb.XML)
 			{
 				var tmpTable = new DataTable();
 				tmpTable.ReadXml(fileName);

@@ -144,13 +144,13 @@ namespace gardelio.Connectors
         /// </summary>
         public static string EncryptString(string rawString)
         {
-            var encryptor = EncryptorFactory.CreateEncryptor(EncryptorType.Rfc);
+            var encryptor = EncryptorFactory.CreateEncryptor(EncryptorType.TripleDESEncryptor);
             return encryptor.Encrypt(rawString);
         }
 
         public static string DecryptString(string encryptedString)
         {
-            var decryptor = EncryptorFactory.CreateEncryptor(EncryptorType.Rfc);
+            var decryptor = EncryptorFactory.CreateEncryptor(EncryptorType.TripleDESEncryptor);
             return decryptor.DecryptToString(encryptedString);
         }
 
@@ -346,13 +346,13 @@ namespace gardelio.Connectors
         /// </summary>
         public static string EncryptPassword(string password)
         {
-            var encryptor = EncryptorFactory.CreateEncryptor(EncryptorType.Rfc);
+            var encryptor = EncryptorFactory.CreateEncryptor(EncryptorType.TripleDESEncryptor);
             return encryptor.Encrypt(password);
         }
 
         public static string DecryptPassword(string password)
         {
-            var decryptor = EncryptorFactory.CreateEncryptor(EncryptorType.Rfc);
+            var decryptor = EncryptorFactory.CreateEncryptor(EncryptorType.TripleDESEncryptor);
             return decryptor.DecryptToString(password);
         }
 

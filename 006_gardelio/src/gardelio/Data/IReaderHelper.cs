@@ -647,6 +647,14 @@ namespace gardelio.Data
         }
 
         /// <summary>
+        /// Whether sources of this kind are files, as ReaderConfiguration.IsFileBased tells.
+        /// </summary>
+        public static bool IsFileBased(SourceDb sourceDb)
+        {
+            return new ReaderConfiguration { DataSourceTypeDescription = sourceDb.ToString() }.IsFileBased;
+        }
+
+        /// <summary>
         /// true if this reader is compatibility reader
         /// </summary>
         public static bool IsCompatibilityReader(SourceDb sourceDb)

@@ -3,7 +3,7 @@ namespace gardelio.Data
     public interface ISimpleReader : IFields
     {
         // Executes the reader - Opens a reader
-        void ExecuteReader(string cmdText, bool toDetermineFields);
+        void ExecuteReader(string cmdText, bool toDetermineFields = true);
 
         // Marks fields for read
         void MarkFieldsForRead();

@@ -19,6 +19,20 @@ namespace gardelio.Data
     {
         static readonly ILog log = LogManager.GetLogger(typeof(ReaderToDataTableConverter));
         /// <summary>
+        /// The number of rows a FirstRows copy keeps, for a preview.
+        /// </summary>
+        public const int PreviewRowCount = 100;
+
+        /// <summary>
+        /// Copies the reader's rows as the conversion type says, into a table named after the
+        /// reader's table.
+        /// </summary>
+        public static DataTable Copy(IReader reader, VelviNex.Data.Import.Entities.ConversionType conversionType, out string error)
+        {
+            return Copy(reader, reader.GetConfiguration().TableName, out error, null, PreviewRowCount);
+        }
+
+        /// <summary>
         /// Returns null and sets error on failure or cancellation; a result is always paired with
         /// an empty error.
         /// </summary>

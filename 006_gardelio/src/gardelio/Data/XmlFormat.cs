@@ -132,5 +132,62 @@ namespace gardelio.Data
         }
 
         public string ErrorLog { get => string.Empty; }
+
+        /// <summary>
+        /// Takes back what GetConfiguration captured.
+        /// </summary>
+        public void SetConfiguration(ReaderConfiguration configuration)
+        {
+            DataSourceId = configuration.DataSourceId;
+            Fields.LoadColumnsSettings(configuration.ColumnsSettings);
+            TableName = configuration.TableName;
+            OriginalTableName = configuration.OriginalTableName;
+            FileName = configuration.FileName;
+            DisplayData = configuration.DisplayData;
+        }
+
+        public bool Connect(out string error)
+        {
+            error = string.Empty;
+            return true;
+        }
+
+        public void Disconnect()
+        {
+        }
+
+        /// <summary>
+        /// There are no columns and no records to read.
+        /// </summary>
+        public bool ReadTable(ReaderConfiguration configuration, bool toDetermineFields) => true;
+
+        public void ExecuteReader(string cmdText, bool toDetermineFields)
+        {
+        }
+
+        public void MarkFieldsForRead()
+        {
+            Fields.ExtractFieldsForRead(false);
+        }
+
+        public bool Read() => false;
+
+        public object Value(int columnIndex) => null;
+
+        public string GetDataSourceName(int dataSourceId) => string.Empty;
+
+        public System.Data.DataTable GetTables() => null;
+
+        /// <summary>
+        /// This source is not written: no table is created and rows are refused.
+        /// </summary>
+        public bool CreateTable(string schemaName, string tableName, System.Collections.Generic.List<Field> fields, bool withOverwriteDialog, bool useGui) => false;
+
+        public bool TruncateTable(string schemaName, string tableName) => false;
+
+        public void InsertValues(string tableName, System.Collections.Generic.List<object> values, System.Collections.Generic.List<Field> fields)
+        {
+            throw new System.NotSupportedException("XML sources are not written.");
+        }
     }
 }

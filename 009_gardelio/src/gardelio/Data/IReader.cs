@@ -17,7 +17,7 @@ namespace gardelio.Data
         /// <summary>
         /// When toDetermineFields is true, the call is used to work out the field list.
         /// </summary>
-        bool ReadTable(ReaderConfiguration configuration, bool toDetermineFields);
+        bool ReadTable(ReaderConfiguration configuration, bool toDetermineFields = true);
 
         DataTable GetTables();
 

@@ -927,7 +927,7 @@ namespace gardelio.Matching.Project
                         createdReader = new TeradataClient();
                         break;
                     case SourceDb.FilteredSource:
-                        createdReader = new FilteredSource(null);
+                        createdReader = new FilteredSource(null, null, string.Empty);
                         break;
                 }
 

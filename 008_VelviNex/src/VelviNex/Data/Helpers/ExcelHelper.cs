@@ -16,10 +16,10 @@ namespace VelviNex.Data.Helpers
         {
             switch (sourceDb)
             {
-                case gardelio.Data.SourceDb.xls:
+                case gardelio.Data.SourceDb.Excel:
                     // 65536 is 2^16, the row cap of the older binary format.
                     return 65536;
-                case gardelio.Data.SourceDb.xlsx:
+                case gardelio.Data.SourceDb.Excel2007:
                     // 1048576 is 2^20, the row cap of the XML-based format.
                     return 1048576;
                 default:
@@ -31,10 +31,10 @@ namespace VelviNex.Data.Helpers
         {
             switch (sourceDb)
             {
-                case gardelio.Data.SourceDb.xls:
+                case gardelio.Data.SourceDb.Excel:
                     // The resource text takes the row limit as its first argument.
                     return string.Format(Resources.XLS_record_limit_, GetRecordLimit(sourceDb));
-                case gardelio.Data.SourceDb.xlsx:
+                case gardelio.Data.SourceDb.Excel2007:
                     return string.Format(Resources.XLSX_record_limit_, GetRecordLimit(sourceDb));
                 default:
                     return string.Empty;

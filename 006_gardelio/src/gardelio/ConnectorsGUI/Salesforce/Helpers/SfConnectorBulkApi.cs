@@ -1,4 +1,5 @@
 using VelviNex.Salesforce.Exceptions;
+using gardelio.ConnectorsGUI.Salesforce.Helpers.Exceptions;
 using VelviNex.Salesforce.Helpers;
 using VelviNex.Salesforce.SforcePartner;
 using RestSharp;

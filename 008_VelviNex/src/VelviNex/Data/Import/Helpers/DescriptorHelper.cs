@@ -13,7 +13,7 @@ using System.Security.Cryptography;
 using gardelio.Data;
 using VelviNex.Core.Helpers;
 using VelviNex.Data.Import.Entities;
-using NPOI.HSSF.Record;
+using NPOI.Util;
 
 namespace VelviNex.Data.Import.Helpers
 {

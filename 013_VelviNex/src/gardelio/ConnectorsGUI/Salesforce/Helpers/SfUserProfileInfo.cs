@@ -37,6 +37,13 @@ namespace gardelio.ConnectorsGUI.Salesforce.Helpers
         public bool UseSandbox { get; set; }
 
         /// <summary>
+        /// The connected app's consumer key and secret, for the OAuth login of the Bulk API.
+        /// </summary>
+        public string ClientId { get; set; }
+
+        public string ClientSecret { get; set; }
+
+        /// <summary>
         /// Requires user, pwd and token keys. Profile is optional and stays null when absent. A
         /// missing or unparsable sandbox value leaves UseSandbox false. Example:
         /// "profile=Main;user=a;pwd=b;token=c;sandbox=True".
