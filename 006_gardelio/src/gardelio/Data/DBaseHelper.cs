@@ -28,7 +28,7 @@ namespace gardelio.Data
 
         // un connString si celelalte obiecte care stocheaza informatii despre baza de date la care sa face conectare
         //necesare procesarii
-        private OleDbConnectionStringBuilder connStringBuilder = new OleDbConnectionStringBuilder();
+        private DbConnectionStringBuilder connStringBuilder = new DbConnectionStringBuilder();
 
         // lista de campuri analizate
         private Fields fields = new Fields();
@@ -107,7 +107,7 @@ namespace gardelio.Data
             }
         }
 
-        private OleDbConnectionStringBuilder ConnStringBuilder
+        private DbConnectionStringBuilder ConnStringBuilder
         {
             get
             {
@@ -126,7 +126,7 @@ namespace gardelio.Data
 
             // A new builder is created so keys left over from an earlier SetConfiguration are not
             // saved again.
-            ConnStringBuilder = new OleDbConnectionStringBuilder();
+            ConnStringBuilder = new DbConnectionStringBuilder();
             ConnStringBuilder[ConfigurationFields.TableName] = TableName;
             ConnStringBuilder[ConfigurationFields.FileName] = FileName;
 
@@ -148,7 +148,7 @@ namespace gardelio.Data
         {
             // The stored string is parsed back into the builder, and the other settings are taken
             // from the configuration's own properties.
-            ConnStringBuilder = new OleDbConnectionStringBuilder(configuration.ConfigurationString);
+            ConnStringBuilder = new DbConnectionStringBuilder { ConnectionString = configuration.ConfigurationString };
             TableName = configuration.TableName;
             OriginalTableName = configuration.OriginalTableName;
             FileName = configuration.FileName;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Common;
 
 using gardelio.XtraGridHelper;
 
@@ -115,9 +115,9 @@ namespace gardelio.Data
         {
             if (_reader == null)
             {
-                var connection = new OleDbConnectionStringBuilder();
-                connection.FileName = string.Empty;
-                connection.DataSource = string.Empty;
+                var connection = new DbConnectionStringBuilder();
+                connection["File Name"] = string.Empty;
+                connection["Data Source"] = string.Empty;
 
                 // The original configuration and the filter string are stored as extra keys in an
                 // OLE DB style connection string. The filter is Base64-encoded, so its own
@@ -179,7 +179,7 @@ namespace gardelio.Data
         public void SetConfiguration(ReaderConfiguration configuration)
         {
             _reader = configuration;
-            var connectionStringBuilder = new System.Data.OleDb.OleDbConnectionStringBuilder(_reader.ConfigurationString);
+            var connectionStringBuilder = new DbConnectionStringBuilder { ConnectionString = _reader.ConfigurationString };
             string encodedOriginalConfiguration = connectionStringBuilder.ContainsKey(OriginalConfigurationFieldName) ?
                 (string)connectionStringBuilder[OriginalConfigurationFieldName] : ReaderConfigurationHelper.ConfigurationToString(ReaderConfigurationHelper.GetEmptyConfiguration());
             _originalConfiguration = ReaderConfigurationHelper.ConfigurationFromString(encodedOriginalConfiguration);

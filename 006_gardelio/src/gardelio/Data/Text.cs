@@ -5,7 +5,7 @@ using System.Text;
 using System.Data;
 using gardelio.Csv;
 using gardelio.DAL;
-using System.Data.OleDb;
+using System.Data.Common;
 using System.Linq;
 using Trinet.Core.IO.Ntfs;
 using VelviNex.Core.Security;
@@ -39,7 +39,7 @@ namespace gardelio.Data
 
         private int _fieldCount = 0;
 
-        private OleDbConnectionStringBuilder _connStringBuilder = new OleDbConnectionStringBuilder();
+        private DbConnectionStringBuilder _connStringBuilder = new DbConnectionStringBuilder();
         private int _dataSourceId = 0;
 
         private bool _enclosedInQuotes = false;
@@ -80,7 +80,7 @@ namespace gardelio.Data
             Initialize(fileName, hasHeaders, delimiter, comment, encodingName, enclosedInQuotes);
         }
 
-        public Text(OleDbConnectionStringBuilder stringBuilder)
+        public Text(DbConnectionStringBuilder stringBuilder)
         {
             // FileName may be absent and becomes empty. HasHeaders, Delimiter and Comment must be
             // present, or the indexer throws. EncodingName and EnclosedInQuotes are optional.
@@ -218,7 +218,7 @@ namespace gardelio.Data
             set { _escape = value; }
         }
 
-        private OleDbConnectionStringBuilder ConnStringBuilder
+        private DbConnectionStringBuilder ConnStringBuilder
         {
             get { return _connStringBuilder; }
             set { _connStringBuilder = value; }
@@ -244,7 +244,7 @@ namespace gardelio.Data
             ReaderConfiguration result = new ReaderConfiguration();
             // A fresh builder is made each time so keys from a previous configuration are not
             // carried over.
-            ConnStringBuilder = new OleDbConnectionStringBuilder();
+            ConnStringBuilder = new DbConnectionStringBuilder();
             ConnStringBuilder[ConfigurationFields.TableName] = TableName;
             ConnStringBuilder[ConfigurationFields.FileName] = FileName;
             ConnStringBuilder[ConfigurationFields.HasHeaders] = HasHeaders.ToString();
@@ -277,7 +277,7 @@ namespace gardelio.Data
             // Rebuilds every setting from the saved connection string. HasHeaders, Delimiter,
             // Quotation, Escape and Comment are required keys, while encoding and quoting keep
             // their current values when their keys are missing.
-            ConnStringBuilder = new OleDbConnectionStringBuilder(configuration.ConfigurationString);
+            ConnStringBuilder = new DbConnectionStringBuilder { ConnectionString = configuration.ConfigurationString };
             this.TableName = configuration.TableName;
             this.OriginalTableName = configuration.OriginalTableName;
             this.FileName = configuration.FileName;

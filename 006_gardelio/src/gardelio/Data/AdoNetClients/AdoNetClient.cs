@@ -221,7 +221,9 @@ namespace gardelio.Data.AdoNetClients
 
             var columns = fields.Select(f => f.Name);
 
-            var quotedTableName = QuoteIdentifier(tableName);
+            // The name comes as FullObjectName made it for CreateTable (schema.table, quoted where
+            // needed); quoting it whole would name another table.
+            var quotedTableName = tableName;
             var columnNamesString = GetColumnNamesString(columns);
 
             var paramNames = parameters.Select(p => "@" + p.ParameterName);

@@ -50,6 +50,9 @@ namespace gardelio.Data.FixedWidth
         private bool displayData = false;
 
         private int currentRecord = 0;
+
+        // Set when the file is made for writing, so Connect creates it again.
+        private bool createFile;
         public string TableName { get; set; } = null;
         private Fields fields = new Fields();
         public delegate void FieldsDeterminedDelegate();
@@ -74,6 +77,7 @@ namespace gardelio.Data.FixedWidth
 
         public FixedWidthFile(string dataFileName, bool overwriteExistingFile, bool autoDetermineFieldLenghts)
         {
+            createFile = overwriteExistingFile;
             initialize(dataFileName, overwriteExistingFile, autoDetermineFieldLenghts);
         }
 
@@ -708,8 +712,8 @@ namespace gardelio.Data.FixedWidth
             {
                 // Re-runs initialize, which replaces FixedWidthFields, so fields must be defined
                 // after Connect. The file is opened lazily, so a missing file is reported by the
-                // first read or write, not here.
-                initialize(fileName);
+                // first read or write, not here; a file made for writing is created then.
+                initialize(fileName, createFile, AutoDetermineFieldLenghts);
                 result = true;
             }
             catch (Exception ex)

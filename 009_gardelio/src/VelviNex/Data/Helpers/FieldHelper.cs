@@ -55,7 +55,8 @@ namespace VelviNex.Data.Helpers
                     isReserved = true;
                     newName = sourceName + "_1";
                 }
-                else if (addFields.Where(str => str.ToLower().StartsWith(sourceName.ToLower())).Any())
+                // An empty name (no new name given) is no prefix of an address column.
+                else if (sourceName.Length > 0 && addFields.Where(str => str.ToLower().StartsWith(sourceName.ToLower())).Any())
                 {
                     isReserved = true;
                     newName = sourceName + "_1";

@@ -25,10 +25,13 @@ namespace VelviNex.Data.Data.Excel2007Plus
                                 XlsxCellHelper.GetAddress(rowId, colId), formatId, value.ToOADate());
         }
 
+        /// <summary>
+        /// A boolean cell (t="b") holds 1 or 0.
+        /// </summary>
         public static void WriteBoolean(StreamWriter writer, int rowId, int colId, bool value)
         {
-            writer.Write("<c r=\"{0}\"><v>{1}</v></c>",
-                                XlsxCellHelper.GetAddress(rowId, colId), value);
+            writer.Write("<c r=\"{0}\" t=\"b\"><v>{1}</v></c>",
+                                XlsxCellHelper.GetAddress(rowId, colId), value ? 1 : 0);
         }
 
         /// <summary>

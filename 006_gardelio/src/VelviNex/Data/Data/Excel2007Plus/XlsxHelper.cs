@@ -18,11 +18,11 @@ namespace VelviNex.Data.Data.Excel2007Plus
     /// </summary>
     public class XlsxHelper
     {
+        private const string RowsFileName = "sheet1.rows";
+
         private readonly string _fileName;
         private readonly string _sheetName;
         private readonly string _tempFolder;
-        private readonly int _fieldCount;
-        private readonly int _rowCount;
         private readonly int _numericFormatId;
         private readonly int _dateTimeFormatId;
         private readonly int _floatFormatId;
@@ -32,6 +32,7 @@ namespace VelviNex.Data.Data.Excel2007Plus
         private int _sharedStringCount;
         private StreamWriter _sheetWriter;
         private int _rowId;
+        private int _columnCount;
         private bool _closed;
 
         public XlsxHelper(string fileName, string tableName, string tempFolder, int fieldCount, int rowCount,
@@ -40,21 +41,17 @@ namespace VelviNex.Data.Data.Excel2007Plus
             _fileName = fileName;
             _sheetName = GetSheetName(tableName);
             _tempFolder = tempFolder;
-            _fieldCount = fieldCount;
-            _rowCount = rowCount;
+            // The counts given in advance are hints; the sheet's dimension uses the rows and
+            // columns actually written.
+            _columnCount = fieldCount;
             _numericFormatId = numericFormatId;
             _dateTimeFormatId = dateTimeFormatId;
             _floatFormatId = floatFormatId;
 
             XlsxDirsHelper.CreateTemporaryFolders(_tempFolder);
-            _sheetWriter = CreatePart("xl", "worksheets", "sheet1.xml");
-            _sheetWriter.Write("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>");
-            _sheetWriter.Write("<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\">");
-            if (_fieldCount > 0)
-            {
-                _sheetWriter.Write("<dimension ref=\"A1:{0}\"/>", XlsxCellHelper.GetAddress(_rowCount + 1, _fieldCount - 1));
-            }
-            _sheetWriter.Write("<sheetData>");
+            // The rows go to a file of their own; Close puts them into the sheet after the
+            // dimension, which needs the number of rows written.
+            _sheetWriter = CreatePart("xl", "worksheets", RowsFileName);
         }
 
         /// <summary>
@@ -74,6 +71,7 @@ namespace VelviNex.Data.Data.Excel2007Plus
         private void WriteRow(int cellCount, Action<int> writeCell)
         {
             _rowId++;
+            _columnCount = Math.Max(_columnCount, cellCount);
             _sheetWriter.Write("<row r=\"{0}\">", _rowId);
             for (int col = 0; col < cellCount; col++)
             {
@@ -137,9 +135,25 @@ namespace VelviNex.Data.Data.Excel2007Plus
             if (_closed) return;
             _closed = true;
 
-            _sheetWriter.Write("</sheetData></worksheet>");
             _sheetWriter.Dispose();
             _sheetWriter = null;
+
+            string rowsFile = Path.Combine(_tempFolder, "xl", "worksheets", RowsFileName);
+            using (var writer = CreatePart("xl", "worksheets", "sheet1.xml"))
+            {
+                writer.Write("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>");
+                writer.Write("<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\">");
+                int columnCount = Math.Max(_columnCount, 1);
+                writer.Write("<dimension ref=\"A1:{0}\"/>", XlsxCellHelper.GetAddress(Math.Max(_rowId, 1), columnCount - 1));
+                writer.Write("<sheetData>");
+                writer.Flush();
+                using (Stream rows = File.OpenRead(rowsFile))
+                {
+                    rows.CopyTo(writer.BaseStream);
+                }
+                writer.Write("</sheetData></worksheet>");
+            }
+            File.Delete(rowsFile);
 
             using (var writer = CreatePart("xl", "sharedStrings.xml"))
             {
