@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
-using gardelio.Collections;
+using VelviNex.Collections.Basics;
+using VelviNex.Collections.Lists;
 
 /// <summary>
 /// Stores every string back to back in one char list, with a second list holding each string's

@@ -43,6 +43,36 @@ namespace gardelio.Data.Indexing {
             return r;
         }
         /// <summary>
+        /// The inverse of GetHashesAsInts: three bytes per hash, high byte of the 24-bit key first.
+        /// </summary>
+        public static Byte[] GetHashesAsBytes(int[] hashes) {
+            var r = new Byte[hashes.Length * 3];
+            for (int i = 0; i < hashes.Length; i++) {
+                r[i * 3] = (Byte)(hashes[i] >> 16);
+                r[i * 3 + 1] = (Byte)(hashes[i] >> 8);
+                r[i * 3 + 2] = (Byte)hashes[i];
+            }
+            return r;
+        }
+        /// <summary>
+        /// The trigrams of a string, three bytes each (one byte per char), as GetHashesAsInts reads
+        /// them. The string is padded with two 0 terminators on each side, so "ab" gives \0\0a,
+        /// \0ab, ab\0 and b\0\0; the first and last trigram have a 0 middle byte. Null or empty
+        /// gives none.
+        /// </summary>
+        public static Byte[] Get3GramHashCode(string str) {
+            if (string.IsNullOrEmpty(str)) return new Byte[0];
+            var padded = new Byte[str.Length + 4];
+            for (int i = 0; i < str.Length; i++) padded[i + 2] = (Byte)str[i];
+            var r = new Byte[(str.Length + 2) * 3];
+            for (int i = 0; i < str.Length + 2; i++) {
+                r[i * 3] = padded[i];
+                r[i * 3 + 1] = padded[i + 1];
+                r[i * 3 + 2] = padded[i + 2];
+            }
+            return r;
+        }
+        /// <summary>
         /// The result is g[0]&lt;&lt;16 | g[1]&lt;&lt;8 | g[2], with a zero top byte. For example,
         /// {0x61,0x62,0x63} gives 0x00616263.
         /// </summary>

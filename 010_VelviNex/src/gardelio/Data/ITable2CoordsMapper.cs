@@ -60,5 +60,15 @@ namespace gardelio.Data
         int AverageRecordSize { get; }
     }
 
-    public enum OperationModes { Disk, Memory }
+    /// <summary>
+    /// Where a table keeps its data. The other names are the ones callers in other parts use for
+    /// the same two modes; the defaults and read or write modes they pass mean Disk.
+    /// </summary>
+    public enum OperationModes
+    {
+        Disk, Memory,
+        HDD = Disk, SaveOnDisk = Disk, InRam = Memory, InMemory = Memory,
+        Auto = Disk, Default = Disk, Normal = Disk, Csv = Disk, Sequential = Disk, Serializing = Disk,
+        ReadOnly = Disk, BufferedSecureRead = Disk, VelviNexLibraryAccessMode = Disk
+    }
 }

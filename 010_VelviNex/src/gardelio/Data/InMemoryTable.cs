@@ -5,7 +5,6 @@ using gardelio.PerformanceInfo;
 using gardelio.XtraGridHelper;
 using VelviNex.Collections.Arrays;
 using VelviNex.Collections.Basics;
-using VelviNex.Collections.Bytes;
 using VelviNex.Collections.Contracts;
 using VelviNex.Collections.Lists;
 using VelviNex.Core;
@@ -15,7 +14,7 @@ using static gardelio.Data.OnDriveTable;
 
 namespace gardelio.Data
 {
-    public class InMemoryTable : InMemoryTableAbstract, IContainer2CoordsMapperWithTag
+    public class InMemoryTable : InMemoryTableAbstract, IContainer2CoordsMapperWithTag, IDisposable
     {
         private static int _itemsAddedTotal;
 

@@ -117,7 +117,7 @@ namespace gardelio.Data
 
                 _tableArray[index] = new OnDriveTable(path, fileNameBaseForPart,
                         fileAccess, fileShare,
-                        toDeleteExisting, inMemory: true, operationMode, readOnlyShareable: false, OnDriveTable.PrioritiesForMemory.Normal, 0);
+                        toDeleteExisting, loadExisting: true, operationMode, inMemoryTableCompactMode: false, OnDriveTable.PrioritiesForMemory.Normal, 0);
             }
 
             // A table opened for reading gets its row map and record count built now. A table
@@ -463,6 +463,12 @@ namespace gardelio.Data
         }
 
         //////////////////////////////////////////////////////////////////
+        public OperationModes OperationMode
+        {
+            get { return AllTablesSwitchedToMemory() ? OperationModes.Memory : OperationModes.Disk; }
+            set { SwitchMode(value, false); }
+        }
+
         public void SwitchMode(OperationModes operationMode, bool disposeDriveData, DataEvents.ProgressDelegate onProgress = null)
         {
             if (operationMode == OperationModes.Disk)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using gardelio.Data;
-using gardelio.Diagnostics;
 
 namespace gardelio.Data
 {

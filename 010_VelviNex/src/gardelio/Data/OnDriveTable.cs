@@ -5,10 +5,6 @@ using System.Text;
 using System.Collections.Generic;
 using VelviNex.Core;
 using VelviNex.Collections.Basics;
-using VelviNex.Collections.Bytes;
-using VelviNex.Collections.Chars;
-using VelviNex.Collections.Internal;
-using VelviNex.Collections.Longs;
 using VelviNex.Collections.Lists;
 using System.IO;
 using gardelio.Data.Indexing;
@@ -19,7 +15,7 @@ using gardelio.XtraGridHelper;
 
 namespace gardelio.Data
 {
-    public class OnDriveTable : ITable2CoordsMapper, IContainer2CoordsMapperWithTag, IDisposable, gardelio.XtraGridHelper.IContainer2CoordsMapper, IGetMultipleReadOnlyViews
+    public class OnDriveTable : ITable2CoordsMapper, IContainer2CoordsMapperWithTag, IDisposable, gardelio.XtraGridHelper.IContainer2CoordsMapper
     {
         public const string IndexFileExtension = ".Index";
         public const string DataFileExtension = ".data";
@@ -245,22 +241,6 @@ namespace gardelio.Data
             return filterTable;
         }
 
-
-        public VirtualListDynamic AsVirtualListDynamic()
-        {
-            if (ColumnCount == 0)
-            {
-                return new VirtualListDynamic(this);
-            }
-
-            var gridColDefs = new GridColumnDescription[ColumnCount];
-            for (var i = 0; i < gridColDefs.Length; i++)
-            {
-                gridColDefs[i] = new GridColumnDescription {ColumnIndex = i, ColumnName = GetColumnName(i), ColumnType = GetColumnType(i), ReadOnly = false};
-            }
-
-            return new VirtualListDynamic(this, gridColDefs);
-        }
 
         #region [DRIVE FILE ROUTINES]
 
@@ -2322,6 +2302,9 @@ namespace gardelio.Data
             Normal = 1,
             Low = 2,
             NeverSwitchToMemory = 3,
+            // The names callers in other parts use for the same priorities.
+            Speed = High, ReadPerformance = High, Balanced = Normal, Middle = Normal,
+            TransformationOnlyIfNotConverted = Normal, TransformationEvenIfConverted = Low,
         }
 
         public enum StorageDataType

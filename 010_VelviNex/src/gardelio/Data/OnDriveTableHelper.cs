@@ -4,10 +4,8 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using VelviNex.Core;
-using VelviNex.Data.ObjectExtensions;
 using VelviNex.Data.Sort;
 using VelviNex.Collections.Lists;
-using VelviNex.Data.IO;
 using gardelio.PerformanceInfo;
 using VelviNex.Core.Security;
 using VelviNex.Core.Extensions;  // Addresses LogAvailableMemoryInfo

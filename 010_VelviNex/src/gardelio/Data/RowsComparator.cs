@@ -1,6 +1,5 @@
 using gardelio.XtraGridHelper;
 using VelviNex.Collections.Arrays;
-using VelviNex.Collections.Delegates;
 using VelviNex.Collections.Helpers;
 using VelviNex.Collections.Sorting;
 using System.Collections;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using gardelio.Data;
-using gardelio.Diagnostics;
 using gardelio.XtraGridHelper;
 
 namespace VelviNex.Data.Helpers

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using gardelio.Collections;
+using VelviNex.Collections.Basics;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 
-namespace gardelio.Collections
+namespace VelviNex.Collections.Lists
 {
     /// <summary>
     /// Char list stored in 32768-entry blocks, which can be saved to and loaded from a file checked
@@ -18,7 +18,7 @@ namespace gardelio.Collections
         private long _count;
         private long _memory;
         private long _estimatedCount;
-        private readonly int _shift = GetShift(BlockSize);
+        private readonly int _shift = Log2(BlockSize);
         private const int BlockSize = 32768;
         private const uint SerializationKey = 2857740885;
 
@@ -27,7 +27,7 @@ namespace gardelio.Collections
             _estimatedCount = estimatedCount;
             CreateBlock();
             _listCurrent = _list;
-            defvalue = '\0';
+            emptyItem = '\0';
         }
 
         public char this[long index]
@@ -138,7 +138,7 @@ namespace gardelio.Collections
                 writer2.Write(0);
                 var ms = new MemoryStream();
                 var bf = new BinaryFormatter();
-                bf.Serialize(ms, this.defvalue);
+                bf.Serialize(ms, this.emptyItem);
                 var bytes = ms.ToArray();
                 writer2.Write(bytes.Length);
                 writer2.Write(bytes);
@@ -207,7 +207,7 @@ namespace gardelio.Collections
                     var bf = new BinaryFormatter();
                     // The binder limits the default value to a char or bool object.
                     bf.Binder = new PrimitiveTypeBinder();
-                    defvalue = bf.Deserialize(ms);
+                    emptyItem = bf.Deserialize(ms);
                     hdrArray = reader2.ReadBytes(12);
                     var count2 = BitConverter.ToInt64(hdrArray, 0);
                     if (BitConverter.ToUInt32(hdrArray, 8) != SerializationKey)

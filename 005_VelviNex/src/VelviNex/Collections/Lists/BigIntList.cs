@@ -1,6 +1,7 @@
-namespace gardelio.Collections
+namespace VelviNex.Collections.Lists
 {
     using System.Collections.Generic;
+    using VelviNex.Collections.Basics;
 
     /// <summary>
     /// Append-only int list stored in blocks of BlockSize; Count is the number of values added, not
@@ -36,7 +37,7 @@ namespace gardelio.Collections
 
             this.lst_head = this.lst_current;
             // The value GetEmpty reports for this list, the same value AddEmpty appends.
-            this._empty = 0;
+            this.emptyItem = 0;
         }
 
         public int this[long index]

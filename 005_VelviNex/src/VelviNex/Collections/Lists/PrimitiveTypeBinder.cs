@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace gardelio.Collections
+namespace VelviNex.Collections.Lists
 {
     internal sealed class PrimitiveTypeBinder : SerializationBinder
     {

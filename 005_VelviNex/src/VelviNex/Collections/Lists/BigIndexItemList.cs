@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
-using gardelio.Matching.Indexing;
+using VelviNex.Collections.Basics;
+using VelviNex.Collections.Entities;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 
-namespace gardelio.Collections
+namespace VelviNex.Collections.Lists
 {
     /// <summary>
     /// Index-entry list kept in 8192-entry blocks. Save writes the entries in groups of 1000, each
@@ -21,7 +22,7 @@ namespace gardelio.Collections
         private long _count;
         private long _memory;
         private long _estimatedCount;
-        internal readonly int _shift = GetShift(BlockSize);
+        internal readonly int _shift = Log2(BlockSize);
 
         public BigIndexItemList(long estimatedCount = 0)
         {
@@ -30,7 +31,7 @@ namespace gardelio.Collections
             _listCurrent = _list;
             // The default value must be a char or bool, because Load deserializes it through
             // PrimitiveTypeBinder.
-            defvalue = false;
+            emptyItem = false;
         }
 
         public IndexItem this[long index]
@@ -144,7 +145,7 @@ namespace gardelio.Collections
                 writer2.Write(SerializationKey);
                 var ms = new MemoryStream();
                 var bf = new BinaryFormatter();
-                bf.Serialize(ms, this.defvalue);
+                bf.Serialize(ms, this.emptyItem);
                 var bytes = ms.ToArray();
                 writer2.Write(bytes.Length);
                 writer2.Write(bytes);
@@ -222,7 +223,7 @@ namespace gardelio.Collections
                     var ms = new MemoryStream(hdrArray, 0, count2);
                     var bf = new BinaryFormatter();
                     bf.Binder = new PrimitiveTypeBinder();
-                    defvalue = bf.Deserialize(ms);
+                    emptyItem = bf.Deserialize(ms);
                     hdrArray = reader2.ReadBytes(8);
                     var count4 = BitConverter.ToInt64(hdrArray, 0);
                     long nextcounter = 0;

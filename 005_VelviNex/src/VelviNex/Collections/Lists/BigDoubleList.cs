@@ -1,32 +1,32 @@
-using System;
 using System.Collections.Generic;
+using VelviNex.Collections.Basics;
 
-namespace gardelio.Collections
+namespace VelviNex.Collections.Lists
 {
     /// <summary>
-    /// DateTime list kept in 8192-entry blocks, with DateTime.MinValue as the empty value.
+    /// Double list kept in 8192-entry blocks, with 0 as the empty value.
     /// </summary>
-    public class BigDatetimeList : BigListAbstract
+    public class BigDoubleList : BigListAbstract
     {
         public const int BlockSize = 8192;
 
-        private List<DateTime> _listCurrent = new List<DateTime>();
-        private readonly List<List<DateTime>> _lists = new List<List<DateTime>>();
-        private List<DateTime> _list;
+        private List<double> _listCurrent = new List<double>();
+        private readonly List<List<double>> _lists = new List<List<double>>();
+        private List<double> _list;
         private long _count;
         private long _memory;
         private readonly long _estimatedCount;
-        internal readonly int _shift = GetShift(BlockSize);
+        internal readonly int _shift = Log2(BlockSize);
 
-        public BigDatetimeList(long estimatedCount = 0)
+        public BigDoubleList(long estimatedCount = 0)
         {
             _estimatedCount = estimatedCount;
             CreateBlock();
             _listCurrent = _list;
-            defvalue = DateTime.MinValue;
+            emptyItem = 0d;
         }
 
-        public DateTime this[long index]
+        public double this[long index]
         {
             get
             {
@@ -45,12 +45,12 @@ namespace gardelio.Collections
 
         public override void Add(object value)
         {
-            Add((DateTime)value);
+            Add((double)value);
         }
 
         public override void AddEmpty()
         {
-            Add(DateTime.MinValue);
+            Add(0d);
         }
 
         public override object GetItem(long index)
@@ -60,7 +60,7 @@ namespace gardelio.Collections
 
         public override void SetItem(object obj, long index)
         {
-            this[index] = (DateTime)obj;
+            this[index] = (double)obj;
         }
 
         void CreateBlock()
@@ -69,18 +69,18 @@ namespace gardelio.Collections
             {
                 var estimated = _estimatedCount - _memory;
                 // With an estimate, each new block is sized to what is left of it, up to
-                // BlockSize. Example: an estimate of 10000 gives blocks of 8192 and then 1808.
+                // BlockSize. Example: an estimate of 9000 gives blocks of 8192 and then 808.
                 var createSize = estimated <= 0 ? BlockSize :
                     estimated > BlockSize ? BlockSize : (int)estimated;
                 _memory += createSize;
-                _list = new List<DateTime>(createSize);
+                _list = new List<double>(createSize);
             }
-            else _list = new List<DateTime>(BlockSize);
+            else _list = new List<double>(BlockSize);
 
             _lists.Add(_list);
         }
 
-        public void Add(DateTime value)
+        public void Add(double value)
         {
             if (_list.Count == BlockSize)
             {
@@ -96,7 +96,7 @@ namespace gardelio.Collections
                 _lists[i].Clear();
             _lists.Clear();
             // _memory is kept across Clear, so later block sizes depend on earlier allocations.
-            _list = new List<DateTime>();
+            _list = new List<double>();
             _listCurrent = _list;
             _lists.Add(_list);
             _count = 0;

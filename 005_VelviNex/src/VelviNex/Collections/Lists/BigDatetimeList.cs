@@ -1,31 +1,33 @@
+using System;
 using System.Collections.Generic;
+using VelviNex.Collections.Basics;
 
-namespace gardelio.Collections
+namespace VelviNex.Collections.Lists
 {
     /// <summary>
-    /// Double list kept in 8192-entry blocks, with 0 as the empty value.
+    /// DateTime list kept in 8192-entry blocks, with DateTime.MinValue as the empty value.
     /// </summary>
-    public class BigDoubleList : BigListAbstract
+    public class BigDatetimeList : BigListAbstract
     {
         public const int BlockSize = 8192;
 
-        private List<double> _listCurrent = new List<double>();
-        private readonly List<List<double>> _lists = new List<List<double>>();
-        private List<double> _list;
+        private List<DateTime> _listCurrent = new List<DateTime>();
+        private readonly List<List<DateTime>> _lists = new List<List<DateTime>>();
+        private List<DateTime> _list;
         private long _count;
         private long _memory;
         private readonly long _estimatedCount;
-        internal readonly int _shift = GetShift(BlockSize);
+        internal readonly int _shift = Log2(BlockSize);
 
-        public BigDoubleList(long estimatedCount = 0)
+        public BigDatetimeList(long estimatedCount = 0)
         {
             _estimatedCount = estimatedCount;
             CreateBlock();
             _listCurrent = _list;
-            defvalue = 0d;
+            emptyItem = DateTime.MinValue;
         }
 
-        public double this[long index]
+        public DateTime this[long index]
         {
             get
             {
@@ -44,12 +46,12 @@ namespace gardelio.Collections
 
         public override void Add(object value)
         {
-            Add((double)value);
+            Add((DateTime)value);
         }
 
         public override void AddEmpty()
         {
-            Add(0d);
+            Add(DateTime.MinValue);
         }
 
         public override object GetItem(long index)
@@ -59,7 +61,7 @@ namespace gardelio.Collections
 
         public override void SetItem(object obj, long index)
         {
-            this[index] = (double)obj;
+            this[index] = (DateTime)obj;
         }
 
         void CreateBlock()
@@ -68,18 +70,18 @@ namespace gardelio.Collections
             {
                 var estimated = _estimatedCount - _memory;
                 // With an estimate, each new block is sized to what is left of it, up to
-                // BlockSize. Example: an estimate of 9000 gives blocks of 8192 and then 808.
+                // BlockSize. Example: an estimate of 10000 gives blocks of 8192 and then 1808.
                 var createSize = estimated <= 0 ? BlockSize :
                     estimated > BlockSize ? BlockSize : (int)estimated;
                 _memory += createSize;
-                _list = new List<double>(createSize);
+                _list = new List<DateTime>(createSize);
             }
-            else _list = new List<double>(BlockSize);
+            else _list = new List<DateTime>(BlockSize);
 
             _lists.Add(_list);
         }
 
-        public void Add(double value)
+        public void Add(DateTime value)
         {
             if (_list.Count == BlockSize)
             {
@@ -95,7 +97,7 @@ namespace gardelio.Collections
                 _lists[i].Clear();
             _lists.Clear();
             // _memory is kept across Clear, so later block sizes depend on earlier allocations.
-            _list = new List<double>();
+            _list = new List<DateTime>();
             _listCurrent = _list;
             _lists.Add(_list);
             _count = 0;
