@@ -117,5 +117,27 @@ namespace VelviNex.Tests
                 Registration.Reset();
             }
         }
+
+        [Fact]
+        public void WithoutAKeyNoOnDriveTableCanBeCreated()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "licence-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                Registration.Reset();
+                var registration = new RegistrationWrapper("A") { CustomPathForRegistrationFile = folder };
+
+                var error = Assert.Throws<Exception>(() =>
+                    new gardelio.Data.OnDriveTable(folder, "data", FileAccess.ReadWrite, FileShare.Read, true, false));
+                Assert.Equal("Product is not registered.", error.Message);
+                Assert.Empty(Directory.GetFiles(folder));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                Registration.Reset();
+            }
+        }
     }
 }

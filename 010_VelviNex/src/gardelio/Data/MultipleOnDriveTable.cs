@@ -458,8 +458,7 @@ namespace gardelio.Data
        //////////////////////////////////////////////////////////////////
         public bool IsDefragmented()
         {
-            // This returns true as soon as any one part reports that it is defragmented.
-            return _tableArray.Any(t => t.IsDefragmented());
+            return _tableArray.All(t => t.IsDefragmented());
         }
 
         //////////////////////////////////////////////////////////////////

@@ -27,7 +27,7 @@ namespace gardelio.Data
         private readonly FileAccess _fileAccess;
         private readonly FileShare _fileShare;
         private readonly bool _toDeleteExisting;
-        private readonly bool _loadExisting;
+        private bool _loadExisting;
         private bool _isReadonlyShareable;
         private static readonly ILog Log = LogManager.GetLogger(typeof(OnDriveTable));
 
@@ -148,6 +148,9 @@ namespace gardelio.Data
             PriorityForMemory = priorityForMemory;
 
             OpenHeaderDataIndexFiles(path, fileNameBase, fileAccess, fileShare, toDeleteExisting, operationMode);
+            // loadExisting is for this first opening; later reopenings (ReplaceWith, MakeWritable,
+            // MakeReadOnlyShareable) read back the files the table has just saved.
+            _loadExisting = true;
             SwitchMode(operationMode);
         }
 
@@ -2125,7 +2128,7 @@ namespace gardelio.Data
                 }
             }
 
-            return disordered;
+            return !disordered;
         }
 
         public object GetTag(int colIndex)

@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using gardelio.Data;
+using gardelio.Licensing;
+using VelviNex.Collections.Lists;
+using VelviNex.Data.Comparators;
+using VelviNex.Data.Enums;
+using VelviNex.Data.Filters;
+using VelviNex.Data.TableFilter;
+using Xunit;
+
+namespace VelviNex.Tests
+{
+    /// <summary>
+    /// On-disk and in-memory tables and the views over them. The tables check
+    /// the registration, so each test sets it through its own call and resets it at the end.
+    /// </summary>
+    [Collection("Registration")]
+    public class TablesTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "tables-test-" + Guid.NewGuid().ToString("N"));
+
+        private static readonly string[] Names = { "Carol", "alice", "Bob", "dave", "Eve" };
+        private static readonly int[] Ages = { 40, 30, 25, 35, 30 };
+
+        public TablesTests()
+        {
+            Registration.SetState("E", true, false, false, DateTime.Today.AddDays(30), "Test Company", false);
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Registration.Reset();
+            Directory.Delete(_folder, true);
+        }
+
+        private OnDriveTable CreatePeople(string folder, string fileNameBase = "people")
+        {
+            var table = new OnDriveTable(folder, fileNameBase, FileAccess.ReadWrite, FileShare.Read, true, false);
+            table.AddField("name", typeof(string));
+            table.AddField("age", typeof(int));
+            for (int i = 0; i < Names.Length; i++)
+            {
+                table.SetData(Names[i], i, 0);
+                table.SetData(Ages[i], i, 1);
+            }
+            return table;
+        }
+
+        private static TableFilterRowsComparator ByAgeThenName(OnDriveTable table)
+        {
+            return new TableFilterRowsComparator(table, new List<SortParams>
+            {
+                new SortParams(1, 0, SortDirection.Ascending, FieldComparerFactory.CreateComparer(typeof(int), SortDirection.Ascending)),
+                new SortParams(0, 1, SortDirection.Descending, FieldComparerFactory.CreateComparer(typeof(string), SortDirection.Descending)),
+            }, null);
+        }
+
+        private static List<string> Column(gardelio.XtraGridHelper.IContainer2CoordsMapper table, int col)
+        {
+            var result = new List<string>();
+            for (int row = 0; row < table.RecordCount; row++)
+                result.Add(Convert.ToString(table.GetData(row, col)));
+            return result;
+        }
+
+        [Fact]
+        public void OnDriveTableIsSortedSavedReopenedAndMoved()
+        {
+            using (var table = CreatePeople(_folder))
+            {
+                var sorted = (OnDriveTable)table.Sort("people sorted", ByAgeThenName(table), false, false);
+                Assert.Equal(OperationModes.Disk, sorted.OperationMode);
+                Assert.Equal(new[] { "Bob", "Eve", "alice", "dave", "Carol" }, Column(sorted, 0));
+                Assert.Equal(new[] { "25", "30", "30", "35", "40" }, Column(sorted, 1));
+                sorted.SaveHeaderFile();
+                sorted.Dispose();
+            }
+
+            string moved = Path.Combine(_folder, "moved");
+            Directory.CreateDirectory(moved);
+            using (var reopened = new OnDriveTable(_folder, "people sorted", FileAccess.ReadWrite, FileShare.Read, false, true))
+            {
+                Assert.Equal(new[] { "name", "age" }, reopened.GetColumnNames());
+                Assert.Equal(typeof(int), reopened.GetColumnType(1));
+                Assert.Equal(new[] { "Bob", "Eve", "alice", "dave", "Carol" }, Column(reopened, 0));
+                Assert.True(reopened.Move(moved));
+            }
+
+            Assert.False(OnDriveTableHelper.Exists(_folder, "people sorted", false));
+            using (var again = new OnDriveTable(moved, "people sorted", FileAccess.ReadWrite, FileShare.Read, false, true))
+            {
+                Assert.Equal(5, again.RecordCount);
+                Assert.Equal(40, again.GetData(4, "age"));
+            }
+        }
+
+        [Fact]
+        public void OnDriveTableSwitchesBetweenDiskAndMemory()
+        {
+            using (var table = CreatePeople(_folder))
+            {
+                table.SwitchMode(OperationModes.Memory);
+                Assert.Equal(OperationModes.Memory, table.OperationMode);
+                table.SetData("Frank", 5, 0);
+                table.SetData(50, 5, 1);
+                Assert.Equal(6, table.RecordCount);
+
+                table.SwitchMode(OperationModes.Disk);
+                Assert.Equal(OperationModes.Disk, table.OperationMode);
+                Assert.Equal(new[] { "Carol", "alice", "Bob", "dave", "Eve", "Frank" }, Column(table, 0));
+                Assert.Equal(50, table.GetData(5, 1));
+            }
+        }
+
+        [Fact]
+        public void TableFilterShowsTheFilteredRowsSortedWithTheChosenColumns()
+        {
+            using (var table = CreatePeople(_folder))
+            using (var filter = new TableFilter(table, _folder, table.FileNameBase, null))
+            {
+                Assert.Equal(5, filter.RecordCount);
+
+                filter.FilterSettings.AddFiltering("AGE", FilterType.GreaterOrEqual, "30");
+                filter.FilterSettings.AddFiltering("name", FilterType.NotContain, "ROL");
+                filter.FilterSettings.AddSorting("age", 0, SortDirection.Descending);
+                filter.FilterSettings.AddSorting("name", 1, SortDirection.Ascending);
+                filter.FilterSettings.AddColumnFiltering("name", 0);
+                filter.Apply();
+
+                Assert.Equal(1, filter.ColumnCount);
+                Assert.Equal("name", filter.GetColumnName(0));
+                Assert.Equal(new[] { "dave", "alice", "Eve" }, Column(filter, 0));
+
+                // Edits through the view land on the table's row.
+                filter.SetData("Dave", 0, 0);
+                Assert.Equal("Dave", table.GetData(3, 0));
+
+                // The settings survive a round trip, as a project keeps them.
+                var restored = new FilterSettings();
+                restored.FromTable(filter.FilterSettings.ToTable());
+                Assert.Equal(FilterChangeType.Both, restored.ChangeType);
+                Assert.Equal(FilterType.NotContain, restored.Filterings["NAME"].FilterType);
+            }
+        }
+
+        [Fact]
+        public void UndoableTableUndoesAndRedoesAnEdit()
+        {
+            using (var table = CreatePeople(_folder, "groups"))
+            {
+                table.SaveHeaderFile();
+            }
+
+            var undoable = new UndoableOnDriveTable(_folder, "groups");
+            try
+            {
+                undoable.StartNewLog();
+                undoable.SetData("Alice", 1, 0);
+                Assert.Equal("Alice", undoable.GetData(1, 0));
+                Assert.Equal("Bob", undoable.GetData(2, 0));
+
+                undoable.Undo();
+                Assert.Equal("alice", undoable.GetData(1, 0));
+                Assert.Equal(1, undoable.PossibleRedoCount);
+
+                undoable.Redo();
+                Assert.Equal("Alice", undoable.GetData(1, 0));
+            }
+            finally
+            {
+                undoable.Dispose();
+            }
+        }
+
+        [Fact]
+        public void MultipleOnDriveTableReadsItsPartsAsOneTable()
+        {
+            var all = new MultipleOnDriveTable();
+            using (var first = CreatePeople(_folder, "part 1"))
+            using (var empty = new OnDriveTable(_folder, "part 2", FileAccess.ReadWrite, FileShare.Read, true, false))
+            using (var second = new OnDriveTable(_folder, "part 3", FileAccess.ReadWrite, FileShare.Read, true, false))
+            {
+                empty.AddField("name", typeof(string));
+                empty.AddField("age", typeof(int));
+                second.AddField("name", typeof(string));
+                second.AddField("age", typeof(int));
+                second.SetData("Frank", 0, 0);
+                second.SetData(50, 0, 1);
+                second.SetData("Grace", 1, 0);
+                second.SetData(45, 1, 1);
+                all.AddTable(first);
+                all.AddTable(empty);
+                all.AddTable(second);
+                Assert.Equal(7, all.GetRecordCount());
+                all.PrepareForReading();
+
+                Assert.Equal(7, all.RecordCount);
+                Assert.Equal(2, all.ColumnCount);
+                Assert.Equal(new[] { "Carol", "alice", "Bob", "dave", "Eve", "Frank", "Grace" }, Column(all, 0));
+                Assert.Equal(OperationModes.Disk, all.OperationMode);
+            }
+        }
+
+        [Fact]
+        public void RecordsFilterOfChosenRowsIsSortedIntoTheGivenOrder()
+        {
+            using (var table = CreatePeople(_folder))
+            {
+                // Rows 4, 1 and 3, to come out as 3, 4, 1: the engine's merge of one source.
+                var rows = new BigIntList();
+                var order = new BigIntList();
+                foreach (var row in new[] { 1, 3, 4 }) rows.Add(row);
+                foreach (var place in new[] { 2, 0, 1 }) order.Add(place);
+
+                using (var filter = new RecordsFilter(rows, table, null))
+                {
+                    Assert.Equal(new[] { "alice", "dave", "Eve" }, Column(filter, 0));
+                    var sorted = (OnDriveTable)OnDriveTableHelper.Sort(filter, null, filter.Name, false, false, _folder, order, null, null);
+                    Assert.Equal(new[] { "dave", "Eve", "alice" }, Column(sorted, 0));
+                    Assert.Equal(new[] { "35", "30", "30" }, Column(sorted, 1));
+                    sorted.Dispose();
+                }
+
+                var group = new RangeFilter(table, 1, 3);
+                Assert.Equal(new[] { "alice", "Bob", "dave" }, Column(group, 0));
+                Assert.Equal(0, new RangeFilter(table, 0, -1).RecordCount);
+            }
+        }
+
+        [Fact]
+        public void DefragmentingKeepsTheRowsInPlace()
+        {
+            using (var table = CreatePeople(_folder))
+            {
+                table.SetData("Caroline", 0, 0);
+                Assert.False(table.IsDefragmented());
+
+                table.DefragmentData();
+
+                Assert.True(table.IsDefragmented());
+                Assert.Equal(new[] { "Caroline", "alice", "Bob", "dave", "Eve" }, Column(table, 0));
+                Assert.Equal(new[] { "40", "30", "25", "35", "30" }, Column(table, 1));
+            }
+        }
+    }
+}
