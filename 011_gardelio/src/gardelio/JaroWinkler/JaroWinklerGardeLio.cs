@@ -1,4 +1,5 @@
 using System;
+using VelviNex.Matching.Engine.StringDistance;
 
 namespace gardelio.JaroWinkler
 {
@@ -10,7 +11,7 @@ namespace gardelio.JaroWinkler
         /// <summary>
         /// Underlying calculator of the matching character counts.
         /// </summary>
-        private readonly JaroWinklerCalculator _jaroWinkler = new JaroWinklerCalculator();
+        private readonly JaroWinklerCharMapper _jaroWinkler = new JaroWinklerCharMapper();
 
         /// <summary>
         /// JaroWinkler threshold, using which [0,1] score must be above for prefix matching to be used

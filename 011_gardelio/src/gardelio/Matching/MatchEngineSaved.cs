@@ -5,7 +5,6 @@ using gardelio;
 using VelviNex.Collections.Arrays;
 using VelviNex.Collections.Lists;
 using VelviNex;
-using VelviNex.Collections.LongNumbers;
 
 namespace gardelio.Matching
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using VelviNex.Data.Helpers;
-using TrigramHashes;
 using gardelio.Data;
 using gardelio.XtraGridHelper;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using VelviNex.Collections.Collections.DataGrid;
 using gardelio.Data;
 using VelviNex.Matching.Properties;
 using gardelio.Matching.Enums;
@@ -180,7 +179,7 @@ namespace gardelio.Matching
                 // When several rows tie on every rule, the lowest surviving row index within the
                 // group becomes the master.
                 int indexOfMaster = indexList.First();
-                oneGroupRecords.SetData(true, indexOfMaster, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.IsMasterRecord);
+                oneGroupRecords.SetData(true, indexOfMaster, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.Master);
             }
         }
 
@@ -331,7 +330,7 @@ namespace gardelio.Matching
                 }
 
                 oneGroupRecords.SetData(true, indexOfMasterInGroup,
-                    (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.IsMasterRecord);
+                    (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.Master);
             }
         }
 
@@ -570,7 +569,7 @@ namespace gardelio.Matching
             Dictionary<int, string> setNames = new Dictionary<int, string>(); 
             if (_inputTable != null)
             {
-                int datasetNameColIndex = (int) VelviNex.Data.Enums.PreviewFinalResultsStaticFields.Dataset;
+                int datasetNameColIndex = (int) VelviNex.Data.Enums.PreviewFinalResultsStaticFields.DataSourceName;
                 int datasetIndexColIndex = (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.DataSource;
                 for (int i = 0; i < _inputTable.RecordCount; i++)
                 {

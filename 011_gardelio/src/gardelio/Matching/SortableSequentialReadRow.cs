@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using VelviNex.Core;
 using gardelio.Data;
-using VelviNex.DataStorage;
 using gardelio.XtraGridHelper;
 
 namespace gardelio.Matching

@@ -1,4 +1,6 @@
 using System;
+using SimMetricsApi = SimMetrics.Net.API;
+using SimMetricsMetricUtilities = SimMetrics.Net.Metric;
 
 namespace gardelio.StringDistance
 {

@@ -853,7 +853,7 @@ namespace gardelio.Matching {
 				if ( !fieldFound )
 				{
 					MappedFieldsRow newMappedFieldsRow = new MappedFieldsRow();
-					newMappedFieldsRow.Add( availableFieldsItem );
+					newMappedFieldsRow.AddField( availableFieldsItem );
 					// A new field is inserted at its column position in the first table, so it
 					// lands next to its neighbours. If that position is beyond the list, Insert
 					// throws.

@@ -110,23 +110,23 @@ namespace VelviNex.Matching.FinalExport
                     (int) ExportStaticFields.GroupId);
             }
 
-            FinalExportTable.SetData(recordMetaData.DataSourceId, newRowIndex, (int) ExportStaticFields.DataSourceId);
+            FinalExportTable.SetData(recordMetaData.DataSourceId, newRowIndex, (int) ExportStaticFields.DataSource);
             FinalExportTable.SetData(recordMetaData.DataSourceName, newRowIndex, (int)ExportStaticFields.DataSourceName);
-            FinalExportTable.SetData(recordMetaData.Index, newRowIndex, (int) ExportStaticFields.RecordId);
+            FinalExportTable.SetData(recordMetaData.Index, newRowIndex, (int) ExportStaticFields.Record);
 
             // Transfer all scoring fields data
             var colIndex = Enum.GetValues(typeof(ExportStaticFields)).Length;
 
             if (recordMetaData.IsGrouped)
             {
-                FinalExportTable.SetData(recordMetaData.IsMaster, newRowIndex, (int) ExportStaticFields.IsMaster);
-                FinalExportTable.SetData(recordMetaData.IsSelected, newRowIndex, (int) ExportStaticFields.IsSelected);
+                FinalExportTable.SetData(recordMetaData.IsMaster, newRowIndex, (int) ExportStaticFields.Master);
+                FinalExportTable.SetData(recordMetaData.IsSelected, newRowIndex, (int) ExportStaticFields.Selected);
 
                 FinalExportTable.SetData(recordMetaData.IsNotDuplicate, newRowIndex,
                     (int) ExportStaticFields.NotDuplicate);
                 
                 FinalExportTable.SetData(recordMetaData.MatchedDefinitions, newRowIndex,
-                    (int)ExportStaticFields.MatchedDefinitions);
+                    (int)ExportStaticFields.MdHits);
 
 
                 // Score values are looked up by column name, because the export and groups tables
@@ -153,7 +153,7 @@ namespace VelviNex.Matching.FinalExport
             }
             else
             {
-                FinalExportTable.SetData(recordMetaData.IsSelected, newRowIndex, (int)ExportStaticFields.IsSelected);
+                FinalExportTable.SetData(recordMetaData.IsSelected, newRowIndex, (int)ExportStaticFields.Selected);
 
                 // Ungrouped records get zero in every score column.
                 for (var i = 0; i < ScoreFieldCount; i++)

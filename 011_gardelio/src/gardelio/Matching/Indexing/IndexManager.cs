@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using VelviNex.Collections.LongNumbers;
 using gardelio.Matching.Indexing;
 
 namespace gardelio.Matching.Indexing
