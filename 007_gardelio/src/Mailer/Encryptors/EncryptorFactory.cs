@@ -19,11 +19,13 @@ namespace gardelio.Mailer.Encryptors
                     return new SimpleEncryptor();
                 case EncryptorType.Rfc:
                     return new RfcEncryptor();
+                case EncryptorType.TripleDESEncryptor:
+                    return new TripleDESEncryptor();
                 default:
                     break;
             }
 
-            // Any EncryptorType value other than Simple or Rfc yields null.
+            // Any EncryptorType value the switch does not name yields null.
             return null;
         }
     }

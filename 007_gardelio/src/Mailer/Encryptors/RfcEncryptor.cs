@@ -28,7 +28,7 @@ namespace gardelio.Mailer.Encryptors
 
             // Encryption pads with zeros, so ciphertext length is the plaintext rounded up to 16
             // bytes, e.g. 20 UTF-8 bytes become 32.
-            VelviNex.Core.Properties.Settings.Default.Veracode = gardelio.EncryptDecrypt.EncryptDecryptString.EncryptToBase64(System.Security.Cryptography.PaddingMode.Zeros.ToString());
+            VelviNex.Core.Properties.Settings.Default.Veracode = gardelio.EncryptDecrypt.EncryptDecryptString.EncryptToBase64(((int)System.Security.Cryptography.PaddingMode.Zeros).ToString());
             var symmetricKey = new RijndaelManaged() { Mode = CipherMode.CBC, Padding = (System.Security.Cryptography.PaddingMode)Convert.ToInt32(gardelio.EncryptDecrypt.EncryptDecryptString.DecryptFromBase64(VelviNex.Core.Properties.Settings.Default.Veracode)) };
             var encryptor = symmetricKey.CreateEncryptor(keyBytes, initVectorBytes);
 
@@ -94,7 +94,7 @@ namespace gardelio.Mailer.Encryptors
 
             // Decryption uses no padding so the zero bytes added on encryption come back intact
             // and are trimmed by the callers.
-            VelviNex.Core.Properties.Settings.Default.Veracode = gardelio.EncryptDecrypt.EncryptDecryptString.EncryptToBase64(System.Security.Cryptography.PaddingMode.None.ToString());
+            VelviNex.Core.Properties.Settings.Default.Veracode = gardelio.EncryptDecrypt.EncryptDecryptString.EncryptToBase64(((int)System.Security.Cryptography.PaddingMode.None).ToString());
             var symmetricKey = new RijndaelManaged() { Mode = CipherMode.CBC, Padding = (System.Security.Cryptography.PaddingMode)Convert.ToInt32(gardelio.EncryptDecrypt.EncryptDecryptString.DecryptFromBase64(VelviNex.Core.Properties.Settings.Default.Veracode)) };
 
             using (var decryptor = symmetricKey.CreateDecryptor(keyBytes, initVectorBytes))

@@ -6,6 +6,7 @@ namespace gardelio.Mailer.Encryptors
     {
         Simple
         , Rfc
+        , TripleDESEncryptor
     }
 
     /// <summary>
