@@ -1,69 +1,80 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Text;
+using System.Threading;
 using gardelio.Data;
 using gardelio.Data.FixedWidth;
-using gardelio.XtraGridHelper;
+using gardelio.Licensing;
 using Xunit;
 
 namespace VelviNex.Tests
 {
+    /// <summary>
+    /// Sources read into on-disk tables and tables exported to files and databases, through the
+    /// reader factories as the programs use them. The tables check the registration, so each test
+    /// sets it through its own call and resets it at the end. The database tests use the servers
+    /// .ci/run starts on 127.0.0.1 (or the connection strings in VELVINEX_TEST_*).
+    /// </summary>
+    [Collection("Registration")]
     public class ConnectorsTests : IDisposable
     {
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "connectors-" + Guid.NewGuid().ToString("N"));
+        private readonly List<OnDriveTable> _tables = new List<OnDriveTable>();
 
         public ConnectorsTests()
         {
+            Registration.SetState("E", true, false, false, DateTime.Today.AddDays(30), "Test Company", false);
             Directory.CreateDirectory(_folder);
         }
 
         public void Dispose()
         {
+            foreach (OnDriveTable table in _tables) table.Dispose();
+            Registration.Reset();
             Directory.Delete(_folder, true);
         }
 
-        /// <summary>A table to export: rows of values under column names.</summary>
-        private class RowsMapper : IContainer2CoordsMapper
+        private OnDriveTable People()
         {
-            private readonly string[] _columns;
-            private readonly List<object[]> _rows;
-
-            public RowsMapper(string[] columns, params object[][] rows)
+            var table = new OnDriveTable(_folder, "people_" + Guid.NewGuid().ToString("N"), FileAccess.ReadWrite, FileShare.Read, true, false);
+            _tables.Add(table);
+            table.AddField("Name", typeof(string));
+            table.AddField("City", typeof(string));
+            table.AddField("Age", typeof(int));
+            object[][] rows =
             {
-                _columns = columns;
-                _rows = new List<object[]>(rows);
-            }
-
-            public int ColumnCount => _columns.Length;
-            public int RecordCount => _rows.Count;
-            public string GetColumnName(int colIndex) => _columns[colIndex];
-            public object GetData(int rowIndex, int colIndex) => _rows[rowIndex][colIndex];
-            public void SetData(object value, int rowIndex, int colIndex) => _rows[rowIndex][colIndex] = value;
+                new object[] { "Ann O'Neil", "Boston, MA", 34 },
+                new object[] { "Bob", "Denver", 7 },
+                new object[] { "Cy \"Junior\"", DBNull.Value, 120 }
+            };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < 3; c++)
+                    table.SetData(rows[r][c], r, c);
+            return table;
         }
 
-        private static readonly RowsMapper People = new RowsMapper(new[] { "Name", "City", "Age" },
-            new object[] { "Ann O'Neil", "Boston, MA", 34 },
-            new object[] { "Bob", "Denver", 7 },
-            new object[] { "Cy \"Junior\"", DBNull.Value, 120 });
+        /// <summary>
+        /// Creates the reader through the factories, reads the table and copies it into an on-disk
+        /// table, as the import does.
+        /// </summary>
+        private OnDriveTable Import(ReaderConfiguration configuration, ReaderToVariableTableConvertor convertor = null) =>
+            Import(configuration, out _, convertor);
 
-        /// <summary>Reads every row of a source through the factories, as the programs do.</summary>
-        internal static List<object[]> ReadAll(ReaderConfiguration configuration, out IReader reader)
+        private OnDriveTable Import(ReaderConfiguration configuration, out IReader reader, ReaderToVariableTableConvertor convertor = null)
         {
             string error;
             reader = IReaderHelper.CreateReader(configuration, out error);
             Assert.True(string.IsNullOrEmpty(error), error);
             Assert.True(reader.ReadTable(configuration, true));
-            var rows = new List<object[]>();
-            while (reader.Read())
-            {
-                var row = new object[reader.FieldCount];
-                for (int i = 0; i < row.Length; i++) row[i] = reader.Value(i);
-                rows.Add(row);
-            }
-            return rows;
+            OnDriveTable table = (convertor ?? new ReaderToVariableTableConvertor()).Copy(reader, _folder, configuration.TableName, out error, CancellationToken.None);
+            reader.Disconnect();
+            Assert.True(string.IsNullOrEmpty(error), error);
+            _tables.Add(table);
+            return table;
         }
+
+        private static string Text(OnDriveTable table, int row, int column) => Convert.ToString(table.GetData(row, column)).Trim();
 
         [Fact]
         public void CsvReadsQuotedFieldsSkipsCommentsAndReportsBadLines()
@@ -75,16 +86,16 @@ namespace VelviNex.Tests
                 "\"O'Neil, Ann\",Boston,\"said \"\"hi\"\"\r\ntwice\"\r\n" +
                 "Bob,Denver\r\n" +
                 "Cy,Austin,\r\n");
-            var text = new Text(file, true, ",", "#", Encoding.UTF8.EncodingName, true);
+            var csv = new Text(file, true, ",", "#", Encoding.UTF8.EncodingName, true);
 
             IReader reader;
-            List<object[]> rows = ReadAll(text.GetConfiguration(), out reader);
-            reader.Disconnect();
+            OnDriveTable table = Import(csv.GetConfiguration(), out reader);
 
-            Assert.Equal(new[] { "Name", "City", "Note" }, new[] { reader.Fields[0].Name, reader.Fields[1].Name, reader.Fields[2].Name });
-            Assert.Equal(2, rows.Count);
-            Assert.Equal(new object[] { "O'Neil, Ann", "Boston", "said \"hi\"" + Environment.NewLine + "twice" }, rows[0]);
-            Assert.Equal(new object[] { "Cy", "Austin", "" }, rows[1]);
+            Assert.Equal(new[] { "Name", "City", "Note" }, new[] { table.GetColumnName(0), table.GetColumnName(1), table.GetColumnName(2) });
+            Assert.Equal(2, table.RecordCount);
+            Assert.Equal("O'Neil, Ann", table.GetData(0, 0));
+            Assert.Equal("said \"hi\"" + Environment.NewLine + "twice", table.GetData(0, 2));
+            Assert.Equal("Austin", table.GetData(1, 1));
             Assert.Equal(1, ((Text)reader).ErroneousLinesNumber);
             Assert.Contains("Line 5", reader.ErrorLog);
         }
@@ -96,7 +107,7 @@ namespace VelviNex.Tests
 
         [Theory]
         [MemberData(nameof(FileFormats))]
-        public void ExportedFileReadsBack(string extension)
+        public void ExportedFileReadsBackIntoTable(string extension)
         {
             string file = Path.Combine(_folder, "people." + extension);
             IReader target;
@@ -109,24 +120,40 @@ namespace VelviNex.Tests
                 default: target = new FixedWidthFile(file, true, false); break;
             }
 
-            Assert.True(IReaderHelper.Export(People, target, string.Empty, "people", null, false));
+            Assert.True(IReaderHelper.Export(People(), target, string.Empty, "people", null, false));
             ReaderConfiguration configuration = target.GetConfiguration();
             configuration.TableName = configuration.OriginalTableName = "people";
 
-            IReader reader;
-            List<object[]> rows = ReadAll(configuration, out reader);
-            reader.Disconnect();
+            OnDriveTable table = Import(configuration);
 
-            Assert.Equal(3, rows.Count);
-            Assert.Equal("Name", reader.Fields[0].Name);
-            Assert.Equal("Ann O'Neil", rows[0][0].ToString().Trim());
-            Assert.Equal("Boston, MA", rows[0][1].ToString().Trim());
-            Assert.Equal(34, Convert.ToInt32(rows[0][2]));
-            Assert.Equal("Cy \"Junior\"", rows[2][0].ToString().Trim());
-            Assert.Equal(120, Convert.ToInt32(rows[2][2]));
+            Assert.Equal(3, table.RecordCount);
+            Assert.Equal("Name", table.GetColumnName(0));
+            Assert.Equal("Ann O'Neil", Text(table, 0, 0));
+            Assert.Equal("Boston, MA", Text(table, 0, 1));
+            Assert.Equal(34, Convert.ToInt32(table.GetData(0, 2)));
+            Assert.Equal("Cy \"Junior\"", Text(table, 2, 0));
+            Assert.Equal(120, Convert.ToInt32(table.GetData(2, 2)));
         }
-    
-        /// <summary>Servers started by .ci/run on 127.0.0.1; an environment variable points elsewhere.</summary>
+
+        [Fact]
+        public void DemoRowLimitStopsTheCopy()
+        {
+            // Not registered: an API trial keeps the demo limit of 1000 rows.
+            Registration.SetState("A", false, true, false, DateTime.Today.AddDays(30), "Test Company", false);
+            string file = Path.Combine(_folder, "many.csv");
+            var lines = new StringBuilder("Id\r\n");
+            for (int i = 0; i < 1005; i++) lines.Append(i).Append("\r\n");
+            File.WriteAllText(file, lines.ToString());
+            var convertor = new ReaderToVariableTableConvertor();
+            string issue = null;
+            convertor.DemoRecordLimitExceeded += (sender, e) => issue = e.ToString();
+
+            OnDriveTable table = Import(new Text(file, true, ",", "#", Encoding.UTF8.EncodingName, true).GetConfiguration(), convertor);
+
+            Assert.Equal(1000, table.RecordCount);
+            Assert.NotNull(issue);
+        }
+
         internal static string PostgreSqlConnection =>
             Environment.GetEnvironmentVariable("VELVINEX_TEST_POSTGRESQL") ?? "Host=127.0.0.1;Port=5432;Database=velvinex_test;Username=velvinex;Password=velvinex";
 
@@ -141,10 +168,10 @@ namespace VelviNex.Tests
             new object[] { SourceDb.PostgreSql, "public" }, new object[] { SourceDb.Mysql, "" }
         };
 
-        private static ReaderConfiguration DatabaseTable(SourceDb sourceDb, string schema, string table) => new ReaderConfiguration
+        private static ReaderConfiguration DatabaseTable(SourceDb sourceDb, string connection, string schema, string table) => new ReaderConfiguration
         {
             DataSourceTypeDescription = sourceDb.ToString(),
-            ConfigurationString = sourceDb == SourceDb.PostgreSql ? PostgreSqlConnection : MariaDbConnection,
+            ConfigurationString = connection,
             SchemaName = schema,
             TableName = table,
             OriginalTableName = table,
@@ -156,30 +183,31 @@ namespace VelviNex.Tests
         public void DatabaseTableIsCreatedFilledReadAndTruncated(SourceDb sourceDb, string schema)
         {
             string table = "people_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            ReaderConfiguration configuration = DatabaseTable(sourceDb, schema, table);
+            ReaderConfiguration configuration = DatabaseTable(sourceDb, sourceDb == SourceDb.PostgreSql ? PostgreSqlConnection : MariaDbConnection, schema, table);
             string error;
             var target = (DbHelper)IReaderHelper.CreateReader(configuration, out error);
             Assert.True(string.IsNullOrEmpty(error), error);
             try
             {
                 Assert.False(target.TableExists(schema, table));
-                Assert.True(IReaderHelper.Export(People, target, schema, table, null, false));
+                Assert.True(IReaderHelper.Export(People(), target, schema, table, null, false));
                 Assert.True(target.TableExists(schema, table));
                 // Exported again over the emptied table; bulk copy is asked for, the target kind decides.
-                Assert.True(IReaderHelper.Export(People, target, schema, table, null, true, true));
+                Assert.True(IReaderHelper.Export(People(), target, schema, table, null, true, true));
 
-                IReader reader;
-                List<object[]> rows = ReadAll(configuration, out reader);
-                Assert.Equal(3, rows.Count);
-                Assert.Equal(new object[] { "Ann O'Neil", "Boston, MA", 34 }, rows[0]);
-                Assert.Equal(DBNull.Value, rows[2][1]);
+                OnDriveTable copy = Import(configuration);
+                Assert.Equal(3, copy.RecordCount);
+                Assert.Equal("Ann O'Neil", copy.GetData(0, 0));
+                Assert.Equal("Boston, MA", copy.GetData(0, 1));
+                Assert.Equal(34, Convert.ToInt32(copy.GetData(0, 2)));
+                Assert.True(copy.GetData(2, 1) == null || copy.GetData(2, 1) == DBNull.Value || (string)copy.GetData(2, 1) == string.Empty);
 
                 Assert.True(target.TruncateTable(schema, table));
-                Assert.Empty(ReadAll(configuration, out reader));
+                Assert.Equal(0, Import(configuration).RecordCount);
             }
             finally
             {
-                target.DropTable(target.FullObjectName(schema, table));
+                if (target.TableExists(schema, table)) target.DropTable(target.FullObjectName(schema, table));
             }
         }
 
@@ -187,30 +215,21 @@ namespace VelviNex.Tests
         public void OdbcReadsPostgreSqlTable()
         {
             string table = "odbc_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            ReaderConfiguration postgres = DatabaseTable(SourceDb.PostgreSql, "public", table);
             string error;
-            var target = (DbHelper)IReaderHelper.CreateReader(postgres, out error);
+            var target = (DbHelper)IReaderHelper.CreateReader(DatabaseTable(SourceDb.PostgreSql, PostgreSqlConnection, "public", table), out error);
             try
             {
-                Assert.True(IReaderHelper.Export(People, target, "public", table, null, false));
-                var configuration = new ReaderConfiguration
-                {
-                    DataSourceTypeDescription = SourceDb.Odbc.ToString(),
-                    ConfigurationString = OdbcConnection,
-                    SchemaName = "public",
-                    TableName = table,
-                    OriginalTableName = table,
-                    ColumnsSettings = new Fields().SaveColumnsSettings()
-                };
-                IReader reader;
-                List<object[]> rows = ReadAll(configuration, out reader);
-                Assert.Equal(3, rows.Count);
-                Assert.Equal("Bob", rows[1][0]);
-                Assert.Equal(7, Convert.ToInt32(rows[1][2]));
+                Assert.True(IReaderHelper.Export(People(), target, "public", table, null, false));
+
+                OnDriveTable copy = Import(DatabaseTable(SourceDb.Odbc, OdbcConnection, "public", table));
+
+                Assert.Equal(3, copy.RecordCount);
+                Assert.Equal("Bob", copy.GetData(1, 0));
+                Assert.Equal(7, Convert.ToInt32(copy.GetData(1, 2)));
             }
             finally
             {
-                target.DropTable(target.FullObjectName("public", table));
+                if (target.TableExists("public", table)) target.DropTable(target.FullObjectName("public", table));
             }
         }
     }

@@ -712,7 +712,7 @@ namespace gardelio.Matching.Project
             // The records are copied into a uniquely named table under the incomplete-data path.
             // It is moved into place only after the copy succeeded, so a failed copy never touches
             // the current input.
-            var copiedTable = ReaderToVariableTableConvertor.Copy(Reader, uncompletePath, configuration.OriginalTableName,
+            var copiedTable = new ReaderToVariableTableConvertor().Copy(Reader, uncompletePath, configuration.OriginalTableName,
                 out error, DataEvents.CancellationToken, onTableCopyProgress, int.MaxValue, Guid.NewGuid().ToString(),
                 OperationModes.Default, onMinSpaceReached);
 
