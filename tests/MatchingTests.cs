@@ -1,4 +1,11 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using gardelio.Data;
 using gardelio.Data.Indexing;
+using gardelio.Licensing;
+using gardelio.Matching;
 using VelviNex.Matching.Engine.StringDistance;
 using Xunit;
 
@@ -34,6 +41,59 @@ namespace VelviNex.Tests
             double close = metric.GetSimilarity("MARTHA", "MARHTA");
             Assert.InRange(close, 0.95, 0.97);
             Assert.Equal(0.0, metric.GetSimilarity("ABC", "XYZ"));
+        }
+    }
+
+    public class MatchCriteriaGroupTests
+    {
+        /// <summary>
+        /// First and last name (weight 100 each) and phone (weight 50) in one group with level 0.8,
+        /// where an empty value may weigh up to 50 and no value may fall below its level.
+        /// </summary>
+        private static MatchCriteriaList NameAndPhoneGroup()
+        {
+            var list = new MatchCriteriaList(0);
+            foreach (var (field, weight) in new[] { ("First", 100), ("Last", 100), ("Phone", 50) })
+            {
+                var criteria = new MatchCriteria { Fuzzy = true, Level = 0.9, Weight = weight, GroupId = 0, GroupLevel = 0.8 };
+                criteria.MapField("a", field);
+                criteria.MapField("b", field);
+                list.Add(criteria);
+            }
+
+            list[0].MaxEmptyWeightBelow = 50;
+            list.Prepare();
+            return list;
+        }
+
+        private static bool Score(MatchCriteriaList list, out double total, params string[] values)
+        {
+            var pairs = new object[list.Count, 2];
+            for (int i = 0; i < list.Count; i++)
+            {
+                pairs[i, 0] = values[2 * i];
+                pairs[i, 1] = values[2 * i + 1];
+            }
+
+            return RowsMatcher.CalculatePairScoresForOneMatchDefinition(list, pairs, StringMetricFactory.CreateSimilarityInstance(),
+                Metaphone3Helper.CreateMetaphone3WithDefaultSettings(), new double[list.ScoreFieldsCount], out total, false, true);
+        }
+
+        [Fact]
+        public void EmptyAndMismatchedValuesCountAgainstTheGroupLimits()
+        {
+            MatchCriteriaList list = NameAndPhoneGroup();
+
+            // An empty phone is within the empty weight; the group scores its other values.
+            Assert.True(Score(list, out double total, "Anna", "Anna", "Lopez", "Lopez", "555-0101", ""));
+            Assert.Equal(1, total, 6);
+            Assert.Equal(1, list.MatchCriteriaGroups[0].TotalScore, 6);
+
+            // A different phone is a mismatch, and none is allowed.
+            Assert.False(Score(list, out _, "Anna", "Anna", "Lopez", "Lopez", "555-0101", "999-7788"));
+
+            // An empty first name as well weighs 150 of the 250.
+            Assert.False(Score(list, out _, "", "Anna", "Lopez", "Lopez", "555-0101", ""));
         }
     }
 }

@@ -114,6 +114,7 @@ namespace gardelio.Matching
             for (int index = 0; index < Count; index++)
             {
                 MatchCriteria criteria = this[index];
+                criteria.AbsoluteMatchingIndex = (byte)index;
                 if (criteria.GroupId >= 0)
                 {
                     if (!groupsById.TryGetValue(criteria.GroupId, out MatchCriteriaGroup group))

@@ -646,13 +646,15 @@ namespace gardelio.Matching
                         FileAccess.ReadWrite, FileShare.Read,
                         false, OperationModes.HDD);
 
+                // Clearing rebuilds the fields and drops the tags, so it comes before they are
+                // copied.
+                undoableTable.Clear(true);
                 IContainer2CoordsMapperWithTagHelper.CopyTags(undoableTable, tagDict);
 
                 // The tag of the disposed table is carried over to the new undoable instance.
                 object oldTag = FinalScoresGroupsTable.Tag;
                 FinalScoresGroupsTable = undoableTable;
                 FinalScoresGroupsTable.Tag = oldTag;
-                FinalScoresGroupsTable.Clear(true);
 
                 MatchingStats?.LogEvent("final results", " Creating undo/redo table");
             }

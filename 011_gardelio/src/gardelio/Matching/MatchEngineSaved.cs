@@ -115,11 +115,11 @@ namespace gardelio.Matching
                 // The indexer rebuilds its item list from the reloaded hash buffer and total
                 // count.
                 indexer.RecoverIndexerSettings(_hashBuffer, TotalHashCount);//get bigIndexItem list to use qsort on  
-                // The three buffers are added to the current definition's sources in a fixed
-                // order: rows, data, then hashes.
-                _currentDataSourceIndexPair.SourceBuffers[_currentMatchDefinitionIndex].Add(this._rowBufferB);
-                _currentDataSourceIndexPair.SourceBuffers[_currentMatchDefinitionIndex].Add(this._dataListB);
-                _currentDataSourceIndexPair.SourceBuffers[_currentMatchDefinitionIndex].Add(this._hashBuffer);
+                // The three buffers become the current definition's source buffers: rows, data,
+                // then hashes.
+                _currentDataSourceIndexPair.SourceBuffers[_currentMatchDefinitionIndex].RowsBuffer = this._rowBufferB;
+                _currentDataSourceIndexPair.SourceBuffers[_currentMatchDefinitionIndex].CharsBuffer = this._dataListB;
+                _currentDataSourceIndexPair.SourceBuffers[_currentMatchDefinitionIndex].HashesBuffer = this._hashBuffer;
         }
         //---------------------------------------END OF OVERRIDE----------------------------------------
 

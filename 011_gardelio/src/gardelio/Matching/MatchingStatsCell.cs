@@ -1,7 +1,6 @@
 using System;
 using VelviNex.Data.Helpers;
 using gardelio.Data;
-using gardelio.Data.Filter;
 using gardelio.XtraGridHelper;
 using System.Collections.Generic;
 
