@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations.Schema;
-using gardelio.Util;
 using gardelio.Parsers;
 
 using VelviNex.Core;

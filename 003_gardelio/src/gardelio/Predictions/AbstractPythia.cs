@@ -31,6 +31,11 @@ namespace gardelio.Predictions
     /// </summary>
     public abstract T[] MakePredictions(F[] features);
 
+    /// <summary>
+    /// The folder the machine keeps its learning cases in.
+    /// </summary>
+    public abstract string PredictionPath { internal get; set; }
+
   } // public class AbstractPythia<F,T>
 
   /// <summary>

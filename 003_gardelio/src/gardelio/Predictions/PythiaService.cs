@@ -23,7 +23,7 @@ namespace gardelio.Predictions
     /// Get a machine matching the type provided by T. If not existing a new
     /// instance is stored.
     /// </summary>
-    public static T Get<T>() where T : AbstractPythia, new () 
+    public static T GetService<T>() where T : AbstractPythia, new () 
     {
       // A fresh instance is built on every call, even when a stored one already exists. T's
       // constructor should therefore be cheap and free of side effects.
@@ -39,7 +39,7 @@ namespace gardelio.Predictions
           return null;
         }
       }
-    } // public static T Get<T>()
+    } // public static T GetService<T>()
     #endregion
 
   } // public class PythiaService

@@ -8,13 +8,13 @@ namespace gardelio.Predictions
   public class TransformationTypeFeatures : AbstractFeatures
   {
 
-    internal string FieldName;
-    internal ProfiledType Profiled;
+    internal string ColumnName;
+    internal ProfiledType ProfiledType;
 
     public TransformationTypeFeatures(string fieldName, ProfiledType profiled)
     {
-      this.FieldName = fieldName; 
-      this.Profiled = profiled; 
+      this.ColumnName = fieldName; 
+      this.ProfiledType = profiled; 
     }
 
   } // public class TransformationTypeFeatures

@@ -24,7 +24,7 @@ namespace gardelio.DataProfile
         /// <summary>
         /// Replaces all current items with the four defaults, each one selected.
         /// </summary>
-        public void FillWithDefaultDictionaries()
+        public void FillByDefaultDictionaries()
         {
             _items.Clear();
             _items.Add(new DictionaryItem(true, "State"));

@@ -116,13 +116,13 @@ namespace gardelio.Parsers
                             else
                             {
                                 // otherwise does propercasing since it is not in the exceptions list
-                                block = CleanBlock.ChangeCase(ref block);
+                                block = CleanBlock.ProperCase(ref block);
                             }
                         }
                         else
                         {
                             // case on exceptions is ignored -- need to do propercase
-                            block = CleanBlock.ChangeCase(ref block);
+                            block = CleanBlock.ProperCase(ref block);
                         }
                         newString.Append(block);
                     }

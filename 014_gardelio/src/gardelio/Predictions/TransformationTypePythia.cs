@@ -20,6 +20,7 @@ namespace gardelio.Predictions
 
         public TransformationTypePythia()
         {
+            PredictionPath = App.Paths.Predictions;
         }
 
         #endregion

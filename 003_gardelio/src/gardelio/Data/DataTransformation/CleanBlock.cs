@@ -1,7 +1,9 @@
 using System;
 using System.Globalization;
 using System.Text;
+using gardelio.Parsers;
 using gardelio.StringHelper;
+using VelviNex.Transformation.ProperCase;
 
 namespace gardelio.Data.DataTransformation
 {
@@ -15,12 +17,27 @@ namespace gardelio.Data.DataTransformation
 
         private readonly IrishSpanishNamesBlock IrishSpanishNamesBlock;
 
+        private readonly AbbreviationParser AbbreviationParser;
+
+        private readonly ProperCaseOptions ProperCaseOptions;
+
         public CleanBlock(ColumnTransformation columnTransformation)
         {
             this.ColumnTransformation = columnTransformation;
             this.IrishSpanishNamesBlock  =new IrishSpanishNamesBlock(columnTransformation.ProperCaseSettings);
-            addInputProtected();
-            addOutput("");
+            AddInputProtected();
+            AddOutput("");
+        }
+
+        /// <summary>
+        /// Proper case then goes word by word through the abbreviation parser, which keeps known
+        /// abbreviations and the exceptions of the proper-case options.
+        /// </summary>
+        public CleanBlock(ColumnTransformation columnTransformation, AbbreviationParser abbreviationParser, ProperCaseOptions properCaseOptions)
+            : this(columnTransformation)
+        {
+            AbbreviationParser = abbreviationParser;
+            ProperCaseOptions = properCaseOptions;
         }
 
         public override void SetInput(int inputIndex, DataFlow dataFlow)
@@ -110,7 +127,9 @@ namespace gardelio.Data.DataTransformation
                     tmpResult = changeCase(ref tmpResult);
                 else if (ColumnTransformation.ProperCase)
                 {
-                    tmpResult = ProperCase(ref tmpResult); 
+                    tmpResult = AbbreviationParser != null && ProperCaseOptions != null
+                        ? AbbreviationParser.Transform(tmpResult, ColumnTransformation.ProperCaseSettings, ProperCaseOptions, ColumnTransformation.ProperCaseSettings.LeaveAbbreviations)
+                        : ProperCase(ref tmpResult); 
                     // Name fixes run after title casing because they expect forms like "Mcdonald"
                     // and "De La".
                     if (ColumnTransformation.ProperCaseSettings.UseProperCase && ColumnTransformation.ProperCaseSettings.IsAnyOptionSelected())

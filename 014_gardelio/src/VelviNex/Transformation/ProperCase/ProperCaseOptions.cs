@@ -14,7 +14,10 @@ namespace VelviNex.Transformation.ProperCase
     {
         CapitalizeIt = 0,
         LeaveCaseAsItIs = 2,
-        MakeLowerCase = 1
+        MakeLowerCase = 1,
+        // The names the abbreviation parser uses for the same values.
+        ConvertToUpper = CapitalizeIt,
+        ConvertToLower = MakeLowerCase
     }
 
     public class ProperCaseOptions

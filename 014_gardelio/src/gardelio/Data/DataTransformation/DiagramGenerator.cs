@@ -7,8 +7,6 @@ using VelviNex.Transformation.Helpers;
 using VelviNex.Transformation.ProperCase;
 using gardelio.AddressVerification;
 using gardelio.Data.Format;
-using gardelio.Data.Format.Names;
-using gardelio.Diagnostics.FileIO;
 using gardelio.Parsers;
 using VelviNex.Transformation.Properties;
 using log4net;

@@ -48,7 +48,7 @@ namespace gardelio.Data.DataTransformation
             // distinct name, e.g. "Regex error2".
             ordinal = regexOrdinal;
             // register a input field
-            addInputProtected();
+            AddInputProtected();
 
             try
             {
@@ -62,7 +62,7 @@ namespace gardelio.Data.DataTransformation
                 for (int i = 1; i < captureNames.Length; i++)
                 {
                     string cap = captureNames[i];
-                    addOutput(cap);
+                    AddOutput(cap);
                 }
 
             }
@@ -78,7 +78,7 @@ namespace gardelio.Data.DataTransformation
                     error = ex.Message;
 
                     // error placeholder
-                    addOutput(RegexErrorOutputName + regexOrdinal);
+                    AddOutput(RegexErrorOutputName + regexOrdinal);
                 }
             }
         }

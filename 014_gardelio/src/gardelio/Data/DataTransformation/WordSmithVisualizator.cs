@@ -472,6 +472,11 @@ namespace gardelio.Data.DataTransformation
       set { _maxCount = value; }
     }
 
+    /// <summary>
+    /// Whether a run sent to a new column leaves the text (Full) or also stays in it (Flag).
+    /// </summary>
+    public WordSmith.ReplacementType ReplacementType { get; set; }
+
     public string SeparatorChars
     {
       get { return stringSplitter.SeparatorChars; }

@@ -1,4 +1,3 @@
-using gardelio.Data.QualityII.LocalizationResource;
 using System.Collections.Generic;
 
 namespace gardelio.Data.QualityII

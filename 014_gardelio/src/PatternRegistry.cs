@@ -1,0 +1,13 @@
+/// <summary>
+/// The address patterns known to the process, one entry per pattern id (the first category
+/// registered under an id stands for it). Registration is safe from parallel parsers.
+/// </summary>
+internal static class PatternRegistry {
+    private static readonly ApTable patterns = new ApTable();
+
+    public static void gs(PatternCategory pattern) {
+        lock (patterns) {
+            patterns.GetOrAdd(pattern);
+        }
+    }
+}
