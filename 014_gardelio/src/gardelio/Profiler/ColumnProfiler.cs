@@ -676,7 +676,7 @@ namespace gardelio.Profiler
         {
             var onDriveTable = new OnDriveTable(dataPath, fileNameBase, FileAccess.ReadWrite, FileShare.Read);
             onDriveTable.AddField(ValueFrequencyVisualizer.GridFields.Value.ToString(), typeof(string),
-                allowNull: true);
+                allowNulls: true);
             onDriveTable.AddField(ValueFrequencyVisualizer.GridFields.Frequency.ToString(), typeof(int));
             onDriveTable.AddField(ValueFrequencyVisualizer.GridFields.Percent.ToString(), typeof(double));
             _filterTableList.Add(onDriveTable);

@@ -403,7 +403,7 @@ namespace gardelio.Data.DataTransformation
     // Save ONLY non emtpy record with all fields
     public OnDriveTable GetOnlyModifiedRecords()
     {
-      OnDriveTable tableWithOnlyModifiedRecords = OnDriveTable.CreateNewTableWithTheStructureOfExisting(VisualizationTable, "NonEmpty_" + Guid.NewGuid().ToString(), TempDataPath, OperationModes.Normal);
+      OnDriveTable tableWithOnlyModifiedRecords = OnDriveTableHelper.CreateOnDriveTableWithSameStructure(VisualizationTable, "NonEmpty_" + Guid.NewGuid().ToString(), TempDataPath, OperationModes.Normal);
       for (int recordIndex = 0; recordIndex < VisualizationTable.RecordCount; recordIndex++)
       {
         bool isNotEmpty = !string.IsNullOrEmpty(VisualizationTable.GetData(recordIndex, (int)Fields.Replacement)?.ToString() ?? string.Empty);
