@@ -14,7 +14,7 @@ namespace gardelio.Extensions
         {
             if (!removeSourceFiles)
             {
-                return table.Copy(newPath, String.Empty, onCopyProgress, onMinSpaceReached);
+                return table.Copy(newPath, String.Empty, onCopyProgress, onMinSpaceReached == null ? null : new DriveSpaceCheckDelegate(onMinSpaceReached));
             }
             return table.Move(newPath);
         }
@@ -26,7 +26,7 @@ namespace gardelio.Extensions
         {
             if (!removeSourceFiles)
             {
-                return table.Copy(newPath, String.Empty, onCopyProgress, onMinSpaceReached);
+                return table.Copy(newPath, String.Empty, onCopyProgress, onMinSpaceReached == null ? null : new DriveSpaceCheckDelegate(onMinSpaceReached));
             }
             return table.Move(newPath);
         }

@@ -121,7 +121,8 @@ namespace VelviNex.Api.Project
 
             // DiagramGenerator is null until CreateDiagram has run, so this call depends on it
             // running first.
-            DiagramGenerator.Build(false, operationMode: operationMode);
+            var transformed = TransformedValuesTable;
+            DiagramGenerator.Build(InputTable, ref transformed, ColumnTransformationList as ColumnTransformationList, MergeBlocksStorage, DataPath, UncompleteDataPath, false, operationMode: operationMode);
             ITable2CoordsMapper transformedValuesTable = DiagramGenerator.RunTransformation(operationMode);
 
             // Assigned only when the result differs, so any logic behind the setter does not run
@@ -139,15 +140,17 @@ namespace VelviNex.Api.Project
             // left behind.
             _diagramGenerator?.Dispose();
 
-            _diagramGenerator = new DiagramGenerator(ColumnTransformationList as ColumnTransformationList, this,
-                partsCountToUse, AddressVerificationSettings);
+            _diagramGenerator = new DiagramGenerator(partsCountToUse, AddressVerificationSettings,
+                gardelio.Matching.ApplicationSettings.AccuPath, gardelio.Matching.ApplicationSettings.GeoCodePath, gardelio.App.Paths.ProperCaseStorage);
 
             if (OnError != null)
             {
                 _diagramGenerator.OnError += OnError;
             }
 
-            _diagramGenerator.Build(useLoadedData, operationMode: operationMode);
+            var transformed = TransformedValuesTable;
+            _diagramGenerator.Build(InputTable, ref transformed, ColumnTransformationList as ColumnTransformationList, MergeBlocksStorage, DataPath, UncompleteDataPath, useLoadedData, operationMode: operationMode);
+            TransformedValuesTable = transformed;
         }
 
         public bool IsProcessed()

@@ -561,15 +561,18 @@ namespace gardelio.Matching.Project
             MergeColumnTransformationList();
             DiagramCreator?.Dispose();
             SetDiagram(new DiagramGenerator(
-                ColumnTransformationList as ColumnTransformationList,
-                this,
                 partsCountToUse,
-                AddressVerificationSettings));
+                AddressVerificationSettings,
+                ApplicationSettings.AccuPath,
+                ApplicationSettings.GeoCodePath,
+                App.Paths.ProperCaseStorage));
             if (OnError != null)
             {
                 DiagramCreator.OnError += OnError;
             }
-            DiagramCreator.Build(useLoadedData, operationMode);
+            var transformed = TransformedValuesTable;
+            DiagramCreator.Build(InputTable, ref transformed, ColumnTransformationList as ColumnTransformationList, MergeBlocksStorage, DataPath, UncompleteDataPath, useLoadedData, operationMode);
+            TransformedValuesTable = transformed;
         }
 
         /// <summary>
@@ -599,7 +602,8 @@ namespace gardelio.Matching.Project
 
             Log.Info(CurrentLocalizator.Translate(5240127843) + Name + CurrentLocalizator.Translate(5076763375));
 
-            DiagramCreator.Build(false, operationMode);
+            var transformed = TransformedValuesTable;
+            DiagramCreator.Build(InputTable, ref transformed, ColumnTransformationList as ColumnTransformationList, MergeBlocksStorage, DataPath, UncompleteDataPath, false, operationMode);
             ITable2CoordsMapper transformTable = DiagramCreator.RunTransformation(operationMode);
             // The table is reassigned only when the transformation returned a different object.
             if (!ReferenceEquals(TransformedValuesTable, transformTable))

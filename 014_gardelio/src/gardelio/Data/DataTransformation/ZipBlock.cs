@@ -16,10 +16,10 @@ namespace gardelio.Data.DataTransformation
     public ZipBlock()
     {
       // The first matching pattern wins, so the US patterns are tried before the CA and IE ones.
-      CountryRegexes.Add(new CountryRegex("US", "\\b\\d{5}(?:[-\\s]\\d{4})?\\b"));
-      CountryRegexes.Add(new CountryRegex("US", "(?i)^\\s*\\d{5}(-\\d{4})?\\s*$"));
-      CountryRegexes.Add(new CountryRegex("CA", "[ABCEGHJKLMNPRSTVXY]\\d[ABCEGHJKLMNPRSTVWXYZ]\\s?\\d[ABCEGHJKLMNPRSTVWXYZ]\\d"));
-      CountryRegexes.Add(new CountryRegex("IE", @"^[AC-FHKNPRTV-Y]{1}[0-9]{2}\s?[0-9a-zA-Z]{4}$"));
+      CountryRegexes.Add(new CountryRegex("US", "\\b(\\d{5}(?:[-\\s]\\d{4})?)\\b"));
+      CountryRegexes.Add(new CountryRegex("US", "(?i)^\\s*(\\d{5}(?:-\\d{4})?)\\s*$"));
+      CountryRegexes.Add(new CountryRegex("CA", "([ABCEGHJKLMNPRSTVXY]\\d[ABCEGHJKLMNPRSTVWXYZ]\\s?\\d[ABCEGHJKLMNPRSTVWXYZ]\\d)"));
+      CountryRegexes.Add(new CountryRegex("IE", @"^([AC-FHKNPRTV-Y]{1}[0-9]{2}\s?[0-9a-zA-Z]{4})$"));
 
       int enumLength = Enum.GetNames(typeof(ZipOutputParts)).Length;
       // Outputs are added in enum order, so Process can address them as Outputs[0] to Outputs[2].

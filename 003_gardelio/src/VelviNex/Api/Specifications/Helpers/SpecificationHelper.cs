@@ -101,7 +101,7 @@ namespace VelviNex.Api.Specifications.Helpers
             t.ChangeCase = spec.ChangeCase;
             t.UpperCase = spec.UpperCase;
             t.LowerCase = spec.LowerCase;
-            t.ProperCaseSettings = spec.ProperCase;
+            t.ProperCaseSettings = (ProperCaseSettings)spec.ProperCase;
             // spec.ProperCase must not be null, since the flag is read from it.
             t.ProperCase = t.ProperCaseSettings.UseProperCase;
 
