@@ -223,6 +223,9 @@ namespace gardelio.Data
                 case SourceDb.Redshift:
                     return new gardelio.Data.BulkCopy.RedshiftBulkCopyWrapper(connectionString);
 
+                case SourceDb.Excel2007:
+                    return new ExcelBulkCopyWrapper(excelBulkCopySettings);
+
                 case SourceDb.Odbc:
                 case SourceDb.DB2:
                 case SourceDb.Salesforce:
@@ -641,6 +644,14 @@ namespace gardelio.Data
             }
 
             return reader;
+        }
+
+        /// <summary>
+        /// Whether sources of this kind are files, as ReaderConfiguration.IsFileBased tells.
+        /// </summary>
+        public static bool IsFileBased(SourceDb sourceDb)
+        {
+            return new ReaderConfiguration { DataSourceTypeDescription = sourceDb.ToString() }.IsFileBased;
         }
 
         /// <summary>
