@@ -41,7 +41,7 @@ namespace gardelio.ApplicationSettings
                 // yields no folders while the other drives are still searched.
                 try
                 {
-                    geocoderFolderList.AddRange(Directory.GetDirectories(drive.RootDirectory.FullName, "Geocoder", SearchOption.AllDirectories));
+                    geocoderFolderList.AddRange(SearchDrive(drive.RootDirectory.FullName, "Geocoder", Directory.GetDirectories));
                 }
                 catch (System.Exception)
                 {
@@ -50,7 +50,7 @@ namespace gardelio.ApplicationSettings
 
                 try
                 {
-                    accugeoFiles.AddRange(Directory.GetFiles(drive.RootDirectory.FullName, AccugeoFileName, SearchOption.AllDirectories));
+                    accugeoFiles.AddRange(SearchDrive(drive.RootDirectory.FullName, AccugeoFileName, Directory.GetFiles));
                 }
                 catch (System.Exception)
                 {
@@ -62,6 +62,24 @@ namespace gardelio.ApplicationSettings
             var res = new List<string>(geocoderFolderList);
             res.AddRange(accugeoFiles);
             return res;
+        }
+
+        /// <summary>
+        /// The kernel's folders under a Linux root: they hold no data and are never walked.
+        /// </summary>
+        private static readonly string[] PseudoFileSystemFolders = { "/proc", "/sys" };
+
+        /// <summary>
+        /// Searches the drive root and every folder below it except the kernel's /proc and /sys.
+        /// </summary>
+        private static List<string> SearchDrive(string root, string pattern, System.Func<string, string, SearchOption, string[]> search)
+        {
+            var found = new List<string>(search(root, pattern, SearchOption.TopDirectoryOnly));
+            foreach (var folder in Directory.GetDirectories(root).Where(x => !PseudoFileSystemFolders.Contains(x)))
+            {
+                found.AddRange(search(folder, pattern, SearchOption.AllDirectories));
+            }
+            return found;
         }
 
     }

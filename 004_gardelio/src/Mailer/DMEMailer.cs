@@ -41,9 +41,9 @@ namespace gardelio.Mailer
         }
 
         private static async Task SendEmailAsync(MimeMailMessage message) {
-            // Port 465 with SslMode.Ssl means TLS starts on connect (implicit SSL), not via
+            // SslMode.Ssl means TLS starts on connect (implicit SSL, port 465 by default), not via
             // STARTTLS.
-            using (var client = new MimeMailer(APPLICATION_SMTP_SERVER, 465))
+            using (var client = new MimeMailer(APPLICATION_SMTP_SERVER, APPLICATION_SMTP_PORT))
             {
                 var credentialKeeper = new RfcCredentialKeeper();
                 client.SslType = SslMode.Ssl;

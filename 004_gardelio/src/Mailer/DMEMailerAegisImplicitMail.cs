@@ -14,7 +14,7 @@ namespace gardelio.Mailer
     /// </summary>
     public class DMEMailerAegisImplicitMail : IDmeMailer
     {
-        private const int SMTP_PORT = 465;
+        private static int SMTP_PORT => VelviNex.Core.Properties.Settings.Default.NotificationSmtpPort;
 
         /// <summary>
         /// Sends notification on match finish. Asynchronously.
@@ -28,7 +28,7 @@ namespace gardelio.Mailer
         {
             var subject = CreateSubject(projectName);
             var body = CreateBody(projectName, startTime, duration);
-            var recepient = ApplicationSettings.Email;
+            var recepient = gardelio.Matching.ApplicationSettings.Email;
             using (var mm = new MimeMailMessage())
             {
                 mm.From = new MimeMailAddress("noreply@notifications.example");
@@ -59,7 +59,7 @@ namespace gardelio.Mailer
         /// <param name="messageToSend">constructed email</param>
         private static async Task Send(MimeMailMessage messageToSend)
         {
-            using (var smtp = new MimeMailer("smtp.notifications.example", SMTP_PORT))
+            using (var smtp = new MimeMailer(VelviNex.Core.Properties.Settings.Default.NotificationSmtpServer, SMTP_PORT))
             {
                 // Login details are fetched again on every send, so changes take effect without a
                 // restart.

@@ -16,12 +16,12 @@ namespace gardelio.Mailer
     /// </summary>
     public class MailerToOffice : IDmeMailer
     {
-        private string c_smtp_server = "smtp.office365.com";
+        private string c_smtp_server = VelviNex.Core.Properties.Settings.Default.OfficeSmtpServer;
         /// <summary>
         /// Port 587 is used with StartTls: the connection opens unencrypted and is upgraded, and
         /// Connect throws if the server offers no STARTTLS.
         /// </summary>
-        private int c_smtp_port = 587;
+        private int c_smtp_port = VelviNex.Core.Properties.Settings.Default.OfficeSmtpPort;
         private string c_email_from = "notifications@notify.example";
 
         /// <summary>
@@ -31,11 +31,11 @@ namespace gardelio.Mailer
             string attachmentPath = null)
         {
             var message = new MimeMessage();
-            message.From.Add(new MailboxAddress(c_email_from));
-            var to = ApplicationSettings.Email;
+            message.From.Add(MailboxAddress.Parse(c_email_from));
+            var to = gardelio.Matching.ApplicationSettings.Email;
             // With no recipient configured, nothing is built or sent.
             if (string.IsNullOrEmpty(to)) return;          
-                message.To.Add(new MailboxAddress(to));   
+                message.To.Add(MailboxAddress.Parse(to));   
             message.Subject = FormSubject(projectName);
             var builder = new BodyBuilder {HtmlBody = FormBody(projectName, startTime, duration)};
             if (!string.IsNullOrEmpty(attachmentPath))

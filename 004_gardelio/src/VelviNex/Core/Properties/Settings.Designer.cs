@@ -136,6 +136,42 @@ namespace VelviNex.Core.Properties {
                 return ((string)(this["AsymEncPwd"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("smtp.office365.com")]
+        public string OfficeSmtpServer {
+            get {
+                return ((string)(this["OfficeSmtpServer"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("587")]
+        public int OfficeSmtpPort {
+            get {
+                return ((int)(this["OfficeSmtpPort"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("smtp.notifications.example")]
+        public string NotificationSmtpServer {
+            get {
+                return ((string)(this["NotificationSmtpServer"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("465")]
+        public int NotificationSmtpPort {
+            get {
+                return ((int)(this["NotificationSmtpPort"]));
+            }
+        }
     }
 }
 

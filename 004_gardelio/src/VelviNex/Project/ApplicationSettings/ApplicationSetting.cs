@@ -1,4 +1,3 @@
-using gardelio.Net;
 using System.Reflection;
 
 namespace VelviNex.Project.ApplicationSettings
