@@ -255,7 +255,7 @@ namespace gardelio.DataProfile
 
         private void InitDataProfilerFolder()
         {
-            DataPath = Path.Combine(ApplicationSettings.DataPath, ProjectName, ProfilerFolderName);
+            DataPath = Path.Combine(gardelio.Matching.ApplicationSettings.DataPath, ProjectName, ProfilerFolderName);
 
             if (!Directory.Exists(DataPath))
             {

@@ -175,7 +175,7 @@ public class DataSourceDiscoverer
 		long dataSize = 0L;
 		string importedDataFilesPath = dataSourceInfo.ImportedDataFilesPath;
 		string importedDataFileNameBase = dataSourceInfo.ImportedDataFileNameBase;
-		string projectDataPath = Path.Combine(ApplicationSettings.DataPath, projectName);
+		string projectDataPath = Path.Combine(gardelio.Matching.ApplicationSettings.DataPath, projectName);
 		// Stored import folders may no longer exist; fall back to the project's folder under the
 		// data path, but only if that exists.
 		if (!Directory.Exists(importedDataFilesPath) && Directory.Exists(projectDataPath))

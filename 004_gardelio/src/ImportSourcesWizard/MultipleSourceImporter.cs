@@ -208,7 +208,7 @@ namespace gardelio.ImportSourcesWizard
             }
             else
             {
-                r.ReadTable(configuration);
+                r.ReadTable(configuration, true);
             }
             r.Fields.LoadColumnsSettings(savedColumnsSettings);
             return r;
@@ -421,7 +421,7 @@ namespace gardelio.ImportSourcesWizard
                 row[DataSourceInfoCore.StorageFieldNames.ImportedDataFilesPath] = projectDataPath;
                 row[DataSourceInfoCore.StorageFieldNames.ImportedDataFileNameBase] = newFileNameBase;
                 row[DataSourceInfoCore.StorageFieldNames.Configuration] = originalTableConfiguration.ToTable();
-                readerInfo.FromTable(dataSourceTable, projectDataPath, projectUncompleteDataPath, useSavedReaderConfiguration: true, readerConfiguration: originalTableConfiguration, isWatchingSource: false);
+                readerInfo.FromTable(dataSourceTable, projectDataPath, projectUncompleteDataPath, newConfiguration: originalTableConfiguration);
                 _viewModel.ProjectInfosOrErrors.Add(new DataSourceInfoOrError
                 {
                     DataSourceInfo = readerInfo,

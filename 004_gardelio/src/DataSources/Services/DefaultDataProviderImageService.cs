@@ -52,11 +52,11 @@ namespace gardelio.DataSources.Services
         {
             RegisterImageSuite(SourceDb.Excel, ImageSuiteDefaults.Excel);
             RegisterImageSuite(SourceDb.Excel2007, ImageSuiteDefaults.Excel2007);
-            RegisterImageSuite(SourceDb.Delimited, ImageSuiteDefaults.Delimited);
-            RegisterImageSuite(SourceDb.FixedWidth, ImageSuiteDefaults.FixedWidth);
+            RegisterImageSuite(SourceDb.CSV, ImageSuiteDefaults.Delimited);
+            RegisterImageSuite(SourceDb.FixedWidthTextFile, ImageSuiteDefaults.FixedWidth);
             RegisterImageSuite(SourceDb.SqlServer, ImageSuiteDefaults.SqlServer);
             RegisterImageSuite(SourceDb.Oracle, ImageSuiteDefaults.Oracle);
-            RegisterImageSuite(SourceDb.MySql, ImageSuiteDefaults.MySql);
+            RegisterImageSuite(SourceDb.Mysql, ImageSuiteDefaults.MySql);
             RegisterImageSuite(SourceDb.PostgreSql, ImageSuiteDefaults.PostgreSql);
             RegisterImageSuite(SourceDb.DB2, ImageSuiteDefaults.DB2);
             RegisterImageSuite(SourceDb.DBase, ImageSuiteDefaults.DBase);
@@ -66,7 +66,7 @@ namespace gardelio.DataSources.Services
             RegisterImageSuite(SourceDb.Redshift, ImageSuiteDefaults.Redshift);
             RegisterImageSuite(SourceDb.Odbc, ImageSuiteDefaults.Odbc);
             RegisterImageSuite(SourceDb.Tableau, ImageSuiteDefaults.Tableau);
-            RegisterImageSuite(SourceDb.DataLibrary, ImageSuiteDefaults.DataLibrary);
+            RegisterImageSuite(SourceDb.Filtered, ImageSuiteDefaults.DataLibrary);
         }
 
         private void RegisterImageSuite(SourceDb dataProviderType, ImageSuite imageSuite)
