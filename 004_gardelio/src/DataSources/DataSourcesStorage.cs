@@ -278,7 +278,7 @@ namespace gardelio.DataSources
         {
             // The project is loaded only for its info and disposed straight after its sources are
             // copied.
-            using (ProjectInfo projectInfo = new ProjectInfo())
+            using (ProjectInfo projectInfo = new ProjectInfo(null, null, null))
             {
                 // A project that fails to load adds nothing and is not counted as an issue.
                 if (projectInfo.LoadInfoSimple(projectFileName, true))
