@@ -3,7 +3,6 @@ namespace AccuCASSCSharp
     using AccuAddress;
     using AddrCode.AccuReadConfig;
     using gardelio.DataTransformation.Blocks;
-    using gardelio.Environment;
     using gardelio.Matching;
     using Microsoft.Win32;
     using System;
@@ -476,7 +475,7 @@ namespace AccuCASSCSharp
                 this.Status = "no match";
             }
             // The explanation is built from the full footnote string.
-            this.resultErrorExplanation = AccuZipBlock.AccuCassErrorHelper.GetCassErrorExplanation(this.resultErrorAndWarning);
+            this.resultErrorExplanation = gardelio.DataTransformation.Blocks.AccuZipBlock.AccuCassErrorHelper.GetCassErrorExplanation(this.resultErrorAndWarning);
             this.AddrCode.AZGetAddr_rdi(ref this.ResidentialDeliveryIndicator);
         }
 
