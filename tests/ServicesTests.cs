@@ -1,5 +1,15 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using DmeScheduler;
 using gardelio.Connectors;
+using gardelio.Data;
+using gardelio.Mailer;
 using gardelio.Mailer.CredentialHolders;
 using gardelio.Mailer.Encryptors;
 using VelviNex.Core.Properties;
@@ -8,9 +18,10 @@ using Xunit;
 namespace VelviNex.Tests
 {
     /// <summary>
-    /// Credentials and mail share the mailer settings, so they run one after the other.
+    /// Credentials, mail and application settings share static settings (and the settings read
+    /// the registration state), so they run one after the other with the licence tests.
     /// </summary>
-    [Collection("Mailer settings")]
+    [Collection("Registration")]
     public class CredentialTests
     {
         [Fact]
@@ -29,13 +40,253 @@ namespace VelviNex.Tests
             }
             finally
             {
-                Settings.Default["DlOf365Lgn"] = string.Empty;
-                Settings.Default["DlOf365Pwd"] = string.Empty;
+                Settings.Default.Reload();
             }
 
             var stored = ConnectionDescription.EncryptString("Server=127.0.0.1;Password=secret");
             Assert.NotEqual("Server=127.0.0.1;Password=secret", stored);
             Assert.Equal("Server=127.0.0.1;Password=secret", ConnectionDescription.DecryptString(stored));
+        }
+    }
+
+    [Collection("Registration")]
+    public class MailTests
+    {
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task MatchFinishedMailArrivesWithItsAttachment(bool aegis)
+        {
+            using (var server = new LocalSmtpServer("notifier@notify.example", "mail pass"))
+            {
+                var rfc = gardelio.Mailer.Encryptors.EncryptorFactory.CreateEncryptor();
+                var report = Path.Combine(server.Folder, "report.txt");
+                File.WriteAllText(report, "groups: 12");
+                var validation = ServicePointManager.ServerCertificateValidationCallback;
+                try
+                {
+                    ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
+                    Settings.Default["DlOf365Lgn"] = rfc.Encrypt("notifier@notify.example");
+                    Settings.Default["DlOf365Pwd"] = rfc.Encrypt("mail pass");
+                    Settings.Default["OfficeSmtpServer"] = Settings.Default["NotificationSmtpServer"] = "127.0.0.1";
+                    Settings.Default["OfficeSmtpPort"] = server.StartTlsPort;
+                    Settings.Default["NotificationSmtpPort"] = server.ImplicitTlsPort;
+                    gardelio.Matching.ApplicationSettings.Email = "analyst@example.org";
+
+                    IDmeMailer mailer = aegis ? (IDmeMailer)new DMEMailerAegisImplicitMail() : new MailerToOffice();
+                    await mailer.SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90), report);
+                }
+                finally
+                {
+                    ServicePointManager.ServerCertificateValidationCallback = validation;
+                    Settings.Default.Reload();
+                    gardelio.Matching.ApplicationSettings.Email = null;
+                }
+
+                var message = server.Received();
+                Assert.Equal("analyst@example.org", message.To.Mailboxes.Single().Address);
+                Assert.Contains("Contacts", message.Subject);
+                var attachment = (MimeKit.MimePart)message.Attachments.Single();
+                Assert.Equal("report.txt", attachment.FileName);
+                using (var content = new MemoryStream())
+                {
+                    attachment.Content.DecodeTo(content);
+                    Assert.Equal("groups: 12", System.Text.Encoding.UTF8.GetString(content.ToArray()));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Debian's aiosmtpd on 127.0.0.1: one port with STARTTLS, one with TLS from the start, both
+        /// asking for the given login; each message received is saved as a file in Folder.
+        /// </summary>
+        private sealed class LocalSmtpServer : IDisposable
+        {
+            private const string Script = @"
+import os, ssl, sys, time
+from aiosmtpd.controller import Controller
+from aiosmtpd.smtp import AuthResult
+folder, login, password, starttls_port, implicit_port = sys.argv[1:6]
+class Saver:
+    async def handle_DATA(self, server, session, envelope):
+        name = os.path.join(folder, '%d.eml' % time.time_ns())
+        with open(name + '.part', 'wb') as f:
+            f.write(envelope.original_content)
+        os.rename(name + '.part', name)
+        return '250 OK'
+def check(server, session, envelope, mechanism, data):
+    return AuthResult(success=(data.login.decode(), data.password.decode()) == (login, password))
+context = ssl.create_default_context(ssl.Purpose.CLIENT_AUTH)
+context.load_cert_chain(os.path.join(folder, 'cert.pem'), os.path.join(folder, 'key.pem'))
+Controller(Saver(), hostname='127.0.0.1', port=int(starttls_port), tls_context=context, require_starttls=True, authenticator=check, auth_required=True).start()
+Controller(Saver(), hostname='127.0.0.1', port=int(implicit_port), ssl_context=context, authenticator=check, auth_required=True, auth_require_tls=False).start()
+print('ready', flush=True)
+sys.stdin.read()
+";
+            private readonly Process _process;
+
+            public LocalSmtpServer(string login, string password)
+            {
+                Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                Directory.CreateDirectory(Folder);
+                Run("openssl", $"req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=127.0.0.1 -keyout \"{Folder}/key.pem\" -out \"{Folder}/cert.pem\"").WaitForExit();
+                File.WriteAllText(Path.Combine(Folder, "server.py"), Script);
+                StartTlsPort = FreePort();
+                ImplicitTlsPort = FreePort();
+                _process = Run(File.Exists("/usr/bin/python3") ? "/usr/bin/python3" : "python3",
+                    $"\"{Folder}/server.py\" \"{Folder}\" \"{login}\" \"{password}\" {StartTlsPort} {ImplicitTlsPort}");
+                Assert.Equal("ready", _process.StandardOutput.ReadLine());
+            }
+
+            public string Folder { get; }
+            public int StartTlsPort { get; }
+            public int ImplicitTlsPort { get; }
+
+            public MimeKit.MimeMessage Received()
+            {
+                for (int i = 0; i < 50 && !Directory.GetFiles(Folder, "*.eml").Any(); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                return MimeKit.MimeMessage.Load(Assert.Single(Directory.GetFiles(Folder, "*.eml")));
+            }
+
+            public void Dispose()
+            {
+                _process.StandardInput.Close();
+                if (!_process.WaitForExit(5000))
+                {
+                    _process.Kill();
+                }
+                Directory.Delete(Folder, true);
+            }
+
+            private static Process Run(string file, string arguments)
+            {
+                return Process.Start(new ProcessStartInfo(file, arguments)
+                {
+                    UseShellExecute = false,
+                    RedirectStandardInput = true,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true
+                });
+            }
+
+            private static int FreePort()
+            {
+                var listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                return port;
+            }
+        }
+    }
+
+    [Collection("Registration")]
+    public class ApplicationSettingsTests
+    {
+        [Fact]
+        public void SettingsAreSavedLoadedAndValidatedWithABadPathReported()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string data = Path.Combine(folder, "data"), projects = Path.Combine(folder, "projects"), temp = Path.Combine(folder, "temp");
+            foreach (var path in new[] { data, projects, temp })
+            {
+                Directory.CreateDirectory(path);
+            }
+            var config = gardelio.Matching.ApplicationSettings.DefaultFullConfigFileName;
+            var saved = File.Exists(config) ? File.ReadAllBytes(config) : null;
+            try
+            {
+                gardelio.Matching.ApplicationSettings.DataPath = data;
+                gardelio.Matching.ApplicationSettings.ProjectsPath = projects;
+                gardelio.Matching.ApplicationSettings.TempDataPath = temp;
+                gardelio.Matching.ApplicationSettings.Email = "analyst@example.org";
+                gardelio.Matching.ApplicationSettings.MinFreeRamGB = 3;
+                gardelio.Matching.ApplicationSettings.MinFreeSpaceOnDriveInPercents = 12.5;
+                gardelio.Matching.ApplicationSettings.Save();
+
+                gardelio.Matching.ApplicationSettings.Email = "other@example.org";
+                gardelio.Matching.ApplicationSettings.MinFreeRamGB = 0;
+                gardelio.Matching.ApplicationSettings.DataPath = temp;
+                gardelio.Matching.ApplicationSettings.Load();
+
+                Assert.Equal("analyst@example.org", gardelio.Matching.ApplicationSettings.Email);
+                Assert.Equal(3, gardelio.Matching.ApplicationSettings.MinFreeRamGB);
+                Assert.Equal(12.5, gardelio.Matching.ApplicationSettings.MinFreeSpaceOnDriveInPercents);
+                Assert.Equal(data, gardelio.Matching.ApplicationSettings.DataPath);
+                Assert.True(gardelio.Matching.ApplicationSettings.AreValid);
+                Assert.True(gardelio.Matching.ApplicationSettings.SettingsValid());
+
+                Directory.Delete(data);
+                gardelio.Matching.ApplicationSettings.Load();
+                Assert.False(gardelio.Matching.ApplicationSettings.AreValid);
+                Assert.Equal("Data path: " + data + ".", Assert.Single(gardelio.Matching.ApplicationSettings.InvalidPathsInfo));
+                Assert.False(gardelio.Matching.ApplicationSettings.SettingsValid());
+            }
+            finally
+            {
+                if (saved != null)
+                {
+                    File.WriteAllBytes(config, saved);
+                }
+                else
+                {
+                    File.Delete(config);
+                }
+                gardelio.Matching.ApplicationSettings.DataPath = null;
+                gardelio.Matching.ApplicationSettings.ProjectsPath = null;
+                gardelio.Matching.ApplicationSettings.TempDataPath = null;
+                gardelio.Matching.ApplicationSettings.Email = null;
+                gardelio.Data.OnDriveTable.CommonPath = string.Empty;
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+
+    public class SchedulerTests
+    {
+        [Fact]
+        public void SavedTaskListLoadsAndTheDueTaskIsFound()
+        {
+            var now = DateTime.Now;
+            var scheduler = new AgentScheduler();
+            scheduler.Add(new ProjectTask(new ProjectTask.TaskJobs { TaskId = 1, ProjectFileName = "later.dmeproj", StartTime = now.AddHours(1) }));
+            scheduler.Add(new ProjectTask(new ProjectTask.TaskJobs { TaskId = 2, ProjectFileName = "once.dmeproj", StartTime = now.AddHours(-2), LastRun = now.AddHours(-1) }));
+            var daily = new ProjectTask.TaskJobs
+            {
+                TaskId = 3,
+                ProjectFileName = "daily.dmeproj",
+                StartTime = now.AddDays(-2),
+                RecurrencePeriod = TimeSpan.FromDays(1),
+                LastRun = now.AddDays(-1).AddMinutes(-5),
+                ExportMatchedData = true,
+                ProjectSettingsTable = new ReaderConfiguration { DataSourceTypeDescription = "Delimited", FileName = "contacts.csv", ConfigurationString = "Delimiter=;", ColumnsSettings = new System.Data.DataTable("Columns") }.ToTable()
+            };
+            scheduler.Add(new ProjectTask(daily));
+
+            var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            try
+            {
+                scheduler.Save(file);
+                var loaded = new AgentScheduler();
+                loaded.Load(file);
+
+                Assert.Equal(3, loaded.GetTaskIdToExecute());
+                Assert.Equal("daily.dmeproj", loaded[2].Jobs.ProjectFileName);
+                Assert.Equal(TimeSpan.FromDays(1), loaded[2].Jobs.RecurrencePeriod);
+                Assert.True(loaded[2].Jobs.ExportMatchedData);
+                Assert.Equal("contacts.csv", loaded[2].Jobs.ReaderConfiguration.FileName);
+                Assert.False(loaded[0].IsTimeToStart);
+
+                loaded[2].Jobs.LastRun = now;
+                Assert.Equal(-1, loaded.GetTaskIdToExecute());
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
     }
 }
