@@ -168,8 +168,7 @@ namespace gardelio.XtraGridHelper
 				// AddMapperRow appends.
 				mapper.ClearMapper();
 				var readerConfiguration = reader.GetConfiguration();
-				string error;
-				reader.ReadTable(readerConfiguration, true, out error);
+				string error = reader.ReadTable(readerConfiguration, true) ? null : reader.ErrorLog;
 				if (!string.IsNullOrEmpty(error))
 					throw new Exception(error);
 				bool loadingRes;
