@@ -169,7 +169,7 @@ namespace gardelio.XtraGridHelper
 				mapper.ClearMapper();
 				var readerConfiguration = reader.GetConfiguration();
 				string error;
-				reader.ReadTable(readerConfiguration, true, out error);
+				error = reader.ReadTable(readerConfiguration, true) ? null : reader.ErrorLog;
 				if (!string.IsNullOrEmpty(error))
 					throw new Exception(error);
 				bool loadingRes;
