@@ -168,12 +168,8 @@ namespace gardelio.XtraGridHelper
 				// AddMapperRow appends.
 				mapper.ClearMapper();
 				var readerConfiguration = reader.GetConfiguration();
-<<<<<<< HEAD
-				string error = reader.ReadTable(readerConfiguration, true) ? null : reader.ErrorLog;
-=======
 				string error;
 				error = reader.ReadTable(readerConfiguration, true) ? null : reader.ErrorLog;
->>>>>>> matching
 				if (!string.IsNullOrEmpty(error))
 					throw new Exception(error);
 				bool loadingRes;
