@@ -289,7 +289,7 @@ namespace gardelio.DataProfile
 
         private void InitPredefinedStringTypes()
         {
-            var dictOptions = new ProfilerDictionaryOptions();
+            var dictOptions = new ProfilerDictionariesOptions();
 
             foreach (DictionaryItem dictItem in _dictionaryOptions)
             {
