@@ -131,8 +131,9 @@ sys.stdin.read()
                 Directory.CreateDirectory(Folder);
                 Run("openssl", $"req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=127.0.0.1 -keyout \"{Folder}/key.pem\" -out \"{Folder}/cert.pem\"").WaitForExit();
                 File.WriteAllText(Path.Combine(Folder, "server.py"), Script);
-                StartTlsPort = FreePort();
-                ImplicitTlsPort = FreePort();
+                var ports = FreePorts(2);
+                StartTlsPort = ports[0];
+                ImplicitTlsPort = ports[1];
                 _process = Run(File.Exists("/usr/bin/python3") ? "/usr/bin/python3" : "python3",
                     $"\"{Folder}/server.py\" \"{Folder}\" \"{login}\" \"{password}\" {StartTlsPort} {ImplicitTlsPort}");
                 Assert.Equal("ready", _process.StandardOutput.ReadLine());
@@ -168,17 +169,17 @@ sys.stdin.read()
                     UseShellExecute = false,
                     RedirectStandardInput = true,
                     RedirectStandardOutput = true,
-                    RedirectStandardError = true
+                    RedirectStandardError = false
                 });
             }
 
-            private static int FreePort()
+            private static int[] FreePorts(int count)
             {
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
+                var listeners = Enumerable.Range(0, count).Select(_ => new TcpListener(IPAddress.Loopback, 0)).ToList();
+                listeners.ForEach(l => l.Start());
+                var ports = listeners.Select(l => ((IPEndPoint)l.LocalEndpoint).Port).ToArray();
+                listeners.ForEach(l => l.Stop());
+                return ports;
             }
         }
     }
