@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.Text;
 
 /// <summary>
-/// The words of one parse as a sequence of links, ordered by their first word. A link is either
+/// The words of one parse as a sequence of links, from the last word back to the first, so a
+/// link's previous link stands after it in the text and its next link before it. A link is either
 /// a part a pattern search claimed (its words are selected) or a stretch of unclaimed words of
 /// one input line, owned by a category of its own with the undefined id. A link's rank is the
 /// input line its first word comes from.
@@ -146,7 +147,7 @@ internal sealed class TokenSequence {
     }
 
     private void Chain() {
-        links.Sort((a, b) => a.Start != b.Start ? a.Start.CompareTo(b.Start) : a.End.CompareTo(b.End));
+        links.Sort((a, b) => a.Start != b.Start ? b.Start.CompareTo(a.Start) : b.End.CompareTo(a.End));
         for (int i = 0; i < links.Count; i++) {
             links[i].SetPrevious(i > 0 ? links[i - 1] : null);
             links[i].SetNext(i < links.Count - 1 ? links[i + 1] : null);
