@@ -168,8 +168,8 @@ namespace gardelio.XtraGridHelper
 				// AddMapperRow appends.
 				mapper.ClearMapper();
 				var readerConfiguration = reader.GetConfiguration();
-				string error;
-				reader.ReadTable(readerConfiguration, true, out error);
+				reader.ReadTable(readerConfiguration, true);
+				string error = reader.ErrorLog;
 				if (!string.IsNullOrEmpty(error))
 					throw new Exception(error);
 				bool loadingRes;

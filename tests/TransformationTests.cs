@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using gardelio.Data;
+using gardelio.Data.DataTransformation;
+using gardelio.Licensing;
+using Xunit;
+
+namespace VelviNex.Tests
+{
+    /// <summary>
+    /// Cleaning and standardising columns through the diagram the DiagramGenerator builds from a
+    /// column transformation list. The generator and the tables check the registration, so each
+    /// test sets it through its own call and resets it at the end.
+    /// </summary>
+    [Collection("Registration")]
+    public class TransformationTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "transformation-test-" + Guid.NewGuid().ToString("N"));
+
+        public TransformationTests()
+        {
+            Registration.SetState("E", true, false, false, DateTime.Today.AddDays(30), "Test Company", false);
+            Directory.CreateDirectory(Path.Combine(_folder, "data"));
+            Directory.CreateDirectory(Path.Combine(_folder, "uncompleted"));
+        }
+
+        public void Dispose()
+        {
+            Registration.Reset();
+            Directory.Delete(_folder, true);
+        }
+
+        [Fact]
+        public void DiagramGivesTheTransformedTable()
+        {
+            var input = new OnDriveTable(_folder, "customers", FileAccess.ReadWrite, FileShare.Read, true, false);
+            string[] columns = { "Company", "Comment", "Phone", "Name", "Zip" };
+            foreach (var column in columns)
+                input.AddField(column, typeof(string));
+            string[][] rows =
+            {
+                new[] { "acme widgets usa", "call\u0007 back", "555-123-4567", "Mr. John A. Smith Jr", "90210-1234" },
+                new[] { "o'brien and sons", "ok", "none", "Mary Jones", "k1a0b1" },
+            };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < columns.Length; c++)
+                    input.SetData(rows[r][c], r, c);
+
+            var list = new ColumnTransformationList(_folder);
+            foreach (var column in columns)
+            {
+                bool copied;
+                list.AddMapperRow(out copied);
+                list[list.Count - 1].FieldName = column;
+            }
+            list["Company"].ProperCase = true;
+            list["Comment"].RemoveNonPrintableCharacters = true;
+            list["Phone"].RegExSettings.Expression = @"(?<Area>\d{3})-(?<Number>\d{3}-\d{4})";
+            list["Name"].TransformationType = TransformationTypes.FullName;
+            list["Zip"].TransformationType = TransformationTypes.Zip;
+            var merges = new MergeBlocksStorage();
+            merges.Add(new MergeBlockSingleStorage("Greeting", new List<string> { "Prefix", "Last Name" }));
+
+            var expected = new Dictionary<string, string[]>
+            {
+                { "Company", new[] { "Acme Widgets USA", "O'Brien And Sons" } },
+                { "Comment", new[] { "call back", "ok" } },
+                { "Area", new[] { "555", "" } },
+                { "Number", new[] { "123-4567", "" } },
+                { "Prefix", new[] { "Mr.", "" } },
+                { "First Name", new[] { "John", "Mary" } },
+                { "Middle Name", new[] { "A.", "" } },
+                { "Last Name", new[] { "Smith", "Jones" } },
+                { "Suffix", new[] { "Jr", "" } },
+                { "Gender", new[] { "M", "F" } },
+                { "Zip A", new[] { "90210", "K1A 0B1" } },
+                { "Zip B", new[] { "1234", "" } },
+                { "Country", new[] { "US", "CA" } },
+                { "Greeting", new[] { "Mr. Smith", "Jones" } },
+            };
+
+            using (var generator = new DiagramGenerator(1, null, null, null, _folder))
+            {
+                ITable2CoordsMapper transformed = null;
+                generator.Build(input, ref transformed, list, merges, Path.Combine(_folder, "data"), Path.Combine(_folder, "uncompleted"));
+                var result = generator.RunTransformation();
+
+                Assert.Equal(2, result.RecordCount);
+                var found = new Dictionary<string, string[]>();
+                for (int c = 0; c < result.ColumnCount; c++)
+                    found[result.GetColumnName(c)] = new[] { Convert.ToString(result.GetData(0, c)), Convert.ToString(result.GetData(1, c)) };
+                foreach (var column in expected)
+                    Assert.Equal(column.Value, found[column.Key]);
+                result.Dispose();
+            }
+            list.Dispose();
+            input.Dispose();
+        }
+    }
+}
