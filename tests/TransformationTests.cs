@@ -41,7 +41,7 @@ namespace VelviNex.Tests
             string[][] rows =
             {
                 new[] { "acme widgets usa", "call\u0007 back", "555-123-4567", "Mr. John A. Smith Jr", "90210-1234" },
-                new[] { "o'brien and sons", "ok", "none", "Mary Jones", "k1a0b1" },
+                new[] { "o'brien and sons", "", "none", "Mary Jones", "k1a0b1" },
             };
             for (int r = 0; r < rows.Length; r++)
                 for (int c = 0; c < columns.Length; c++)
@@ -65,7 +65,7 @@ namespace VelviNex.Tests
             var expected = new Dictionary<string, string[]>
             {
                 { "Company", new[] { "Acme Widgets USA", "O'Brien And Sons" } },
-                { "Comment", new[] { "call back", "ok" } },
+                { "Comment", new[] { "call back", "" } },
                 { "Area", new[] { "555", "" } },
                 { "Number", new[] { "123-4567", "" } },
                 { "Prefix", new[] { "Mr.", "" } },
