@@ -168,8 +168,7 @@ namespace gardelio.XtraGridHelper
 				// AddMapperRow appends.
 				mapper.ClearMapper();
 				var readerConfiguration = reader.GetConfiguration();
-				reader.ReadTable(readerConfiguration, true);
-				string error = reader.ErrorLog;
+				string error = reader.ReadTable(readerConfiguration, true) ? null : reader.ErrorLog;
 				if (!string.IsNullOrEmpty(error))
 					throw new Exception(error);
 				bool loadingRes;
