@@ -31,6 +31,7 @@ namespace gardelio.Data
         Filtered,
         Snowflake,
         Redshift,
-        None
+        None,
+        DataLibrary
     }
 }

@@ -1,7 +1,6 @@
 using System.Linq;
 using gardelio.Data;
 using gardelio.Engine;
-using gardelio.Engine.Managers;
 
 namespace VelviNex.Api.Export.Delegates
 {

@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using gardelio.Data;
 using gardelio.Helpers;
-using gardelio.Matching.Tables;
-using gardelio.Engine.Properties;
 
 namespace gardelio.Engine.ResultControls.Reports
 {
