@@ -8,7 +8,7 @@ namespace gardelio.Data
     /// One field's cleaning settings, the part every kind of column transformation shares. Text
     /// options start empty rather than null, because the clean block reads their length.
     /// </summary>
-    public abstract class ColumnTransformationCore : IDisposable
+    public abstract class ColumnTransformationCore : IDisposable, gardelio.Matching.IColumnTransformation
     {
         public string FieldName { get; set; } = string.Empty;
         public bool CopyField { get; set; }
