@@ -172,6 +172,13 @@ namespace gardelio.Data.DataTransformation
           case TransformationTypes.FullName:
             {
               InitFullNameParsersIfNeeded();
+              // The full-name block reads the first-name dictionaries too; they are loaded here,
+              // before the parallel run, as for first names.
+              if (taskIndex == 0)
+              {
+                CommonNames.LoadDictionary();
+                Gender.LoadDictionary();
+              }
               var fullNameBlock = new FullNameBlock(_fullNameParsersPerTask[taskIndex]);
               diagram.AddTransformationBlock(fullNameBlock);
               fullNameBlock.AddInput(input);
