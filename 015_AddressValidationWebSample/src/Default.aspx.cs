@@ -14,8 +14,6 @@ using VelviNex.AddressVerification.Entities;
 using DevExpress.Web;
 using System.Threading;
 using System.IO;
-using DevExpress.Export;
-using DevExpress.XtraPrinting;
 using AddressValidation.DataLayer.Entities;
 
 namespace AddressValidationWebSample

@@ -16,6 +16,9 @@ namespace SdkInterface
     /// </summary>
     public class ApiSource
     {
+        /// <summary>The prefix of the address verification's column names (AddressVerificationSettings.GetColumnName).</summary>
+        private static readonly string VerifiedColumnPrefix = AddressVerificationSettings.GetColumnName(CassOutputParts.Status).Replace("Status", "");
+
         private readonly string _name;
         private readonly string _folder;
         private readonly string[] _values;
@@ -34,7 +37,11 @@ namespace SdkInterface
             _columnNames = columnNames;
         }
 
-        /// <summary>The transformed record: the source's columns transformed, then the columns the transformations add.</summary>
+        /// <summary>
+        /// The transformed record: the source's columns transformed, then the columns the
+        /// transformations add. The address verification's columns are named as the API names
+        /// them: "V " and the part ("V Status", "V Primary Address", "V City", ...).
+        /// </summary>
         public DataTable TransformedValues { get; private set; }
 
         public void SetTransformations(List<ApiTransformation> transformations)
@@ -44,7 +51,8 @@ namespace SdkInterface
 
         /// <summary>
         /// Builds the transformation diagram for the source's columns and runs it; the result
-        /// replaces TransformedValues. The diagram checks the registration.
+        /// replaces TransformedValues. The diagram checks the registration; address verification
+        /// gives the default verified columns.
         /// </summary>
         public void RunTransformation(Modes mode)
         {
@@ -52,6 +60,9 @@ namespace SdkInterface
             string uncompletedPath = Path.Combine(_folder, "uncompleted");
             IOHelper.CreateDirectoryIfNotExist(dataPath);
             IOHelper.CreateDirectoryIfNotExist(uncompletedPath);
+            // The tables of an earlier run of a source of this name go first.
+            IOHelper.RemoveAllFiles(dataPath);
+            IOHelper.RemoveAllFiles(uncompletedPath);
 
             var input = new OnDriveTable(_folder, _name, FileAccess.ReadWrite, FileShare.Read, true, false);
             foreach (var columnName in _columnNames)
@@ -70,7 +81,7 @@ namespace SdkInterface
             }
 
             var result = new DataTable(_name);
-            using (var generator = new DiagramGenerator(1, new AddressVerificationSettings(), ApplicationSettings.AccuPath,
+            using (var generator = new DiagramGenerator(1, null, ApplicationSettings.AccuPath,
                 ApplicationSettings.GeoCodePath, gardelio.App.Paths.ProperCaseStorage))
             {
                 ITable2CoordsMapper transformed = null;
@@ -81,6 +92,13 @@ namespace SdkInterface
                     result.Columns.Add(transformed.GetColumnName(c), typeof(string));
                 }
                 Container2CoordsHelper.CopyMapperToTable(transformed, result);
+                foreach (DataColumn column in result.Columns)
+                {
+                    if (column.ColumnName.StartsWith(VerifiedColumnPrefix))
+                    {
+                        column.ColumnName = "V " + column.ColumnName.Substring(VerifiedColumnPrefix.Length);
+                    }
+                }
                 transformed.Dispose();
             }
             input.Dispose();

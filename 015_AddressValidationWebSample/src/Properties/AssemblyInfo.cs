@@ -1,0 +1,5 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle("AddressValidationWebSample")]
+// log4net reads its configuration from the log4net section of Web.config.
+[assembly: log4net.Config.XmlConfigurator]
