@@ -20,6 +20,18 @@ namespace gardelio.Extensions
         }
 
         /// <summary>
+        /// Clears the tag of the table and of every column.
+        /// </summary>
+        public static void RemoveTags(this OnDriveTable table)
+        {
+            table.Tag = null;
+            for (var i = 0; i < table.ColumnCount; i++)
+            {
+                table[i].Tag = null;
+            }
+        }
+
+        /// <summary>
         /// Same choice as above, for a table split across several files.
         /// </summary>
         public static bool MoveOrCopy(this MultipleOnDriveTable table, string newPath, bool removeSourceFiles, ProgressDelegate onCopyProgress = null, MinSpaceReachedDelegate onMinSpaceReached = null)

@@ -10,7 +10,6 @@ using gardelio.Matching.Project;
 using gardelio.PerformanceInfo;
 using gardelio.XtraGridHelper;
 using VelviNex.Api;
-using VelviNex.Api.Engine.Match;
 using VelviNex.Api.Engine.ResultControls.Final_Export;
 using VelviNex.Api.Engine.ResultControls.Final_Export.EventArguments;
 using VelviNex.Api.Object.Processes;

@@ -16,7 +16,6 @@ using System.Collections.Concurrent;
 using log4net;
 using VelviNex.Transformation;
 using System.Text.RegularExpressions;
-using VelviNex.Core.Matching;
 using VelviNex.Core.Delegates;
 using VelviNex.Project;
 using VelviNex.Data;
@@ -164,18 +163,18 @@ namespace gardelio.Matching
 		}
 
 		/// <summary>
-		/// Sorts by GetMatch4Automap descending, so the best candidates come first. Equal scores
+		/// Sorts by Score descending, so the best candidates come first. Equal scores
 		/// return 0, and List.Sort does not keep their original order.
 		/// </summary>
 		int SortFunc(AutoMapPairCandidate a, AutoMapPairCandidate b)
 		{
 			int res = 0;
 
-			if (a.GetMatch4Automap() > b.GetMatch4Automap())
+			if (a.Score > b.Score)
 			{
 				res = -1;
 			}
-			else if (a.GetMatch4Automap() < b.GetMatch4Automap())
+			else if (a.Score < b.Score)
 			{
 				res = 1;
 			}
@@ -349,7 +348,7 @@ namespace gardelio.Matching
 			};
 		}
 
-		internal DataTable ToTable()
+		internal DataTable GetDefinitionAsTable()
 		{
 			DataTable result = CreateStorageTable();
 			DataRow dataRow = result.NewRow();

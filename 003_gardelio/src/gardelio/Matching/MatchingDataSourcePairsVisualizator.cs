@@ -145,7 +145,7 @@ namespace gardelio.Matching
             }
             for (int i = 0; i < this.MatchingDataSourcePairs.Count; i++)
             {
-                VelviNex.Matching.MatchingDataSourcePair pair = this.MatchingDataSourcePairs[i];
+                MatchingDataSourcePair pair = this.MatchingDataSourcePairs[i];
 
                 string dataSourceA = pair.DataSourceNameA;
                 string dataSourceB = pair.DataSourceNameB;
@@ -178,7 +178,7 @@ namespace gardelio.Matching
 
             for (int i = 0; i < this.MatchingDataSourcePairs.Count; i++)
             {
-                VelviNex.Matching.MatchingDataSourcePair pair = this.MatchingDataSourcePairs[i];
+                MatchingDataSourcePair pair = this.MatchingDataSourcePairs[i];
 
                 string tableNameA = pair.DataSourceNameA;
                 string tableNameB = pair.DataSourceNameB;

@@ -106,18 +106,18 @@ namespace gardelio.Matching
 
 		internal void PasteGrids(MatchDefinitionBuilder originalMatchDefinitionBuilder)
 		{
-			var table = originalMatchDefinitionBuilder.CreateMatchedFieldsTable();
-			PasteMatchedFieldsAndParameters(table);
+			var table = originalMatchDefinitionBuilder.GetDefinitionAsTable();
+			FromTable(table);
 		}
 
-		internal override void PasteMatchedFieldsAndParameters(DataTable value)
+		internal override void FromTable(DataTable value)
 		{
 			// Available fields have to be copied before the base paste so that it finds them.
 			if (_originalMatchDefinitionBuilder != null)
 			{
 				PasteAvailableFields(_originalMatchDefinitionBuilder);
 			}
-			base.PasteMatchedFieldsAndParameters(value);
+			base.FromTable(value);
 		}
 	}
 }

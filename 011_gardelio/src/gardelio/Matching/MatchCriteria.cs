@@ -286,6 +286,29 @@ namespace gardelio.Matching
         }
 
         /// <summary>
+        /// Moves the mapped field of a data source to its new name.
+        /// </summary>
+        public void RenameDataSource(string oldValue, string newValue)
+        {
+            oldValue = oldValue.ToLower();
+            newValue = newValue.ToLower();
+
+            if (_namesOfDatasourcesOnFields.TryGetValue(oldValue, out string fieldName))
+            {
+                _namesOfDatasourcesOnFields.Remove(oldValue);
+                _namesOfDatasourcesOnFields[newValue] = fieldName;
+            }
+        }
+
+        /// <summary>
+        /// Brings the total weight below back between its limits after the empty or mismatch weight changed.
+        /// </summary>
+        public void AdjustMaxTotalWeightBelow()
+        {
+            MaxTotalWeightBelow = _maxTotalWeightBelow;
+        }
+
+        /// <summary>
         /// Null when the data source is not mapped.
         /// </summary>
         public string GetMappedFieldName(string dataSourceName, out bool found)

@@ -35,5 +35,31 @@ namespace gardelio.Matching
             InternalMatchCriteriaList.Add(matchCriteria);
             return matchCriteria;
         }
+
+        /// <summary>
+        /// Creates a new criterion, adds it and returns it.
+        /// </summary>
+        public MatchCriteria Add()
+        {
+            return Add(new MatchCriteria());
+        }
+
+        /// <summary>
+        /// Removes the first occurrence; the criterion is not disposed.
+        /// </summary>
+        public void Remove(MatchCriteria matchCriteria)
+        {
+            InternalMatchCriteriaList.Remove(matchCriteria);
+        }
+
+        public void Clear()
+        {
+            InternalMatchCriteriaList.Clear();
+        }
+
+        public int IndexOf(MatchCriteria matchCriteria)
+        {
+            return InternalMatchCriteriaList.IndexOf(matchCriteria);
+        }
     }
 }

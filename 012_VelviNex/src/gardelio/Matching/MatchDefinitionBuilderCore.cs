@@ -51,6 +51,7 @@ namespace gardelio.Matching {
 		{
 			Insert,
 			Overwrite,
+			AllDefinitions,
 		};
 
 		#endregion

@@ -13,7 +13,7 @@ namespace VelviNex.Api.Project
     /// </summary>
     public class DataSourceInfoSlim : DataSourceInfoCore
     {
-        private ColumnTransformationListCore _columnTransformationList;
+        private ColumnTransformationList _columnTransformationList;
         private readonly AddressVerificationSettings _addressVerificationSettings;
         private DiagramGenerator _diagramGenerator;
 
@@ -28,7 +28,7 @@ namespace VelviNex.Api.Project
         }
 
         #region Public
-        public override ColumnTransformationListCore ColumnTransformationList
+        public override ColumnTransformationList ColumnTransformationList
         {
             get
             {

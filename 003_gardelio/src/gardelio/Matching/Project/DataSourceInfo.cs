@@ -60,7 +60,7 @@ namespace gardelio.Matching.Project
 
         private readonly AddressVerificationSettings _addressVerificationSettings;
 
-        private ColumnTransformationListCore _columnTransformationList;
+        private ColumnTransformationList _columnTransformationList;
 
         public AddressVerificationSettings AddressVerificationSettings
         {
@@ -128,7 +128,7 @@ namespace gardelio.Matching.Project
         /// Built on first access from the input columns when it does not exist yet, so it can still
         /// be null when there is no input table.
         /// </summary>
-        public override ColumnTransformationListCore ColumnTransformationList
+        public override ColumnTransformationList ColumnTransformationList
         {
             get
             {
@@ -370,7 +370,7 @@ namespace gardelio.Matching.Project
                     // The cached files are used only when they exist, the tables are kept on drive
                     // rather than in memory, and no reload was asked for. Any other case falls
                     // through to a full Refresh.
-                    if (OnDriveTable.Exists(dataFilesPath, dataFileNameBase)
+                    if (OnDriveTableHelper.Exists(dataFilesPath, dataFileNameBase)
                         && !OnDriveTable.AllInMemory && !forceReload)
                     {
                         Log.Info(CurrentLocalizator.Translate(5401417586));
@@ -635,11 +635,11 @@ namespace gardelio.Matching.Project
 
             var configuration = Reader.GetConfiguration();
             // For this source type the read uses the original table name, not the stored one.
-            if (configuration.DataSourceType == SourceDb.SalesForce)
+            if (configuration.DataSourceType == SourceDb.Salesforce)
             {
                 configuration.TableName = configuration.OriginalTableName;
             }
-            if (configuration.DataSourceType == SourceDb.FilteredSource)
+            if (configuration.DataSourceType == SourceDb.Filtered)
             {
                 ImportedSuccessfully = importedSuccessfully;
             }
@@ -718,7 +718,7 @@ namespace gardelio.Matching.Project
             // the current input.
             var copiedTable = new ReaderToVariableTableConvertor().Copy(Reader, uncompletePath, configuration.OriginalTableName,
                 out error, DataEvents.CancellationToken, onTableCopyProgress, int.MaxValue, Guid.NewGuid().ToString(),
-                OperationModes.Default, onMinSpaceReached);
+                OperationModes.Default, onMinSpaceReached == null ? null : new DataEvents.DriveSpaceCheckDelegate(onMinSpaceReached));
 
             // Any row errors the reader collected are written next to the project data, even when
             // the copy succeeds.
@@ -853,11 +853,11 @@ namespace gardelio.Matching.Project
                         createdReader = new Excel();
                         break;
 
-                    case SourceDb.ExcelIBM:
+                    case SourceDb.Excel2007:
                         createdReader = new ExcelClient();
                         break;
 
-                    case SourceDb.Text:
+                    case SourceDb.CSV:
                         createdReader = new Text();
                         break;
 
@@ -865,21 +865,21 @@ namespace gardelio.Matching.Project
                         createdReader = new DBaseHelper();
                         break;
 
-                    case SourceDb.FixedWidth:
+                    case SourceDb.FixedWidthTextFile:
                         createdReader = new FixedWidthFile();
                         break;
 
-                    case SourceDb.Xml:
+                    case SourceDb.XML:
                         createdReader = new XmlClient();
                         break;
 
-                    case SourceDb.MSSQL:
+                    case SourceDb.SqlServer:
                         createdReader = new SqlDbHelper();
                         break;
-                    case SourceDb.MySQL:
+                    case SourceDb.Mysql:
                         createdReader = new MysqlDbHelper();
                         break;
-                    case SourceDb.ODBC:
+                    case SourceDb.Odbc:
                         createdReader = new OdbcHelper();
                         break;
                     case SourceDb.DB2:
@@ -888,13 +888,13 @@ namespace gardelio.Matching.Project
                     case SourceDb.Oracle:
                         createdReader = new OracleDbHelper();
                         break;
-                    case SourceDb.SalesForce:
+                    case SourceDb.Salesforce:
                         createdReader = new SalesforceClient();
                         break;
                     case SourceDb.Tableau:
                         createdReader = new TableauHelper(string.Empty);
                         break;
-                    case SourceDb.DynamicsCrm:
+                    case SourceDb.DynamicsCRM:
                         createdReader = new DynamicsCrmClient();
                         break;
                     case SourceDb.Twitter:
@@ -903,16 +903,16 @@ namespace gardelio.Matching.Project
                     case SourceDb.Facebook:
                         createdReader = new FacebookClient();
                         break;
-                    case SourceDb.HBase:
+                    case SourceDb.CdHBase:
                         createdReader = new HbaseClient();
                         break;
-                    case SourceDb.Json:
+                    case SourceDb.CdJson:
                         createdReader = new JsonClient();
                         break;
-                    case SourceDb.MongoDb:
+                    case SourceDb.CdMongoDb:
                         createdReader = new MongoDbClient();
                         break;
-                    case SourceDb.SugarCRM:
+                    case SourceDb.CdSugarCRM:
                         createdReader = new SugarCrmClient();
                         break;
                     case SourceDb.PostgreSql:
@@ -921,7 +921,7 @@ namespace gardelio.Matching.Project
                     case SourceDb.OleUniversal:
                         createdReader = new OleUniversal();
                         break;
-                    case SourceDb.AccessViaAdoNet:
+                    case SourceDb.CdAccess:
                         createdReader = new AccessClient();
                         break;
                     case SourceDb.Email:
@@ -930,7 +930,7 @@ namespace gardelio.Matching.Project
                     case SourceDb.Teradata:
                         createdReader = new TeradataClient();
                         break;
-                    case SourceDb.FilteredSource:
+                    case SourceDb.Filtered:
                         createdReader = new FilteredSource(null, null, string.Empty);
                         break;
                 }

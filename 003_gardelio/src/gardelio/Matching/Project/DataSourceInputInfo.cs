@@ -26,7 +26,7 @@ namespace gardelio.Matching.Project
 
             // An existing imported copy takes priority, so no file or connection check is done and
             // FileExists, CanConnect and Critical all stay false.
-            Imported = OnDriveTable.Exists(importedDataFilesPath, importedDataFileNameBase);
+            Imported = OnDriveTableHelper.Exists(importedDataFilesPath, importedDataFileNameBase);
 
             if (Imported)
             {

@@ -12,12 +12,9 @@ using gardelio.Data.DataTransformation;
 using gardelio.DataProfile;
 using gardelio.Extensions;
 using gardelio.IO;
-using gardelio.Matching.Project.DataSource;
 using gardelio.Predictions;
 using gardelio.StringHelper;
 using VelviNex.Core.Extensions;
-using VelviNex.Core.Interfaces;
-using VelviNex.Transformation.Reflection;
 using log4net;
 using Microsoft.VisualBasic.FileIO;
 using static gardelio.Matching.ApplicationSettings;
@@ -95,6 +92,17 @@ namespace gardelio.Matching.Project
             _addressVerificationSettings = new AddressVerificationSettings();
             _profilerPatternOptions = new PatternOptionItems();
             _profilerDictionaryOptions = new DictionaryItems();
+        }
+
+        /// <summary>
+        /// Folders for the project files, the projects' data and the temporary service files; a
+        /// null folder falls back to the one in ApplicationSettings.
+        /// </summary>
+        public ProjectInfo(string projectsPath, string globalDataPath, string tempServicePath) : this()
+        {
+            ProjectsPath = projectsPath ?? ApplicationSettings.ProjectsPath;
+            GlobalDataPath = globalDataPath ?? ApplicationSettings.DataPath;
+            TempServicePath = tempServicePath ?? ApplicationSettings.TempDataPath;
         }
 
         #endregion
@@ -429,7 +437,7 @@ namespace gardelio.Matching.Project
 
             // Salesforce sources keep their input and transformed tables; all others have their
             // on-disk files flagged for deletion before disposal.
-            if (!info.Reader.TypeIdentification.Equals(SourceDb.SALESFORCE.ToString()))
+            if (!info.Reader.TypeIdentification.Equals(SourceDb.Salesforce.ToString()))
             {
                 if (dataSourceInfo.InputTable != null)
                 {
@@ -516,7 +524,7 @@ namespace gardelio.Matching.Project
                 if (DataEvents.OnProgress != null)
                 {
                     this[i].DiagramCreator.OnTableProgress += DataEvents.OnProgress;
-                    this[i].DiagramCreator.OnMinSpaceReached = onMinSpaceReached;
+                    this[i].DiagramCreator.OnMinSpaceReached = onMinSpaceReached == null ? null : new DataEvents.DriveSpaceCheckDelegate(onMinSpaceReached);
                 }
 
                 this[i].RunTransformation();
@@ -877,7 +885,7 @@ namespace gardelio.Matching.Project
                         // must exist on disk, otherwise no results are loaded and the engine stays
                         // empty.
                         if (groupsScoresName.StartsWith(GroupsScoresFileNameBase, StringComparison.Ordinal) &&
-                            OnDriveTable.Exists(MatchEngine.DataPath, groupsScoresName))
+                            OnDriveTableHelper.Exists(MatchEngine.DataPath, groupsScoresName))
                         {
                             _logger.Info(MessagesEx.OutputGroupsTableInitialization);
                             if (onProjectLoadProgress != null)
@@ -903,7 +911,7 @@ namespace gardelio.Matching.Project
                                 if (onProjectLoadProgress != null)
                                     onProjectLoadProgress(MessagesEx.LoadSavedMergedResults);
 
-                                ResultsOverwriter = new ResultsOverwritter(this, MatchEngine.FinalScoresGroupsTable, DataSourceCount);
+                                ResultsOverwriter = new ResultsOverwritter(GetDataSourceNames().ToList(), MatchEngine.FinalScoresGroupsTable, DataSourceCount);
                                 var mergeSettings = (DataTable)mainRow[StorageFieldNamesExtended.MergeSettings];
                                 // Saved merge settings are applied only when their row count
                                 // equals the current group table's; otherwise a fresh overwriter
@@ -931,7 +939,7 @@ namespace gardelio.Matching.Project
                                 if (onProjectLoadProgress != null)
                                     onProjectLoadProgress(MessagesEx.LoadMasterRecordsResults);
 
-                                MasterRecordDeterminant = new ResultsOverwritter(this, MatchEngine.FinalScoresGroupsTable, DataSourceCount);
+                                MasterRecordDeterminant = new ResultsOverwritter(GetDataSourceNames().ToList(), MatchEngine.FinalScoresGroupsTable, DataSourceCount);
 
                                 var masterRecordDeterminant = (DataTable)mainRow[StorageFieldNamesExtended.MasterRecordDeterminant];
                                 // Same row-count guard as the merge settings; a mismatch falls
@@ -956,7 +964,7 @@ namespace gardelio.Matching.Project
                             MatchEngine.AddOnBeforeDataChangedToFinalScoreGroupsTable();
 
                             if (pairsScoresName.StartsWith(PairsScoresFileNameBase, StringComparison.Ordinal) &&
-                                OnDriveTable.Exists(MatchEngine.DataPath, pairsScoresName))
+                                OnDriveTableHelper.Exists(MatchEngine.DataPath, pairsScoresName))
                             {
                                 _logger.Info(MessagesEx.InputOutputPairsTableInitialization);
                                 if (onProjectLoadProgress != null)
@@ -967,7 +975,7 @@ namespace gardelio.Matching.Project
                                 MatchEngine.FinalPairsView = new FinalPairsView(MatchEngine);
                             }
 
-                            if (OnDriveTable.Exists(MatchEngine.DataPath, FinalExportTableFileNameBase))
+                            if (OnDriveTableHelper.Exists(MatchEngine.DataPath, FinalExportTableFileNameBase))
                             {
                                 _logger.Info(MessagesEx.FinalExportTableInitialization);
                                 if (onProjectLoadProgress != null)
@@ -1089,7 +1097,7 @@ namespace gardelio.Matching.Project
 
                         if (!string.IsNullOrEmpty(filesPath) && !string.IsNullOrEmpty(fileNameBase))
                         {
-                            if (OnDriveTable.Exists(filesPath, fileNameBase))
+                            if (OnDriveTableHelper.Exists(filesPath, fileNameBase))
                             {
                                 try
                                 {
@@ -1107,7 +1115,7 @@ namespace gardelio.Matching.Project
                             {
                                 // Second chance: the stored base name looked up in the project's
                                 // DataPath, for projects whose files were moved.
-                                if (OnDriveTable.Exists(DataPath, fileNameBase))
+                                if (OnDriveTableHelper.Exists(DataPath, fileNameBase))
                                 {
                                     try
                                     {
@@ -1291,7 +1299,7 @@ namespace gardelio.Matching.Project
                 var dataSourceInfo = this[i];
                 ReaderConfiguration configuration = dataSourceInfo.Reader.GetConfiguration();
 
-                if (configuration.DataSourceTypeDescription != SourceDb.SALESFORCE.ToString())
+                if (configuration.DataSourceTypeDescription != SourceDb.Salesforce.ToString())
                 {
                     if (!File.Exists(configuration.FileName))
                     {
@@ -1349,7 +1357,7 @@ namespace gardelio.Matching.Project
         /// </summary>
         public void DoAfterMatch()
         {
-            _savedResultsMatchDefinitionBuilder.CopyFrom(_matchDefinitionBuilder);
+            _savedResultsMatchDefinitionBuilder.PasteGrids(_matchDefinitionBuilder);
             _logger.Info("DoAfterMatch started");
 
             StatsResult();
@@ -1468,8 +1476,8 @@ namespace gardelio.Matching.Project
                 }
                 else
                 {
-                    MatchEngine.PairsScoresTable?.Copy(newPath, PairsScoresFileNameBaseExpanded, onCopyProgress, onMinSpaceReached);
-                    MatchEngine.FinalScoresGroupsTable?.Copy(newPath, GroupsScoresFileNameBaseExpanded, onCopyProgress, onMinSpaceReached);
+                    MatchEngine.PairsScoresTable?.Copy(newPath, PairsScoresFileNameBaseExpanded, onCopyProgress, onMinSpaceReached == null ? null : new DataEvents.DriveSpaceCheckDelegate(onMinSpaceReached));
+                    MatchEngine.FinalScoresGroupsTable?.Copy(newPath, GroupsScoresFileNameBaseExpanded, onCopyProgress, onMinSpaceReached == null ? null : new DataEvents.DriveSpaceCheckDelegate(onMinSpaceReached));
                 }
 
                 var matchingStats = MatchEngine.MatchingStats;

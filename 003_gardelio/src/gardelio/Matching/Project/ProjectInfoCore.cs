@@ -6,12 +6,8 @@ using System.IO;
 using VelviNex.Connectors;
 using gardelio.Data;
 using gardelio.Matching;
-using gardelio.Matching.AddressVerification;
-using gardelio.Matching.Project.Operations;
-using gardelio.Matching.Transformation;
 using VelviNex.Core;
 using VelviNex.Core.Security;
-using VelviNex.DataStorage;
 using log4net;
 
 namespace gardelio.Matching.Project
@@ -23,6 +19,12 @@ namespace gardelio.Matching.Project
     public class ProjectInfoCore : IEnumerable<DataSourceInfoCore>, IDisposable
     {
         public delegate bool OnCancelBeforeProjectIsChangedDelegate();
+        public delegate void OnDataSourceAddedDelegate(DataSourceInfoCore dataSourceInfo);
+        public delegate void OnDataSourceRemovedDelegate(int dataSourceIndex);
+        public delegate void OnDataSourceReplacedDelegate(DataSourceInfoCore dataSourceInfo, int index, DataSourceInfoCore newSourceInfo, Dictionary<string, string> howRemapColumns);
+        public OnDataSourceAddedDelegate OnDataSourceAdded;
+        public OnDataSourceRemovedDelegate OnDataSourceRemoved;
+        public OnDataSourceReplacedDelegate OnDataSourceReplaced;
         public VelviNex.Core.Delegates.ProjectDelegates.OnProjectChangedDelegate OnProjectChanged;
         /// <summary>
         /// Override constructor for UnitTests
@@ -69,6 +71,10 @@ namespace gardelio.Matching.Project
             set { _fullProjectFileName = value; }
         }
         public string Description { get; set; }
+        /// <summary>
+        /// Tables are imported and transformed here first and moved to the data path when done.
+        /// </summary>
+        public string UncompleteDataPath => Path.Combine(ApplicationSettings.DataPath, UncompleteSubDir);
         public int DataSourceCount { get { return DataSourceInfoList.Count; } }
         public MatchEngine MatchEngine { get; set; }
         public OnDriveTable LoadedPairsTable { get; private set; }
@@ -137,6 +143,11 @@ namespace gardelio.Matching.Project
             public static string DuplicateGroupsBaseName { get { return "DuplicateGroupsBaseName"; } }
             public static string DuplicateGroupsFirstRow { get { return "DuplicatePairsFirstRow"; } }
         }
+        public struct StorageTables
+        {
+            public static string MainStorageInfo { get { return "MainStorageInfo"; } }
+            public static string DatasetsTable { get { return "datasets"; } }
+        }
         public struct StorageFieldNamesExtended
         {
             public static string MergeSettings { get { return "Merge settings"; } }
@@ -159,6 +170,13 @@ namespace gardelio.Matching.Project
         public int GetRecordsAbsoluteIndex(int dataSourceId, int recordIndex)
         {
             return DataSourceInfoList.Take(dataSourceId).Sum(ds => ds.InputTable.RecordCount) + recordIndex;
+        }
+        /// <summary>
+        /// Puts the new source in the slot of the old one; the caller remaps what refers to it.
+        /// </summary>
+        protected void ReplaceDataSource(int index, DataSourceInfoCore newSourceInfo)
+        {
+            DataSourceInfoList[index] = newSourceInfo;
         }
         public string GetFullProjectFileName(string projectName)
         {

@@ -364,7 +364,7 @@ namespace gardelio.Matching.Project {
 			}
 		}
 
-		public abstract ColumnTransformationListCore ColumnTransformationList {
+		public abstract gardelio.Data.DataTransformation.ColumnTransformationList ColumnTransformationList {
 			get;
 		}
 
