@@ -5,6 +5,7 @@ using gardelio.Matching.Project;
 using VelviNex.Api;
 using VelviNex.Api.Export;
 using System;
+using System.IO;
 using System.Text;
 using ApplicationSettings = gardelio.Matching.ApplicationSettings;
 
@@ -18,24 +19,28 @@ namespace UsingTheExistingProject
     {
         static void Main(string[] args)
         {
+            // The folder holding registration, data, temp and projects: D:\API\ unless it is given
+            // as the first argument.
+            string apiFolder = args.Length > 0 ? args[0] : @"D:\API\";
+
             //Setting the path to the folder where the registration key file is located
             RegistrationWrapper registration = new RegistrationWrapper("A");
             // The path is set on the instance before the static ExpirationDate is read on the next
             // line.
-            registration.CustomPathForRegistrationFile = @"D:\API\registration\";
+            registration.CustomPathForRegistrationFile = Path.Combine(apiFolder, "registration");
 
             DateTime expirationTime = RegistrationWrapper.ExpirationDate;
             Console.WriteLine("Expiration time: " + expirationTime.ToString());
 
             //Setting the paths to the data and to the temporary data folders.
-            ApplicationSettings.DataPath = @"D:\API\data\";
-            ApplicationSettings.TempDataPath = @"D:\API\temp\";
+            ApplicationSettings.DataPath = Path.Combine(apiFolder, "data");
+            ApplicationSettings.TempDataPath = Path.Combine(apiFolder, "temp");
             
             //Loading project
             ProjectInfo pi = new ProjectInfo(null, null, null);
             // The project must load before transformation, and transformation must run before
             // indexing, because each step works on the output of the one before.
-            pi.Load(@"D:\API\projects\ApiExampleExcel.dmeproj", true, false, null);
+            pi.Load(Path.Combine(apiFolder, "projects", "ApiExampleExcel.dmeproj"), true, false, null);
             Console.WriteLine("project: \"" + pi.ProjectName + "\" loaded.");
             
             //Building an in memory database from the data of loaded project
@@ -83,7 +88,8 @@ namespace UsingTheExistingProject
             }
 
             //Second, using the exporting methods of the class DataExportHelper:
-            string fileName = @"D:\example12.csv";
+            // The file goes next to the folder (D:\example12.csv for D:\API\).
+            string fileName = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(apiFolder).TrimEnd('\\', '/')) ?? "", "example12.csv");
             bool hasColumnNames = true; 
             string separator = ",";
             string comment = "#";
@@ -94,7 +100,7 @@ namespace UsingTheExistingProject
             Text csv = new Text(fileName, hasColumnNames, separator, comment, encoding, removeUnescapedQuotes);
             
             // Overwrite is on, so running again replaces any earlier example12.csv.
-            ExportSettings ExpSettings = new ExportSettings(SourceDb.Csv, "", "",
+            ExportSettings ExpSettings = new ExportSettings(SourceDb.CSV, "", "",
                   /*overwriteOutput:*/ true, /*createNewTable:*/ false, /*createMappingFile:*/ false, /*applyFilter:*/ true);
             DataExportHelper.Export(pi.MatchEngine.FinalScoresGroupsTable, csv, ExpSettings, null);
             Console.WriteLine("groups exported in CSV");

@@ -409,9 +409,15 @@ namespace gardelio.Matching.Project
                         DataEvents.AfterProgress?.Invoke();
 
                         // Refresh reports failure through its error text rather than by throwing,
-                        // so the text is turned into an exception here.
+                        // so the text is turned into an exception here; a source file that is gone
+                        // comes as FileNotFoundException, which the project load reports and skips.
                         if (!string.IsNullOrEmpty(error))
                         {
+                            if (configuration.IsFileBased && !File.Exists(configuration.FileName))
+                            {
+                                throw new FileNotFoundException(error, configuration.FileName);
+                            }
+
                             throw new Exception(error);
                         }
 

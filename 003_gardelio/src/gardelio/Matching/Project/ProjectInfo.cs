@@ -987,6 +987,11 @@ namespace gardelio.Matching.Project
                             }
                         }
                     }
+                    else
+                    {
+                        // No saved results: the engine starts empty from the loaded definition.
+                        CreateMatchEngine();
+                    }
                 }
 
                 #endregion
