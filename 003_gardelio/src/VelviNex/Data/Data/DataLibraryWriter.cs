@@ -2,7 +2,7 @@ namespace VelviNex.Data.Data
 {
     using System;
     using System.Collections.Generic;
-    using System.Data.OleDb;
+    using System.Data.Common;
     using System.Windows.Forms;
     using System.IO;
     using gardelio.Data;
@@ -13,6 +13,8 @@ namespace VelviNex.Data.Data
     {
         public const string OriginalConfigurationFieldName = "OriginalConfiguration";
         public const string FilterStringFieldName = "FilterString";
+        private const string FileNameKey = "File Name";
+        private const string DataSourceKey = "Data Source";
         private string _fileName;
         private string _tableName;
         private int _dataSourceId;
@@ -32,12 +34,12 @@ namespace VelviNex.Data.Data
         /// Expects both custom keys to be present in the builder; it passes the original
         /// configuration through and decodes the Base64 filter before delegating.
         /// </summary>
-        public DataLibraryWriter(OleDbConnectionStringBuilder stringBuilder)
-        : this(stringBuilder.FileName, stringBuilder.DataSource, (string)stringBuilder[DataLibraryWriter.OriginalConfigurationFieldName], Base64Helper.Base64ToString((string)stringBuilder[DataLibraryWriter.FilterStringFieldName]))
+        public DataLibraryWriter(DbConnectionStringBuilder stringBuilder)
+        : this((string)stringBuilder[FileNameKey], (string)stringBuilder[DataSourceKey], (string)stringBuilder[DataLibraryWriter.OriginalConfigurationFieldName], Base64Helper.Base64ToString((string)stringBuilder[DataLibraryWriter.FilterStringFieldName]))
         {
         }
 
-        private OleDbConnectionStringBuilder _connStringBuilder = new OleDbConnectionStringBuilder();
+        private DbConnectionStringBuilder _connStringBuilder = new DbConnectionStringBuilder();
         private Fields _fields = new Fields();
 
         public DataLibraryWriter(string fileName, string tableName, string originalConfiguration, string filterString)
@@ -49,8 +51,8 @@ namespace VelviNex.Data.Data
             _originalConfiguration = string.IsNullOrEmpty(originalConfiguration) ? ReaderConfigurationHelper.GetEmptyConfiguration() : ReaderConfigurationHelper.ConfigurationFromString(originalConfiguration);
             _filterString = filterString;
 
-            _connStringBuilder.FileName = fileName;
-            _connStringBuilder.DataSource = tableName;
+            _connStringBuilder[FileNameKey] = fileName;
+            _connStringBuilder[DataSourceKey] = tableName;
             // When no configuration string was given, the serialized empty configuration is stored
             // so the connection string always carries this key.
             _connStringBuilder[OriginalConfigurationFieldName] = string.IsNullOrEmpty(originalConfiguration) ? ReaderConfigurationHelper.ConfigurationToString(_originalConfiguration) : originalConfiguration;
@@ -137,7 +139,7 @@ namespace VelviNex.Data.Data
             }
         }     
 
-        private OleDbConnectionStringBuilder ConnStringBuilder
+        private DbConnectionStringBuilder ConnStringBuilder
         {
             get
             {
@@ -186,9 +188,9 @@ namespace VelviNex.Data.Data
             ReaderConfiguration configuration = new ReaderConfiguration();
             // The builder is rebuilt from the current fields so the returned ConfigurationString
             // reflects any changes made through the setters since construction.
-            _connStringBuilder = new OleDbConnectionStringBuilder();
-            _connStringBuilder.FileName = this._fileName;
-            _connStringBuilder.DataSource = this.TableName;
+            _connStringBuilder = new DbConnectionStringBuilder();
+            _connStringBuilder[FileNameKey] = this._fileName;
+            _connStringBuilder[DataSourceKey] = this.TableName;
             _connStringBuilder.Add(OriginalConfigurationFieldName, ReaderConfigurationHelper.ConfigurationToString(_originalConfiguration));
             _connStringBuilder.Add(FilterStringFieldName, Base64Helper.StringToBase64(this._filterString));
 
@@ -212,7 +214,7 @@ namespace VelviNex.Data.Data
         {
             // Both custom keys are optional here: a missing configuration falls back to the empty
             // configuration and a missing filter to an empty string.
-            _connStringBuilder = new OleDbConnectionStringBuilder(configuration.ConfigurationString);
+            _connStringBuilder = new DbConnectionStringBuilder { ConnectionString = configuration.ConfigurationString };
             _originalConfiguration = _connStringBuilder.ContainsKey(DataLibraryWriter.OriginalConfigurationFieldName) ? ReaderConfigurationHelper.ConfigurationFromString((string)_connStringBuilder[DataLibraryWriter.OriginalConfigurationFieldName]) : ReaderConfigurationHelper.GetEmptyConfiguration();
             _filterString = _connStringBuilder.ContainsKey(DataLibraryWriter.FilterStringFieldName) ? Base64Helper.Base64ToString((string)_connStringBuilder[DataLibraryWriter.FilterStringFieldName]) : string.Empty;
 
