@@ -1,0 +1,126 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using AddressServiceStandIn;
+using AddressValidation.Backend;
+using AddressValidationWebSample;
+using gardelio.Licensing;
+using Npgsql;
+using VelviNex.AddressVerification.Properties;
+using Xunit;
+
+namespace VelviNex.Tests
+{
+    /// <summary>
+    /// The address-validation back end (001 RecordCleaner) with the web sample's (015) saved
+    /// projects, settings and postal data, over the contact table in PostgreSQL, and the page's
+    /// address suggestions. Each test copies the sample's App_Data to a folder of its own and
+    /// starts there, as the page's server does in the site folder.
+    /// </summary>
+    [Collection("Registration")]
+    public class WebSampleTests : IDisposable
+    {
+        private static readonly string Site = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "015_AddressValidationWebSample", "src"));
+        private static readonly string[] Fields = { "FirstName", "LastName", "Address1", "Address2", "City", "State", "Zip", "Phone", "Email" };
+
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "websample-" + Guid.NewGuid().ToString("N"));
+        private readonly string _currentDirectory = Environment.CurrentDirectory;
+
+        public WebSampleTests()
+        {
+            foreach (var file in Directory.GetFiles(Path.Combine(Site, "App_Data"), "*", SearchOption.AllDirectories))
+            {
+                var target = Path.Combine(_folder, file.Substring(Site.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            // The page's paths are relative to the folder the server starts in.
+            Environment.CurrentDirectory = _folder;
+            using (var connection = new NpgsqlConnection(ConnectorsTests.PostgreSqlConnection))
+            {
+                connection.Open();
+                new NpgsqlCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CreateContactsTable.sql")), connection).ExecuteNonQuery();
+                new NpgsqlCommand("DELETE FROM contacts", connection).ExecuteNonQuery();
+            }
+        }
+
+        public void Dispose()
+        {
+            Registration.Reset();
+            Environment.CurrentDirectory = _currentDirectory;
+            Directory.Delete(_folder, true);
+        }
+
+        private RecordCleaner NewCleaner()
+        {
+            return new RecordCleaner("App_Data/projects/04_API.dmeproj", "App_Data/projects/05_API_master.dmeproj", "App_Data/settings.xml",
+                ConnectorsTests.PostgreSqlConnection);
+        }
+
+        private static bool Insert(RecordCleaner cleaner, string[] values, out DataTable match, out DataTable master, out DataTable suppressed, out string[] messages)
+        {
+            return cleaner.InsertRecords(values, Fields, out _, out _, out match, out master, out suppressed, out messages);
+        }
+
+        [Fact]
+        public void ANewContactGoesToTheMasterListAndTheSameWithATypoToTheSuppressedList()
+        {
+            Registration.SetState("A", true, false, false, DateTime.Today.AddDays(30), "Test Company", true);
+            var cleaner = NewCleaner();
+
+            Assert.True(Insert(cleaner, new[] { " bob", "smith", "12 oak ave", "", "springfield", "il", "62702", "(217) 555-0100", "Bob@Example.com" },
+                out var match, out var master, out var suppressed, out var messages));
+            Assert.True(cleaner.IsLastInsertedRecordUnique);
+            Assert.Null(match);
+            var stored = Assert.Single(master.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { "Bob", "Smith", "12 Oak Ave", "", "Springfield", "IL", "62702", "2175550100", "bob@example.com", false }, stored.ItemArray);
+            Assert.Empty(suppressed.Rows);
+            Assert.Contains("Record is unique", messages);
+
+            Assert.True(Insert(cleaner, new[] { "Robert", "Smiht", "12 Oak Ave", "", "Springfield", "IL", "62702", "", "" },
+                out match, out master, out suppressed, out messages));
+            Assert.False(cleaner.IsLastInsertedRecordUnique);
+            Assert.Single(master.Rows);
+            Assert.Equal("Smiht", Assert.Single(suppressed.Rows.Cast<DataRow>())["LastName"]);
+            Assert.Equal("SMITH", Assert.Single(match.Rows.Cast<DataRow>())["LastName"]);
+            Assert.Contains("Record has duplicates 1", messages);
+        }
+
+        [Fact]
+        public void AnEmptyContactIsFiledAsTheCodeSays()
+        {
+            Registration.SetState("A", true, false, false, DateTime.Today.AddDays(30), "Test Company", true);
+            var cleaner = NewCleaner();
+
+            Assert.True(Insert(cleaner, new string[0], out var match, out var master, out var suppressed, out _));
+            Assert.True(cleaner.IsLastInsertedRecordUnique);
+            Assert.Equal(new object[] { "", "", "", "", "", "", "", "", "", false }, Assert.Single(master.Rows.Cast<DataRow>()).ItemArray);
+        }
+
+        [Fact]
+        public void WithoutALicenceKeyTheCleanerRefuses()
+        {
+            var error = Assert.Throws<Exception>(() => NewCleaner());
+            Assert.StartsWith("expired: ", error.Message);
+        }
+
+        [Fact]
+        public void TheAddressBoxSuggestsAddressesFromTheService()
+        {
+            var addresses = new[]
+            {
+                new StandInAddress { AddressMain = "12 1/2 Main St", AddressSecondary = "Apt 4", City = "Springfield", State = "IL", Zip = "62701", Country = "us" },
+                new StandInAddress { AddressMain = "12 Oak Ave", AddressSecondary = "", City = "Springfield", State = "IL", Zip = "62702", Country = "us" },
+            };
+            using (var server = new AddressServer(addresses))
+            {
+                Settings.Default["CassBaseUrl"] = server.BaseUrl + "/servoy-service/rest_ws/ws_address";
+
+                var suggestion = Assert.Single(Default.SearchAddresses("12 1/2 main", 10));
+
+                Assert.Equal("{\"First\":\"12 1/2 Main St Apt 4, Springfield, IL 62701\",\"Second\":\"12 1/2 Main St|Apt 4|Springfield|IL\"}", suggestion);
+            }
+        }
+    }
+}
