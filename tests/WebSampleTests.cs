@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Web;
+using System.Web.Hosting;
 using AddressServiceStandIn;
 using AddressValidation.Backend;
 using AddressValidationWebSample;
@@ -103,6 +105,82 @@ namespace VelviNex.Tests
         {
             var error = Assert.Throws<Exception>(() => NewCleaner());
             Assert.StartsWith("expired: ", error.Message);
+        }
+
+        /// <summary>The whole site (Default.aspx, Web.config, bin/, Internal/, App_Data/) in a folder of its own.</summary>
+        private string CopySite()
+        {
+            string site = Path.Combine(_folder, "site");
+            foreach (var file in Directory.GetFiles(Site, "*", SearchOption.AllDirectories))
+            {
+                var target = Path.Combine(site, file.Substring(Site.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            return site;
+        }
+
+        [Fact]
+        public void StartedWithoutAKeyThePageShowsTheRefusal()
+        {
+            string site = CopySite();
+            int port;
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
+                "\"" + typeof(WebHostStandIn.Program).Assembly.Location + "\" --root . --address 127.0.0.1 --port " + port)
+                { WorkingDirectory = site, UseShellExecute = false, RedirectStandardOutput = true });
+            try
+            {
+                Assert.StartsWith("Listening", server.StandardOutput.ReadLine());
+                using (var client = new System.Net.WebClient())
+                {
+                    var error = Assert.Throws<System.Net.WebException>(() => client.DownloadString("http://127.0.0.1:" + port + "/"));
+                    using (var reader = new StreamReader(error.Response.GetResponseStream()))
+                        Assert.Contains("expired: ", reader.ReadToEnd());
+                }
+            }
+            finally
+            {
+                server.Kill();
+                server.WaitForExit();
+            }
+        }
+
+        [Fact]
+        public void ThePageRendersItsFormAndTheThreeLists()
+        {
+            // ASP.NET loads the test's page host from the site's bin/.
+            string site = CopySite();
+            File.Copy(typeof(PageHost).Assembly.Location, Path.Combine(site, "bin", Path.GetFileName(typeof(PageHost).Assembly.Location)), true);
+            var config = Path.Combine(site, "Web.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("Host=127.0.0.1;Port=5432;Database=velvinex_test;Username=velvinex;Password=velvinex", ConnectorsTests.PostgreSqlConnection));
+            Environment.CurrentDirectory = site;
+
+            var host = (PageHost)ApplicationHost.CreateApplicationHost(typeof(PageHost), "/", site);
+            string page = host.Render("Default.aspx");
+
+            foreach (var id in new[] { "firstNameTxt", "lastNameTxt", "addressTxt", "address2Txt", "cityTxt", "stateTxt", "zipTxt", "phoneTxt", "emailTxt", "insertBtn", "btnCancel", "btnAddRecord" })
+                Assert.Contains("id=\"" + id + "\"", page);
+            foreach (var grid in new[] { "holdingGrid", "suppressedGrid", "masterGrid" })
+                Assert.Contains("<table id=\"" + grid + "\"", page);
+            Assert.Contains("<th>FirstName</th>", page);
+        }
+
+        /// <summary>Runs the page in the site's application domain, behind the licence state the test sets there.</summary>
+        public class PageHost : MarshalByRefObject
+        {
+            public string Render(string page)
+            {
+                Registration.SetState("A", true, false, false, DateTime.Today.AddDays(30), "Test Company", true);
+                using (var writer = new StringWriter())
+                {
+                    HttpRuntime.ProcessRequest(new SimpleWorkerRequest(page, "", writer));
+                    return writer.ToString();
+                }
+            }
         }
 
         [Fact]
