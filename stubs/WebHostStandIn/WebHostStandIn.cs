@@ -5,7 +5,8 @@
 //   mono WebHostStandIn.exe --root <site folder> [--address 127.0.0.1] [--port 8080]
 // HttpListener takes the requests on the address and port; Mono's ASP.NET runtime runs them in the
 // site's application domain (System.Web.Hosting.ApplicationHost, as xsp4 does), with the site's
-// Web.config and bin/. A request for a folder gets its Default.aspx. It runs until it is stopped.
+// Web.config and bin/. A request for a folder gets its Default.aspx; what follows a file's name in
+// the path is the path info (page methods). It runs until it is stopped.
 using System;
 using System.Globalization;
 using System.IO;
@@ -78,6 +79,7 @@ namespace WebHostStandIn
         private readonly HttpListenerContext _context;
         private readonly string _root;
         private readonly string _path;
+        private readonly string _pathInfo = "";
 
         public ListenerWorkerRequest(HttpListenerContext context, string root)
         {
@@ -86,11 +88,21 @@ namespace WebHostStandIn
             _path = context.Request.Url.AbsolutePath;
             if (_path.EndsWith("/") && File.Exists(Path.Combine(MapPath(_path), "Default.aspx")))
                 _path += "Default.aspx";
+            // "/Default.aspx/SearchAddresses": the file, then the path info (a page method's name).
+            for (int slash = _path.IndexOf('/', 1); slash > 0; slash = _path.IndexOf('/', slash + 1))
+            {
+                if (File.Exists(MapPath(_path.Substring(0, slash))))
+                {
+                    _pathInfo = _path.Substring(slash);
+                    _path = _path.Substring(0, slash);
+                    break;
+                }
+            }
         }
 
-        public override string GetUriPath() => _path;
+        public override string GetUriPath() => _path + _pathInfo;
         public override string GetQueryString() => _context.Request.Url.Query.TrimStart('?');
-        public override string GetRawUrl() => _path + _context.Request.Url.Query;
+        public override string GetRawUrl() => _path + _pathInfo + _context.Request.Url.Query;
         public override string GetHttpVerbName() => _context.Request.HttpMethod;
         public override string GetHttpVersion() => "HTTP/" + _context.Request.ProtocolVersion;
         public override string GetRemoteAddress() => _context.Request.RemoteEndPoint.Address.ToString();
@@ -102,7 +114,7 @@ namespace WebHostStandIn
         public override string GetAppPathTranslated() => _root;
         public override string GetFilePath() => _path;
         public override string GetFilePathTranslated() => MapPath(_path);
-        public override string GetPathInfo() => "";
+        public override string GetPathInfo() => _pathInfo;
 
         public override string MapPath(string virtualPath)
         {
