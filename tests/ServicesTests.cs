@@ -1,18 +1,25 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using DmeScheduler;
 using gardelio.Connectors;
 using gardelio.Data;
+using gardelio.DataSources;
+using gardelio.ImportSourcesWizard;
+using gardelio.ImportSourcesWizard.ImportStages;
+using gardelio.Licensing;
 using gardelio.Mailer;
 using gardelio.Mailer.CredentialHolders;
 using gardelio.Mailer.Encryptors;
 using VelviNex.Core.Properties;
+using VelviNex.Data.Import.Helpers;
 using Xunit;
 
 namespace VelviNex.Tests
@@ -287,6 +294,71 @@ sys.stdin.read()
             finally
             {
                 File.Delete(file);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The import-sources wizard's back end: the tables of two CSV files are imported into the
+    /// shared data library and the catalogue saved and listed, as the wizard's pages join them.
+    /// The on-disk tables check the registration, which the test sets through its own call.
+    /// </summary>
+    [Collection("Registration")]
+    public class SharedDataSourcesTests
+    {
+        [Fact]
+        public void TwoCsvFilesAreImportedIntoTheSharedLibraryAndListed()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            Registration.SetState("E", true, false, false, DateTime.Today.AddDays(30), "Test Company", false);
+            try
+            {
+                gardelio.Matching.ApplicationSettings.DataPath = folder;
+                File.WriteAllText(Path.Combine(folder, "people.csv"), "Name,City\r\nAnn,Boston\r\nBob,Denver\r\nCy,Austin\r\n");
+                File.WriteAllText(Path.Combine(folder, "orders.csv"), "Id,Item,Qty\r\n1,Pen,3\r\n2,Ink,1\r\n");
+
+                var model = new ImportViewModel();
+                foreach (var file in new[] { "people.csv", "orders.csv" })
+                {
+                    var reader = new Text(Path.Combine(folder, file), true, ",", "#", Encoding.UTF8.EncodingName, true);
+                    model.AddDescriptor(DescriptorHelper.CreateSourceDescriptorFromReader(reader, null));
+                }
+                model.Tables.ForEach(t => t.Selected = true);
+                DescriptorHelper.UpdateTableAliases(model.Tables, model.SourceDescriptors, model.ProjectSources);
+                var importer = new MultipleSourceImporter(model);
+                var results = new List<ExecutionResult>();
+                importer.NotifyProgress += (sender, e) => results.Add(e.Result);
+                model.CurrentProjectDetails.ImportSourcesToProject = true;
+                model.CurrentProjectDetails.DataPath = Path.Combine(folder, "Contacts", "data");
+                model.CurrentProjectDetails.UncompleteDataPath = Path.Combine(folder, "Contacts", "uncomplete");
+                Assert.True(importer.Import());
+                Assert.DoesNotContain(ExecutionResult.Error, results);
+                Assert.Equal(new[] { 3, 2 }, model.ProjectInfosOrErrors.Select(p => p.DataSourceInfo.InputTable.RecordCount));
+
+                var storage = new DataSourcesStorage();
+                model.SharedSourceDescriptions.ForEach(storage.AddSource);
+                storage.SaveSources();
+                var listed = new DataSourcesStorage();
+                listed.LoadSources();
+                var sources = listed.DiscoverSameSources();
+
+                Assert.Equal(new[] { "people.csv", "orders.csv" }, sources.Select(d => d.Name));
+                Assert.Equal(new[] { 3, 2 }, sources.Select(d => d.SourceDescription.RowCount));
+                Assert.Equal(new[] { 2, 3 }, sources.Select(d => d.SourceDescription.ColumnCount));
+                Assert.All(sources, d => Assert.Equal(SourceDb.CSV, d.DataType));
+                Assert.All(sources, d => Assert.Equal(DataSourcesStorage.SharedSourcesPath, d.SourceDescription.FilePath));
+                using (var table = new OnDriveTable(sources[0].SourceDescription.FilePath, sources[0].SourceDescription.FileNameBase, FileAccess.Read, FileShare.Read, false, true))
+                {
+                    Assert.Equal("Denver", Convert.ToString(table.GetData(1, 1)).Trim());
+                }
+                model.ProjectInfosOrErrors.ForEach(p => p.DataSourceInfo.Dispose());
+            }
+            finally
+            {
+                gardelio.Matching.ApplicationSettings.DataPath = null;
+                Registration.Reset();
+                Directory.Delete(folder, true);
             }
         }
     }
