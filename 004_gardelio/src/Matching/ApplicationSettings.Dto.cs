@@ -545,7 +545,7 @@ namespace gardelio.Matching
             {
                 return false;
             }
-            if (!IO.IOHelper.FolderAccessible(path))
+            if (!gardelio.Helpers.DirectoryHelper.FolderAccessible(path))
             {
                 return false;
             }

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Threading;
 
 namespace gardelio.IO
@@ -104,52 +103,6 @@ namespace gardelio.IO
             foreach (var fileName in Directory.GetFiles(path))
             {
                 TryToDeleteFile(fileName);
-            }
-        }
-
-        /// <summary>
-        /// True when the file exists and cannot be opened for exclusive use.
-        /// </summary>
-        public static bool IsFileLocked(string fileName)
-        {
-            try
-            {
-                using (new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
-                {
-                }
-                return false;
-            }
-            catch (FileNotFoundException)
-            {
-                return false;
-            }
-            catch (DirectoryNotFoundException)
-            {
-                return false;
-            }
-            catch (IOException)
-            {
-                return true;
-            }
-            catch (UnauthorizedAccessException)
-            {
-                return true;
-            }
-        }
-
-        /// <summary>
-        /// True when the folder's entries can be listed.
-        /// </summary>
-        public static bool FolderAccessible(string path)
-        {
-            try
-            {
-                Directory.EnumerateFileSystemEntries(path).FirstOrDefault();
-                return true;
-            }
-            catch (Exception)
-            {
-                return false;
             }
         }
 

@@ -1316,7 +1316,7 @@ namespace gardelio.Matching.Project
                         if (dataSourceInfo.WatchInScheduler)
                         {
                             filesEqualsTotalFiles++;
-                            if (!IOHelper.IsFileLocked(configuration.FileName))
+                            if (!gardelio.Helpers.FileHelper.FileInUse(configuration.FileName))
                             {
                                 if (File.GetLastWriteTime(configuration.FileName) > lastRun)
                                     continue;
