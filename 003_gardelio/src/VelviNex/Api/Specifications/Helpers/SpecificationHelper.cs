@@ -81,10 +81,11 @@ namespace VelviNex.Api.Specifications.Helpers
         /// </summary>
         /// <param name="spec">Columns transforming spec</param>
         /// <param name="tempPath">Path for temporary output files</param>
+        /// <param name="t">The transformation to fill; a new one when null</param>
         /// <returns>Column transformation</returns>
-        private static ColumnTransformation ConvertToTransformation(ColumnTransformationSpec spec, string tempPath)
+        internal static ColumnTransformation ConvertToTransformation(ColumnTransformationSpec spec, string tempPath, ColumnTransformation t = null)
         {
-            var t = new ColumnTransformation(tempPath);
+            t = t ?? new ColumnTransformation(tempPath);
 
             t.FieldName = spec.FieldName;
             t.TransformationType = TransformationTypes.None;
