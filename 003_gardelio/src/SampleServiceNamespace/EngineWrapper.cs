@@ -67,29 +67,23 @@ namespace SampleServiceNamespace
                     return;
                 }
                 _sourceName = _definitions.AvailableFields.GetTableName(0);
+                // The record searched for stands in a table of its own, compared with the cached
+                // table on the same fields.
+                _queryName = _sourceName + " search";
                 var names = new List<string>();
                 for (int d = 0; d < _definitions.Count; d++)
                 {
                     foreach (MatchCriteria criteria in _definitions[d])
                     {
                         string field = criteria.GetMappedFieldName(_sourceName, out bool found);
-                        if (found && !names.Contains(field))
+                        if (!found)
+                            continue;
+                        if (!names.Contains(field))
                             names.Add(field);
+                        criteria.MapField(_queryName, field);
                     }
                 }
                 MatchingFieldNames = names.ToArray();
-                // The record searched for stands in a table of its own, compared with the cached
-                // table on the same fields.
-                _queryName = _sourceName + " search";
-                for (int d = 0; d < _definitions.Count; d++)
-                {
-                    foreach (MatchCriteria criteria in _definitions[d])
-                    {
-                        string field = criteria.GetMappedFieldName(_sourceName, out bool found);
-                        if (found)
-                            criteria.MapField(_queryName, field);
-                    }
-                }
 
                 var source = _definitions.AvailableFields[0].Table;
                 for (int c = 0; c < source.ColumnCount; c++)
