@@ -1,9 +1,9 @@
 using System;
 
-namespace gardelio.Matching
+namespace gardelio
 {
     /// <summary>
-    /// Orders two cell values for the Max and Min overwrite rules.
+    /// Orders two cell values for the Max and Min overwrite rules (OverwriteFieldRules of 011 and 003).
     /// </summary>
     internal static class Comparison
     {

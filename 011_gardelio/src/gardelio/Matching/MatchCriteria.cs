@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
-using System.Text;
 using gardelio.FuzzyDistances;
 using VelviNex.Project.StorageFields;
 
@@ -428,20 +426,6 @@ namespace gardelio.Matching
             {
                 MapField((string)row["key"], (string)row["value"]);
             }
-        }
-
-        public override string ToString()
-        {
-            var sb = new StringBuilder();
-            sb.AppendLine("MatchesFrom: " + string.Join(" -> ", _namesOfDatasourcesOnFields.Select(p => p.Key + " : " + p.Value)));
-            sb.AppendLine("Is Exact: " + Exact);
-            sb.AppendLine("Is Metaphone: " + UseMetaphone);
-            sb.AppendLine("Is Numeric: " + Numeric);
-            sb.AppendLine("Level: " + Level * 100d);
-            sb.AppendLine("Weight: " + Weight);
-            sb.AppendLine("GroupId: " + GroupId);
-            sb.AppendLine("CrossColumnGroupId: " + CrossColumnGroupId);
-            return sb.ToString();
         }
 
         public void Dispose()
