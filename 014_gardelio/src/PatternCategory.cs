@@ -10,7 +10,6 @@ internal sealed class PatternCategory {
     private readonly int id;
     private int currentId;
     private readonly List<IndexRun> runs = new List<IndexRun>();
-    private IndexRun activeRun;
 
     public PatternCategory(int id) {
         this.id = id;
@@ -22,8 +21,8 @@ internal sealed class PatternCategory {
     /// <summary>The current id.</summary>
     public int gl() { return currentId; }
 
-    /// <summary>Called by a run that has just matched; it becomes the active run.</summary>
-    public void gl(IndexRun run) { activeRun = run; }
+    /// <summary>Called by a run that has just matched; the run keeps its own active flag.</summary>
+    public void gl(IndexRun run) { }
 
     /// <summary>Adds a run of word types.</summary>
     public void gm(IndexRun run) { runs.Add(run); }
@@ -34,10 +33,8 @@ internal sealed class PatternCategory {
     /// <summary>Forgets which run matched last, so the next search starts clean.</summary>
     public void wc() {
         for (int i = 0; i < runs.Count; i++) { runs[i].Deactivate(); }
-        activeRun = null;
     }
 
     internal int RunCount() { return runs.Count; }
     internal IndexRun GetRun(int index) { return runs[index]; }
-    internal IndexRun ActiveRun() { return activeRun; }
 }

@@ -51,11 +51,6 @@ namespace gardelio.App
 
         public static string Config => Ensure(Path.Combine(Root, "Config"));
 
-        /// <summary>
-        /// File name of the application settings file.
-        /// </summary>
-        public static string Settings => "dmeconfig.xml";
-
         public static string Temp => Ensure(Path.Combine(Root, "Temp"));
 
         public static string TempDB => Ensure(Path.Combine(Root, "TempDB"));
@@ -88,15 +83,9 @@ namespace gardelio.App
         public static string AccuConfigPath => Path.Combine(Root, "AccuConfig");
 
         /// <summary>
-        /// Default geocoder data folder, ending with a directory separator: callers append
-        /// GeoCoderBin to it directly.
+        /// Default geocoder data folder, ending with a directory separator.
         /// </summary>
         public static string GeoCoder => WithSeparator(Path.Combine(Root, "GeoCoder"));
-
-        /// <summary>
-        /// File name of the geocoder data file inside the GeoCoder folder.
-        /// </summary>
-        public static string GeoCoderBin => "Accugeo.dat";
 
         private static string Ensure(string path)
         {

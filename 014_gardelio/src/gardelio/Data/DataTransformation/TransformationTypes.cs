@@ -6,7 +6,6 @@ namespace gardelio.Data.DataTransformation {
         // Address-verification inputs named by the specifications; the checks "at or after
         // HouseNumber" and "at or after VAddress" take them as verification types.
         HouseNumber, AccuCass, PreDirectional, StreetName, StreetSuffix, PostDirectional, ApartmentStyle, ApartmentNumber, CityStateLastLine,
-        CassLastLine, CassCity, CassZip, CassPostDir, CassPreDir, CassRecord, CassPrimaryLastLine, CassPrimaryCity, CassBarcode,
         // The other types named by the specifications and helpers count down from -1, so that no
         // order check takes them for verification types.
         AddressParser = -1, FullNameParser = -2, FirstNameParser = -3, ZipParser = -4, NoTransformation = -5, Identification = -6, Name = -7, PhoneNumber = -8, Url = -9,

@@ -114,19 +114,6 @@ namespace gardelio.Data.QualityII
       return typeGuessers;
     }
 
-    /// <summary>
-    /// Every regex guesser that matches the value; empty for a null or empty value.
-    /// </summary>
-    public List<RegexTypeGuesser> GetAllMatchedRegexes(string testString)
-    {
-      var matched = new List<RegexTypeGuesser>();
-      if (!string.IsNullOrEmpty(testString))
-      {
-        matched.AddRange(RegexTypeGuessers.Where(guesser => guesser.Validate(testString)));
-      }
-      return matched;
-    }
-
     public object GetData(int rowIndex, int colIndex)
     {
       Object obj = null;
