@@ -122,7 +122,7 @@ namespace VelviNex.Api.Project
             // DiagramGenerator is null until CreateDiagram has run, so this call depends on it
             // running first.
             var transformed = TransformedValuesTable;
-            DiagramGenerator.Build(InputTable, ref transformed, ColumnTransformationList as ColumnTransformationList, MergeBlocksStorage, DataPath, UncompleteDataPath, false, operationMode: operationMode);
+            DiagramGenerator.Build(InputTable, ref transformed, ColumnTransformationList, MergeBlocksStorage, DataPath, UncompleteDataPath, false, operationMode: operationMode);
             ITable2CoordsMapper transformedValuesTable = DiagramGenerator.RunTransformation(operationMode);
 
             // Assigned only when the result differs, so any logic behind the setter does not run
@@ -149,7 +149,7 @@ namespace VelviNex.Api.Project
             }
 
             var transformed = TransformedValuesTable;
-            _diagramGenerator.Build(InputTable, ref transformed, ColumnTransformationList as ColumnTransformationList, MergeBlocksStorage, DataPath, UncompleteDataPath, useLoadedData, operationMode: operationMode);
+            _diagramGenerator.Build(InputTable, ref transformed, ColumnTransformationList, MergeBlocksStorage, DataPath, UncompleteDataPath, useLoadedData, operationMode: operationMode);
             TransformedValuesTable = transformed;
         }
 
