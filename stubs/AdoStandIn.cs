@@ -125,7 +125,6 @@ namespace StandIns.Data
             switch ((collectionName ?? string.Empty).ToUpperInvariant())
             {
                 case "TABLES":
-                case "CDATA_TABLES":
                     var tables = new DataTable("Tables");
                     tables.Columns.Add("TABLE_CATALOG", typeof(string));
                     tables.Columns.Add("TABLE_SCHEMA", typeof(string));

@@ -10,13 +10,8 @@ namespace Amazon.RedshiftDataAPIService
 {
     public sealed class StatusString : ConstantClass
     {
-        public static readonly StatusString ABORTED = new StatusString("ABORTED");
-        public static readonly StatusString ALL = new StatusString("ALL");
         public static readonly StatusString FAILED = new StatusString("FAILED");
         public static readonly StatusString FINISHED = new StatusString("FINISHED");
-        public static readonly StatusString PICKED = new StatusString("PICKED");
-        public static readonly StatusString STARTED = new StatusString("STARTED");
-        public static readonly StatusString SUBMITTED = new StatusString("SUBMITTED");
 
         public StatusString(string value) : base(value)
         {

@@ -163,12 +163,9 @@ namespace System.Data.CData.Excel
         public ExcelParameter(string parameterName, object value) : base(parameterName, value) { }
     }
 
-    public class ExcelDataAdapter : StandInDataAdapter { }
-
     public class ExcelProviderFactory : StandInProviderFactory<ExcelConnection, ExcelConnectionStringBuilder>
     {
         public static readonly ExcelProviderFactory Instance = new ExcelProviderFactory();
-        public override DbCommand CreateCommand() => new ExcelCommand();
     }
 }
 

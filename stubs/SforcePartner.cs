@@ -22,27 +22,22 @@ namespace VelviNex.Salesforce.SforcePartner
     {
         public string type { get; set; }
         public string[] fieldsToNull { get; set; }
-        public string Id { get; set; }
         public XmlElement[] Any { get; set; }
     }
 
     public class Error
     {
         public string message { get; set; }
-        public string[] fields { get; set; }
     }
 
     public class SaveResult
     {
-        public string id { get; set; }
         public bool success { get; set; }
         public Error[] errors { get; set; }
     }
 
     public class UpsertResult
     {
-        public string id { get; set; }
-        public bool created { get; set; }
         public bool success { get; set; }
         public Error[] errors { get; set; }
     }
