@@ -8,6 +8,7 @@ namespace gardelio.Data.SnowflakeConnector { }
 namespace VelviNex.Connectors.Utils { }
 namespace VelviNex.Connectors.UCEquivalents { }
 namespace VelviNex.Connectors.Core { }
+namespace VelviNex.Connectors.Data.Compatibility.Contracts { }
 namespace VelviNex.Exceptions { }
 namespace VelviNex.Model { }
 namespace VelviNex.Data.Data.Access { }
