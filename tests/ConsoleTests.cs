@@ -46,7 +46,7 @@ namespace VelviNex.Tests
         /// <summary>
         /// The sample's folder in the checkout, above the test program's folder.
         /// </summary>
-        private static string SampleFolder()
+        internal static string SampleFolder()
         {
             for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
             {

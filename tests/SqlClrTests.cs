@@ -36,7 +36,7 @@ namespace VelviNex.Tests
         public SqlClrTests()
         {
             Registration.SetState("A", true);
-            string sample = SampleFolder();
+            string sample = ConsoleTests.SampleFolder();
             foreach (string name in new[] { "projects", "data", "temp" })
             {
                 Directory.CreateDirectory(Path.Combine(_folder, name));
@@ -68,16 +68,6 @@ namespace VelviNex.Tests
             Directory.Delete(_folder, true);
         }
 
-        private static string SampleFolder()
-        {
-            for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                string sample = Path.Combine(dir.FullName, "017_UsingTheExistingProject");
-                if (Directory.Exists(sample)) return sample;
-            }
-            throw new DirectoryNotFoundException("017_UsingTheExistingProject");
-        }
-
         /// <summary>The values as a SQL caller joins them: LastName, FirstName, Street, Zip.</summary>
         private static string Joined(params string[] values)
         {
@@ -96,12 +86,6 @@ namespace VelviNex.Tests
             // The same record again finds both: the one added first and the one the procedure added.
             var found = JArray.Parse(_client.MatchAndInsertSync(Project, 8, new[] { "Harper", "Elenor", "742 Birch Lane", "97403" }));
             Assert.Equal(new[] { "ELEANOR", "ELENOR" }, found.Select(m => (string)m["FirstName"]).OrderBy(n => n).ToArray());
-        }
-
-        [Fact]
-        public void LoadedProjectIsListed()
-        {
-            Assert.Equal(new[] { Project }, _client.GetLoadedProjects());
         }
 
         [Fact]

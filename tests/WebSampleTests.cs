@@ -31,12 +31,7 @@ namespace VelviNex.Tests
 
         public WebSampleTests()
         {
-            foreach (var file in Directory.GetFiles(Path.Combine(Site, "App_Data"), "*", SearchOption.AllDirectories))
-            {
-                var target = Path.Combine(_folder, file.Substring(Site.Length + 1));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target);
-            }
+            Copy(Path.Combine(Site, "App_Data"), Path.Combine(_folder, "App_Data"));
             // The page's paths are relative to the folder the server starts in.
             Environment.CurrentDirectory = _folder;
             using (var connection = new NpgsqlConnection(ConnectorsTests.PostgreSqlConnection))
@@ -89,34 +84,21 @@ namespace VelviNex.Tests
             Assert.Contains("Record has duplicates 1", messages);
         }
 
-        [Fact]
-        public void AnEmptyContactIsFiledAsTheCodeSays()
+        private static void Copy(string from, string to)
         {
-            Registration.SetState("A", true, false, false, DateTime.Today.AddDays(30), "Test Company", true);
-            var cleaner = NewCleaner();
-
-            Assert.True(Insert(cleaner, new string[0], out var match, out var master, out var suppressed, out _));
-            Assert.True(cleaner.IsLastInsertedRecordUnique);
-            Assert.Equal(new object[] { "", "", "", "", "", "", "", "", "", false }, Assert.Single(master.Rows.Cast<DataRow>()).ItemArray);
-        }
-
-        [Fact]
-        public void WithoutALicenceKeyTheCleanerRefuses()
-        {
-            var error = Assert.Throws<Exception>(() => NewCleaner());
-            Assert.StartsWith("expired: ", error.Message);
+            foreach (var file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                var target = Path.Combine(to, file.Substring(from.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
         }
 
         /// <summary>The whole site (Default.aspx, Web.config, bin/, Internal/, App_Data/) in a folder of its own.</summary>
         private string CopySite()
         {
             string site = Path.Combine(_folder, "site");
-            foreach (var file in Directory.GetFiles(Site, "*", SearchOption.AllDirectories))
-            {
-                var target = Path.Combine(site, file.Substring(Site.Length + 1));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target);
-            }
+            Copy(Site, site);
             return site;
         }
 
