@@ -24,6 +24,27 @@ namespace VelviNex.Tests
         };
 
         [Fact]
+        public void SuggestionsComeFromTheConfiguredServiceForTheTypedText()
+        {
+            using (var server = new AddressServer(Addresses))
+            {
+                Settings.Default["CassBaseUrl"] = server.BaseUrl + "/servoy-service/rest_ws/ws_address";
+
+                var suggestions = CassManagerFactory.Create(CassManagerTypes.BasicCass)
+                    .GetAddressSuggestions(new CassRequest("12 1/2 main st apt")).Responses;
+
+                Assert.Empty(CassManagerFactory.Create(CassManagerTypes.BasicCass)
+                    .GetAddressSuggestions(new CassRequest("77 unknown")).Responses);
+                var only = Assert.Single(suggestions);
+                Assert.Equal("12 1/2 Main St Apt 4, Springfield, IL 62701", only.AddressMain);
+                Assert.Equal("12 1/2 Main St", only.AddressPrimary);
+                Assert.Equal("Apt 4", only.AddressSecondary);
+                Assert.Equal("Springfield", only.City);
+                Assert.Equal("IL", only.State);
+            }
+        }
+
+        [Fact]
         public void ValidateAddressGivesTheZipOfTheFirstMatchOrNone()
         {
             using (var server = new AddressServer(Addresses))
