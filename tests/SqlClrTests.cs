@@ -89,6 +89,12 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void LoadedProjectIsListed()
+        {
+            Assert.Equal(new[] { Project }, _client.GetLoadedProjects());
+        }
+
+        [Fact]
         public void RecordForAnUnknownProjectComesBackAsTheServiceError()
         {
             var error = Assert.ThrowsAny<FaultException>(() => new Wrapper().MatchInsert("Unknown", 1, new[] { "Harper", "Eleanor", "742 Birch Lane", "97403" }));

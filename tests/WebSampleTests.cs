@@ -103,6 +103,17 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void AnEmptyContactIsFiledAsTheCodeSays()
+        {
+            Registration.SetState("A", true, false, false, DateTime.Today.AddDays(30), "Test Company", true);
+            var cleaner = NewCleaner();
+
+            Assert.True(Insert(cleaner, new string[0], out var match, out var master, out var suppressed, out _));
+            Assert.True(cleaner.IsLastInsertedRecordUnique);
+            Assert.Equal(new object[] { "", "", "", "", "", "", "", "", "", false }, Assert.Single(master.Rows.Cast<DataRow>()).ItemArray);
+        }
+
+        [Fact]
         public void StartedWithoutAKeyThePageShowsTheRefusal()
         {
             string site = CopySite();
