@@ -38,7 +38,7 @@ namespace VelviNex.Tests
             input.AddField("Zip", typeof(string));
             input.AddField("Age", typeof(int));
             string[] states = { "CA", "NY", "CA", "TX", "CA" };
-            string[] zips = { "90210", "10001", "94105", "73301", "" };
+            string[] zips = { "90210", "10001", "94105", "10003-1234", "" };
             int[] ages = { 30, 41, 30, 25, 30 };
             for (int i = 0; i < states.Length; i++)
             {
@@ -70,6 +70,8 @@ namespace VelviNex.Tests
                 var zip = profiler[1];
                 Assert.Equal("ZipCode", zip.Pattern);
                 Assert.Equal(4, zip.Count);
+                // The mean is over the numeric values only: not the ZIP+4 nor the empty value.
+                Assert.Equal((90210 + 10001 + 94105) / 3.0, Convert.ToDouble(zip.Mean));
 
                 var age = profiler[2];
                 Assert.Equal(3, age.DistinctCount);

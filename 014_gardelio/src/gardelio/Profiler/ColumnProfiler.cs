@@ -703,7 +703,7 @@ namespace gardelio.Profiler
         {
             if (_numericValueCount != 0 && Count != 0)
             {
-                _mean = _numericValueSum / Count;
+                _mean = _numericValueSum / _numericValueCount;
             }
             else
             {
