@@ -4,13 +4,14 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using gardelio.FuzzyDistances;
+using VelviNex.Project.StorageFields;
 
 namespace gardelio.Matching
 {
     /// <summary>
     /// A class that stores information about matching comparisons.
     /// </summary>
-    public class MatchDefinitionSingle : IDisposable
+    public class MatchCriteria : IDisposable
     {
         /// <summary>
         /// Minimum fuzzy level.
@@ -51,7 +52,7 @@ namespace gardelio.Matching
         /// <summary>
         /// Gets the collection of absolute output indexes to datasource names.
         /// </summary>
-        public int[] AbsoluteOutputIndexPerDatasourceArr
+        public int[] AbsoluteOutputIndices
         {
             // The array is recreated, and its values lost, whenever the number of mapped
             // datasources changes, so it stays sized to the mapping count.
@@ -139,7 +140,7 @@ namespace gardelio.Matching
         /// <summary>
         /// The fuzzy or exact match score required to qualify as a match.
         /// </summary>
-        private double _groupLevel = 0.8f;
+        private double _groupLevel = 0.8d;
 
         /// <summary>
         /// Identification of cross column group, that this field belongs
@@ -258,14 +259,10 @@ namespace gardelio.Matching
         /// </summary>
         private byte _absoluteOutputIndexOld;
 
-        internal byte GetAbsoluteOutputIndexOld()
+        internal byte AbsoluteMatchingIndex
         {
-            return _absoluteOutputIndexOld;
-        }
-
-        internal void SetAbsoluteOutputIndexOld(byte value)
-        {
-            _absoluteOutputIndexOld = value;
+            get => _absoluteOutputIndexOld;
+            set => _absoluteOutputIndexOld = value;
         }
 
         /// <summary>
@@ -391,6 +388,16 @@ namespace gardelio.Matching
         }
 
         /// <summary>
+        /// Gets or sets the share of a value's trigrams that a candidate record must have in common with it.
+        /// </summary>
+        public double TrigramsLevel { get; set; }
+
+        /// <summary>
+        /// Gets or sets the score of the pair being processed, from 0 to 1.
+        /// </summary>
+        public double Score { get; set; }
+
+        /// <summary>
         /// Gets or sets whether the match definition is mandatory.
         /// </summary>
         public bool Mandatory
@@ -498,8 +505,7 @@ namespace gardelio.Matching
         /// </summary>
         public int CrossColumnGroupId
         {
-            // The cross column id only has meaning inside a group; outside one, reads return -1
-            // and writes store -1.
+            // The cross column id only has meaning inside a group; outside one, reads return -1.
             get
             {
                 int id = -1;
@@ -508,16 +514,7 @@ namespace gardelio.Matching
 
                 return id;
             }
-            set
-            {
-                if (GroupId < 0)
-                {
-                    _crossColumnGroupId = -1;
-                    return;
-                }
-
-                _crossColumnGroupId = value;
-            }
+            set => _crossColumnGroupId = value;
         }
 
         /// <summary>
@@ -541,13 +538,11 @@ namespace gardelio.Matching
 
                 return _maxTotalWeightBelow;
             }
-            // Clamps to the range [max(empty, mismatch), empty + mismatch]. Both limits come from
-            // getters that return 0 for a field that is not first in its group, so such a field
-            // always stores 0 here.
+            // Clamps to the range [max(empty, mismatch), empty + mismatch] of the stored values.
             set
             {
-                int min = Math.Max(MaxEmptyWeightBelow, MaxMismatchWeightBelow);
-                int max = MaxEmptyWeightBelow + MaxMismatchWeightBelow;
+                int min = Math.Max(_maxEmptyWeightBelow, _maxMismatchWeightBelow);
+                int max = _maxEmptyWeightBelow + _maxMismatchWeightBelow;
                 if (value < min)
                 {
                     _maxTotalWeightBelow = min;
@@ -692,12 +687,20 @@ namespace gardelio.Matching
         public NumericDistance NumericDistance { get; } = new NumericDistance();
 
         /// <summary>
-        /// Initializes a new empty instance of the MatchDefinitionSingle class.
+        /// Initializes a new empty instance of the MatchCriteria class.
         /// </summary>
-        public MatchDefinitionSingle()
+        public MatchCriteria()
         {
         }
 
+
+        /// <summary>
+        /// Brings the total weight below back between its limits after the empty or mismatch weight changed.
+        /// </summary>
+        public void AdjustMaxTotalWeightBelow()
+        {
+            MaxTotalWeightBelow = _maxTotalWeightBelow;
+        }
 
         /// <summary>
         /// Clears field mapping collection.
@@ -768,7 +771,7 @@ namespace gardelio.Matching
         /// </summary>
         /// <param name="matchDefinitionSingle"></param>
         /// <returns></returns>
-        internal bool HasAtLeastOneCommonMapFieldWith(MatchDefinitionSingle matchDefinitionSingle)
+        internal bool HasAtLeastOneCommonMapFieldWith(MatchCriteria matchDefinitionSingle)
         {
             bool common = false;
 
@@ -823,37 +826,38 @@ namespace gardelio.Matching
         /// <param name="dataRow"></param>
         public void ToRow(DataRow dataRow)
         {
-            // The group and below-weight values are written through their getters, so they are
-            // saved as 0 for fields that are not first in a group.
-            dataRow[MatchDefinitionStorageFieldNames.Fuzzy] = Fuzzy;
-            dataRow[MatchDefinitionStorageFieldNames.AddWeightToFirstLetter] = AddWeightToFirstLetter;
-            dataRow[MatchDefinitionStorageFieldNames.Exact] = Exact;
-            dataRow[MatchDefinitionStorageFieldNames.Numeric] = Numeric;
-            dataRow[MatchDefinitionStorageFieldNames.UseMetaphone] = UseMetaphone;
-            dataRow[MatchDefinitionStorageFieldNames.IgnoreCase] = IgnoreCase;
-            dataRow[MatchDefinitionStorageFieldNames.Level] = Level;
-            dataRow[MatchDefinitionStorageFieldNames.GroupLevel] = GroupLevel;
-            dataRow[MatchDefinitionStorageFieldNames.MinAllowedLevelInGroup] = MinAllowedLevelInGroup;
-            dataRow[MatchDefinitionStorageFieldNames.GroupId] = GroupId;
-            dataRow[MatchDefinitionStorageFieldNames.CrossColumnGroupId] = CrossColumnGroupId;
-            dataRow[MatchDefinitionStorageFieldNames.MaxTotalWeightBelow] = MaxTotalWeightBelow;
-            dataRow[MatchDefinitionStorageFieldNames.MaxMismatchWeightBelow] = MaxMismatchWeightBelow;
-            dataRow[MatchDefinitionStorageFieldNames.MaxEmptyWeightBelow] = MaxEmptyWeightBelow;
-            dataRow[MatchDefinitionStorageFieldNames.Weight] = Weight;
-            dataRow[MatchDefinitionStorageFieldNames.MatchingIndex] = MatchingIndex;
-            dataRow[MatchDefinitionStorageFieldNames.AbsoluteOutputIndex] = GetAbsoluteOutputIndexOld();
-            DataTable namesDict = new DataTable("MatchDefinitionDataSourcesDictionary");
-            namesDict.Columns.Add(new DataColumn("DataSource", typeof(string), String.Empty, MappingType.Element));
-            namesDict.Columns.Add(new DataColumn("FileColumn", typeof(string), String.Empty, MappingType.Element));
+            // The group and below-weight values are written from their stored values, also for
+            // fields that are not first in a group.
+            dataRow[CriteriaStorageFields.Fuzzy] = Fuzzy;
+            dataRow[CriteriaStorageFields.AddWeightToFirstLetter] = AddWeightToFirstLetter;
+            dataRow[CriteriaStorageFields.Exact] = Exact;
+            dataRow[CriteriaStorageFields.Numeric] = Numeric;
+            dataRow[CriteriaStorageFields.UseMetaphone] = UseMetaphone;
+            dataRow[CriteriaStorageFields.IgnoreCase] = IgnoreCase;
+            dataRow[CriteriaStorageFields.Level] = Level;
+            dataRow[CriteriaStorageFields.TrigramsLevel] = TrigramsLevel;
+            dataRow[CriteriaStorageFields.GroupLevel] = _groupLevel;
+            dataRow[CriteriaStorageFields.MinAllowedLevelInGroup] = MinAllowedLevelInGroup;
+            dataRow[CriteriaStorageFields.GroupId] = GroupId;
+            dataRow[CriteriaStorageFields.CrossColumnGroupId] = CrossColumnGroupId;
+            dataRow[CriteriaStorageFields.MaxTotalWeightBelow] = _maxTotalWeightBelow;
+            dataRow[CriteriaStorageFields.MaxMismatchWeightBelow] = _maxMismatchWeightBelow;
+            dataRow[CriteriaStorageFields.MaxEmptyWeightBelow] = _maxEmptyWeightBelow;
+            dataRow[CriteriaStorageFields.Weight] = Weight;
+            dataRow[CriteriaStorageFields.MatchingIndex] = MatchingIndex;
+            dataRow[CriteriaStorageFields.AbsoluteOutputIndex] = AbsoluteMatchingIndex;
+            DataTable namesDict = new DataTable("fields");
+            namesDict.Columns.Add(new DataColumn("key", typeof(string), String.Empty, MappingType.Element));
+            namesDict.Columns.Add(new DataColumn("value", typeof(string), String.Empty, MappingType.Element));
             foreach (var dp in _namesOfDatasourcesOnFields)
             {
                 DataRow dr = namesDict.NewRow();
-                dr["DataSource"] = dp.Key;
-                dr["FileColumn"] = dp.Value;
+                dr["key"] = dp.Key;
+                dr["value"] = dp.Value;
                 namesDict.Rows.Add(dr);
             }
 
-            dataRow[MatchDefinitionStorageFieldNames.FieldNamesDictionary] = namesDict;
+            dataRow[CriteriaStorageFields.FieldNamesDictionary] = namesDict;
         }
 
         /// <summary>
@@ -866,74 +870,77 @@ namespace gardelio.Matching
             // Fuzzy overrides it, Numeric may re-enable Fuzzy, and Level equal to 1 sets Exact.
             // Columns checked with Contains are optional; the others must exist, and cast to the
             // listed types.
-            Fuzzy = (bool) dataRow[MatchDefinitionStorageFieldNames.Fuzzy];
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.AddWeightToFirstLetter))
+            Fuzzy = (bool) dataRow[CriteriaStorageFields.Fuzzy];
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.AddWeightToFirstLetter))
             {
-                AddWeightToFirstLetter = (bool) dataRow[MatchDefinitionStorageFieldNames.AddWeightToFirstLetter];
+                AddWeightToFirstLetter = (bool) dataRow[CriteriaStorageFields.AddWeightToFirstLetter];
             }
 
-            Exact = (bool) dataRow[MatchDefinitionStorageFieldNames.Exact];
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.Numeric))
+            Exact = (bool) dataRow[CriteriaStorageFields.Exact];
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.Numeric))
             {
-                Numeric = (bool) dataRow[MatchDefinitionStorageFieldNames.Numeric];
+                Numeric = (bool) dataRow[CriteriaStorageFields.Numeric];
             }
 
-            UseMetaphone = (bool) dataRow[MatchDefinitionStorageFieldNames.UseMetaphone];
-            IgnoreCase = (bool) dataRow[MatchDefinitionStorageFieldNames.IgnoreCase];
-            Level = (double) dataRow[MatchDefinitionStorageFieldNames.Level];
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.GroupLevel))
+            UseMetaphone = (bool) dataRow[CriteriaStorageFields.UseMetaphone];
+            IgnoreCase = (bool) dataRow[CriteriaStorageFields.IgnoreCase];
+            Level = (double) dataRow[CriteriaStorageFields.Level];
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.TrigramsLevel))
             {
-                GroupLevel = (double) dataRow[MatchDefinitionStorageFieldNames.GroupLevel];
+                TrigramsLevel = (double) dataRow[CriteriaStorageFields.TrigramsLevel];
             }
 
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.MinAllowedLevelInGroup))
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.GroupLevel))
             {
-                MinAllowedLevelInGroup = (double) dataRow[MatchDefinitionStorageFieldNames.MinAllowedLevelInGroup];
+                GroupLevel = (double) dataRow[CriteriaStorageFields.GroupLevel];
             }
 
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.GroupId))
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.MinAllowedLevelInGroup))
             {
-                // GroupId is restored before CrossColumnGroupId, because that setter stores -1
-                // when there is no group.
-                GroupId = (int) dataRow[MatchDefinitionStorageFieldNames.GroupId];
+                MinAllowedLevelInGroup = (double) dataRow[CriteriaStorageFields.MinAllowedLevelInGroup];
             }
 
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.CrossColumnGroupId))
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.GroupId))
             {
-                CrossColumnGroupId = (int) dataRow[MatchDefinitionStorageFieldNames.CrossColumnGroupId];
+                GroupId = (int) dataRow[CriteriaStorageFields.GroupId];
             }
 
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.MaxTotalWeightBelow))
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.CrossColumnGroupId))
+            {
+                CrossColumnGroupId = (int) dataRow[CriteriaStorageFields.CrossColumnGroupId];
+            }
+
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.MaxTotalWeightBelow))
             {
                 // Backing fields are assigned directly so that the clamping and cross-updates in
                 // the setters do not change saved values.
-                _maxTotalWeightBelow = (int) dataRow[MatchDefinitionStorageFieldNames.MaxTotalWeightBelow];
+                _maxTotalWeightBelow = (int) dataRow[CriteriaStorageFields.MaxTotalWeightBelow];
             }
 
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.MaxMismatchWeightBelow))
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.MaxMismatchWeightBelow))
             {
-                _maxMismatchWeightBelow = (int) dataRow[MatchDefinitionStorageFieldNames.MaxMismatchWeightBelow];
+                _maxMismatchWeightBelow = (int) dataRow[CriteriaStorageFields.MaxMismatchWeightBelow];
             }
 
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.MaxEmptyWeightBelow))
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.MaxEmptyWeightBelow))
             {
-                _maxEmptyWeightBelow = (int) dataRow[MatchDefinitionStorageFieldNames.MaxEmptyWeightBelow];
+                _maxEmptyWeightBelow = (int) dataRow[CriteriaStorageFields.MaxEmptyWeightBelow];
             }
 
-            Weight = (double) dataRow[MatchDefinitionStorageFieldNames.Weight];
-            MatchingIndex = Convert.ToByte(dataRow[MatchDefinitionStorageFieldNames.MatchingIndex]);
-            if (dataRow.Table.Columns.Contains(MatchDefinitionStorageFieldNames.AbsoluteOutputIndex))
+            Weight = (double) dataRow[CriteriaStorageFields.Weight];
+            MatchingIndex = Convert.ToByte(dataRow[CriteriaStorageFields.MatchingIndex]);
+            if (dataRow.Table.Columns.Contains(CriteriaStorageFields.AbsoluteOutputIndex))
             {
-                SetAbsoluteOutputIndexOld(Convert.ToByte(dataRow[MatchDefinitionStorageFieldNames.AbsoluteOutputIndex]));
+                AbsoluteMatchingIndex = Convert.ToByte(dataRow[CriteriaStorageFields.AbsoluteOutputIndex]);
             }
 
-            DataTable namesDict = (DataTable) dataRow[MatchDefinitionStorageFieldNames.FieldNamesDictionary];
+            DataTable namesDict = (DataTable) dataRow[CriteriaStorageFields.FieldNamesDictionary];
             for (int i = 0; i < namesDict.Rows.Count; i++)
             {
                 DataRow dr = namesDict.Rows[i];
                 // Add throws on a duplicate datasource key. The mapping is not cleared first, so
                 // loading into an already mapped definition can throw here.
-                _namesOfDatasourcesOnFields.Add((string) dr["DataSource"], (string) dr["FileColumn"]);
+                _namesOfDatasourcesOnFields.Add((string) dr["key"], (string) dr["value"]);
             }
         }
 

@@ -3,13 +3,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using gardelio.XtraGridHelper;
+using VelviNex.Project.StorageFields;
 
 namespace gardelio.Matching
 {
     /// <summary>
     /// Contains a list of SingleMatchDefinition as well as a few other fields. 
     /// </summary>
-    public class MatchDefinitionsList : MatchDefinitionsListCommon
+    public class MatchCriteriaList : MatchCriteriaListCommon, IEnumerable<MatchCriteria>
     {
         /// <summary>
         /// Index of the first column that was not part of the output coming from the input file. This is the second item in the file selection.
@@ -60,10 +61,14 @@ namespace gardelio.Matching
         /// The score fields for the output are all folowed by the group scores which we need to calculate.
         /// We need this number to determine the first column where the group scores should be put and where the Level score columns end.
         /// </summary>
-        public int FirstGroupScoreCol { get { return IndexOfScoreForFile() + Count; } } 
-        internal List<MatchDefinitionsGroup> groups = new List<MatchDefinitionsGroup>();
-        internal int IndexOfScoreForFile() { return IndexOfScoreFromSecondFile; }
-        internal void IndexOfScoreForFile(int value) { IndexOfScoreFromSecondFile = value; }
+        public int FirstGroupScoreColumnIndex { get { return FirstScoreColumnIndex + Count; } } 
+        public List<MatchCriteriaGroup> MatchCriteriaGroups = new List<MatchCriteriaGroup>();
+        public int FirstScoreColumnIndex { get { return IndexOfScoreFromSecondFile; } set { IndexOfScoreFromSecondFile = value; } }
+
+        /// <summary>
+        /// Index of the first criteria score column in the pairs table.
+        /// </summary>
+        public int FirstPairsScoreColumnIndex { get; set; }
 
         internal int IndexOfScoreForMasterFile() { return IndexOfScoreForMaster; }
         internal void IndexOfScoreForMasterFile(int value) { IndexOfScoreForMaster = value; }
@@ -78,19 +83,19 @@ namespace gardelio.Matching
 
 
 		/// <summary>
-        /// Creates a new empty  MatchDefinitionsList
+        /// Creates a new empty  MatchCriteriaList
         /// </summary>
         /// <param name="matchDefinitionIndex">The zero based index of the current definition class.</param>
-        public MatchDefinitionsList(int matchDefinitionIndex): base(matchDefinitionIndex) { }
+        public MatchCriteriaList(int matchDefinitionIndex): base(matchDefinitionIndex) { }
 
         /// <summary>
         /// Score out of 100 for the whole operation. 
         /// </summary>
         public double GlobalLevel { get; set; }
 
-        internal List<MatchDefinitionSingle> exactDefinitions;
+        internal List<MatchCriteria> exactDefinitions;
 
-        public List<MatchDefinitionSingle> ExactDefinitions { get { return exactDefinitions; } }
+        public List<MatchCriteria> ExactDefinitions { get { return exactDefinitions; } }
 
         private bool exactOutsideGroupDefinitionExists = false;
 
@@ -108,7 +113,7 @@ namespace gardelio.Matching
             {
                 // Throws if Prepare has not run, because ExactDefinitions is still null before
                 // then.
-                return this.InternalMatchDefinitionList.Count == ExactDefinitions.Count;
+                return this.InternalMatchCriteriaList.Count == ExactDefinitions.Count;
             }
         }
 
@@ -157,19 +162,19 @@ namespace gardelio.Matching
 		/// <summary>
         /// How many score fields will need to be put into the output. = MatchDefinition.Count + Groups created
         /// </summary>
-        public int ScoreFieldsCount { get { return Count + groups.Count; } }
+        public int ScoreFieldsCount { get { return Count + MatchCriteriaGroups.Count; } }
 
         /// <summary>
-        /// Index of the first fuzzy definition in MatchDefinitionsList, which will be used to start the fuzzy index column.
+        /// Index of the first fuzzy definition in MatchCriteriaList, which will be used to start the fuzzy index column.
         /// </summary>
         public int StartIndexForFuzzy { get { return startIndexForFuzzy; } }
 
         private void SetStartIndexForFuzzy(int value) { startIndexForFuzzy = value; }
 
-        internal bool AllExect()
+        internal bool AllMatchCriteriaAreExact()
         {
            // True on an empty list, because All returns true when there is nothing to test.
-           return  InternalMatchDefinitionList.All(i => i.Exact);
+           return  InternalMatchCriteriaList.All(i => i.Exact);
         }
 
         public List<MatchDefinitionMappedToField> DetermineFieldsToIndex(string dataSourceName, IContainer2CoordsMapper inputDataMapper)
@@ -182,7 +187,7 @@ namespace gardelio.Matching
 
             indexForFuzzyGroup2 = 0;
             // The returned list holds one entry per definition, in definition order.
-            foreach (MatchDefinitionSingle definition in this.InternalMatchDefinitionList)
+            foreach (MatchCriteria definition in this.InternalMatchCriteriaList)
             {
 				// Fuzzy and in-group exact definitions are numbered 0, 1, 2 in list order. The
 				// counter is a byte, so it wraps back to 0 after 255 such definitions.
@@ -190,7 +195,7 @@ namespace gardelio.Matching
 								
 				bool doesNameExist;
 				// The name is lower-cased before the column lookup.
-				fieldName = definition.GetMappedFieldName(dataSourceName, out doesNameExist).ToLower();
+				fieldName = definition.GetMappedFieldName(dataSourceName, out doesNameExist)?.ToLower();
 				// Any definition without a mapped name for this data source stops the whole
 				// mapping.
 				if (!doesNameExist) throw new MatchDefinitionsManagerException("Name of mapped field could not be found."); // which should be impossible because we have checked before
@@ -208,30 +213,26 @@ namespace gardelio.Matching
         /// </summary>
         internal void Prepare()
         {
-            this.groups.Clear();
-            exactDefinitions = new List<MatchDefinitionSingle>();
+            MarkTheFirstFieldInEveryGroup();
+            this.MatchCriteriaGroups.Clear();
+            exactDefinitions = new List<MatchCriteria>();
             exactOutsideGroupDefinitionExists = false;
             
 			// weights need to be added and total weight determined
             var groupIds = new Dictionary<int, int>();
 
-            totalWeight = 0.0;
-            MatchDefinitionSingle currentDefinition;
-            foreach (MatchDefinitionSingle definition in this.InternalMatchDefinitionList)
+            _totalWeight = 0.0;
+            MatchCriteria currentDefinition;
+            foreach (MatchCriteria definition in this.InternalMatchCriteriaList)
             {
-                totalWeight += definition.Weight;
                 // Maps each distinct GroupId to its position in groups, in order of first
                 // appearance. GroupIds 7, 3, 7 give the map {7→0, 3→1} and two groups.
-                if (definition.GroupId >= 0 && !groupIds.ContainsKey(definition.GroupId)) { groupIds.Add(definition.GroupId, groupIds.Count); this.groups.Add(new MatchDefinitionsGroup(this.MatchDefinitionIndex,definition.GroupId)); }
+                if (definition.GroupId >= 0 && !groupIds.ContainsKey(definition.GroupId)) { groupIds.Add(definition.GroupId, groupIds.Count); this.MatchCriteriaGroups.Add(new MatchCriteriaGroup(this.MatchDefinitionIndex,definition.GroupId,Count + MatchCriteriaGroups.Count)); }
                 if (definition.ExactOutsidOfGroup) { exactDefinitions.Add(definition); exactOutsideGroupDefinitionExists = true;  }
 			}
 
-            MatchDefinitionsGroup matchingGroup;
+            MatchCriteriaGroup matchingGroup;
             int matchingGroupId;
-            // Each definition's share of the total weight; for weights 2, 1 and 1 the shares are
-            // 0.5, 0.25 and 0.25. If every weight is zero, the division gives NaN for each share.
-            foreach (MatchDefinitionSingle def in this.InternalMatchDefinitionList) def.nj = def.Weight / totalWeight;
-			
 			// All ungrouped exact definitions share matching index 0, so fuzzy indexes start at 1
 			// when at least one of them exists, and at 0 otherwise.
 			SetStartIndexForFuzzy(this.exactOutsideGroupDefinitionExists ? 1 : 0);
@@ -239,9 +240,9 @@ namespace gardelio.Matching
             SetFuzzyIndexSingleFieldsCount(0);
 			SetExactCount(0);
 
-			for (int index = 0; index < this.InternalMatchDefinitionList.Count; index++)
+			for (int index = 0; index < this.InternalMatchCriteriaList.Count; index++)
             {
-                currentDefinition = this.InternalMatchDefinitionList[index];
+                currentDefinition = this.InternalMatchCriteriaList[index];
 
                 currentDefinition.IndexInDefinition = index;
 
@@ -256,7 +257,7 @@ namespace gardelio.Matching
                     if (currentDefinition.GroupId > -1) // negative for exact, positive for clusters
                     {
                         matchingGroupId = groupIds[currentDefinition.GroupId];
-                        matchingGroup = groups[matchingGroupId];
+                        matchingGroup = MatchCriteriaGroups[matchingGroupId];
                         // The comparison reads MaxTotalWeightBelow, but the stored value is
                         // MaxTotalWeightBelowNormalized.
                         if (matchingGroup.MaxNoOfIgnoredScoresInFuzzyGroup < currentDefinition.MaxTotalWeightBelow) 
@@ -268,6 +269,7 @@ namespace gardelio.Matching
 						
 						currentDefinition.GroupOrdinal = matchingGroupId;
                     }
+                    else SetFuzzyIndexSingleFieldsCount(FuzzyIndexSingleFieldsCount + 1);
                     // Fuzzy and grouped definitions get consecutive matching indexes after the
                     // shared exact slot. With one ungrouped exact rule and three others, the
                     // others get 1, 2 and 3.
@@ -276,7 +278,14 @@ namespace gardelio.Matching
                 }
             }
 
-			foreach (MatchDefinitionsGroup group in groups) group.PreapreWeightsAndCrossColumnGroups();
+			// A group weighs what its criteria weigh, a cross column subgroup counting once.
+			foreach (MatchCriteriaGroup group in MatchCriteriaGroups) { group.PrepareWeightsAndCrossColumnGroups(); _totalWeight += group.TotalWeight; }
+
+            foreach (MatchCriteria def in this.InternalMatchCriteriaList.Where(d => d.GroupId < 0)) _totalWeight += def.Weight;
+
+            // Each ungrouped definition's share of the total weight; for weights 2, 1 and 1 the shares are
+            // 0.5, 0.25 and 0.25. If every weight is zero, the division gives NaN for each share.
+            foreach (MatchCriteria def in this.InternalMatchCriteriaList.Where(d => d.GroupId < 0)) def.NormalizedWeight = def.Weight / _totalWeight;
 
 			{
 				// However many ungrouped exact definitions there are, they take up a single index
@@ -288,7 +297,7 @@ namespace gardelio.Matching
             
 				// One row per definition, indexed by IndexInDefinition, holding the pair of values
 				// being compared.
-				valuePairs = new object[InternalMatchDefinitionList.Count, 2]; // set the array that will be used during Compare method to store the values. This list length has to cover all indexes.
+				valuePairs = new object[InternalMatchCriteriaList.Count, 2]; // set the array that will be used during Compare method to store the values. This list length has to cover all indexes.
 			}
         }
 
@@ -306,7 +315,7 @@ namespace gardelio.Matching
 			// use. Ungrouped definitions (GroupId -1) are skipped.
 			for (i = 0; i < Count; i++) // INSIDE the file being read in !!!
             {
-                this[i].IsFirstFieldInGroup = false;
+                this[i].SetFirstFieldInGroup(false);
                 this[i].FirstFieldForCrossColumn = false;
                 currentMatchGroup = this[i].GroupId;
 				currentCrossMatchGroup = this[i].CrossColumnGroupId;
@@ -333,7 +342,7 @@ namespace gardelio.Matching
                     currentMatchGroupId2 = matchGroup.Key;
                     if (this[i].GroupId == currentMatchGroupId2 && !first)
                     {
-                        this[i].IsFirstFieldInGroup = true;
+                        this[i].SetFirstFieldInGroup(true);
                         first = true;
                     }
 
@@ -351,7 +360,7 @@ namespace gardelio.Matching
 
 
         /// <summary>
-        /// Column order and types must match what MatchDefinitionSingle.ToRow and FromRow read and
+        /// Column order and types must match what MatchCriteria.ToRow and FromRow read and
         /// write.
         /// </summary>
         static private DataTable Columns()
@@ -359,24 +368,25 @@ namespace gardelio.Matching
 			DataTable C = new DataTable("MatchDefinitions");
 
 			C.Columns.AddRange((new[]{
-                    new DataColumn(MatchDefinitionStorageFieldNames.Fuzzy, typeof(bool), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.AddWeightToFirstLetter, typeof(bool), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.Exact, typeof(bool), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.Numeric, typeof(bool), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.UseMetaphone, typeof(bool), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.IgnoreCase, typeof(bool), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.Level, typeof(double), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.GroupLevel, typeof(double), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.MinAllowedLevelInGroup, typeof(double), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.GroupId, typeof(int), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.CrossColumnGroupId, typeof(int), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.MaxTotalWeightBelow, typeof(int), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.MaxMismatchWeightBelow, typeof(int), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.MaxEmptyWeightBelow, typeof(int), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.Weight, typeof(double), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.MatchingIndex, typeof(int), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.AbsoluteOutputIndex, typeof(int), string.Empty, MappingType.Element),
-                    new DataColumn(MatchDefinitionStorageFieldNames.FieldNamesDictionary, typeof(DataTable), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.Fuzzy, typeof(bool), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.AddWeightToFirstLetter, typeof(bool), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.Exact, typeof(bool), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.Numeric, typeof(bool), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.UseMetaphone, typeof(bool), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.IgnoreCase, typeof(bool), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.Level, typeof(double), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.TrigramsLevel, typeof(double), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.GroupLevel, typeof(double), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.MinAllowedLevelInGroup, typeof(double), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.GroupId, typeof(int), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.CrossColumnGroupId, typeof(int), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.MaxTotalWeightBelow, typeof(int), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.MaxMismatchWeightBelow, typeof(int), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.MaxEmptyWeightBelow, typeof(int), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.Weight, typeof(double), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.MatchingIndex, typeof(int), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.AbsoluteOutputIndex, typeof(int), string.Empty, MappingType.Element),
+                    new DataColumn(CriteriaStorageFields.FieldNamesDictionary, typeof(DataTable), string.Empty, MappingType.Element),
 					}).ToArray());
 			
 			return C;
@@ -384,7 +394,7 @@ namespace gardelio.Matching
         public DataTable ToTable()
         {
             DataTable wynik = Columns();
-            foreach (MatchDefinitionSingle s in this.InternalMatchDefinitionList)
+            foreach (MatchCriteria s in this.InternalMatchCriteriaList)
             {
                 var r = wynik.NewRow();
                 // The row is added to the table before it is filled.
@@ -419,12 +429,12 @@ namespace gardelio.Matching
         /// </summary>
         /// <param name="matchingColIndex">Zero based matchind column index, the first column starts with 0</param>
         /// <returns>MatchDefinition or null if not found</returns>
-        public MatchDefinitionSingle GetMatchDefinitionByMatchingIndex(int matchingColIndex)
+        public MatchCriteria GetMatchDefinitionByMatchingIndex(int matchingColIndex)
         {
-            MatchDefinitionSingle wynik = null;
+            MatchCriteria wynik = null;
             for (int i = 0; i < this.Count; i++)
             {
-                MatchDefinitionSingle def = this[i];
+                MatchCriteria def = this[i];
                 // Only the first definition with this index is returned. Every ungrouped exact
                 // definition has index 0, so a lookup for 0 returns the first of them.
                 if (def.MatchingIndex == matchingColIndex)
@@ -435,6 +445,24 @@ namespace gardelio.Matching
             }
 
             return wynik;
+        }
+
+        /// <summary>
+        /// Share of the definition's total weight that a group carries.
+        /// </summary>
+        internal double GetGroupWeight(MatchCriteriaGroup group)
+        {
+            return group.TotalWeight / _totalWeight;
+        }
+
+        public IEnumerator<MatchCriteria> GetEnumerator()
+        {
+            return InternalMatchCriteriaList.GetEnumerator();
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
         }
 
         /// <summary>
@@ -449,7 +477,7 @@ namespace gardelio.Matching
             // we will have ULONGs different values stored for every column
             long toReturn = (long)recordCount * 16;// 8 bytes for left record index and 8 for the right one.
 
-			foreach (MatchDefinitionsGroup group in groups) toReturn += group.EstimateMemoryForCollector(recordCount);
+			foreach (MatchCriteriaGroup group in MatchCriteriaGroups) toReturn += group.EstimateMemoryForCollector(recordCount);
 
 			// we need to remember that every one of the threads will want to have it's own copy off all those variables
 			toReturn *= System.Environment.ProcessorCount;

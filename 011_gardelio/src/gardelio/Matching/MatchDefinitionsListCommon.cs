@@ -6,7 +6,7 @@ namespace gardelio.Matching
     /// <summary>
     /// Contains a list of SingleMatchDefinition. 
     /// </summary>
-    public class MatchDefinitionsListCommon : IDisposable
+    public class MatchCriteriaListCommon : IDisposable
     {
 		/// <summary>
         /// The zero based index of the current definition class. This will help come up with appropriate variable names and column names.
@@ -16,7 +16,7 @@ namespace gardelio.Matching
         /// Readonly only stops the reference being replaced; the list itself is changed freely by
         /// Add, Remove and Clear.
         /// </summary>
-        public readonly List<MatchDefinitionSingle> InternalMatchDefinitionList = new List<MatchDefinitionSingle>();
+        public readonly List<MatchCriteria> InternalMatchCriteriaList = new List<MatchCriteria>();
         /// <summary>
         /// Set by the derived Prepare; stays null until then.
         /// </summary>
@@ -37,56 +37,56 @@ namespace gardelio.Matching
 		/// <summary>
         /// Sum of the weights of all definitions.
         /// </summary>
-        internal double totalWeight;
+        protected double _totalWeight;
 
 		/// <summary>
-		/// Creates a new empty  MatchDefinitionsListCommon
+		/// Creates a new empty  MatchCriteriaListCommon
 		/// </summary>
 		/// <param name="matchDefinitionIndex">The zero based index of the current definition class.</param>
-		public MatchDefinitionsListCommon(int matchDefinitionIndex) { MatchDefinitionIndex = matchDefinitionIndex; }
+		public MatchCriteriaListCommon(int matchDefinitionIndex) { MatchDefinitionIndex = matchDefinitionIndex; }
 		
-        public MatchDefinitionSingle this[int index] { get { return InternalMatchDefinitionList[index]; } }
+        public MatchCriteria this[int index] { get { return InternalMatchCriteriaList[index]; } }
 
 		/// <summary>
         /// Sum of the weights of all definitions.
         /// </summary>
-        public double TotalWeight { get { return totalWeight; } }
+        public double TotalWeight { get { return _totalWeight; } }
 
-        public int Count { get { return InternalMatchDefinitionList.Count; } }
+        public int Count { get { return InternalMatchCriteriaList.Count; } }
 
         /// <summary>
         /// Creates new MatchDefinition, adds to collection and returns it
         /// </summary>
         /// <returns></returns>
-        public MatchDefinitionSingle Add()
+        public MatchCriteria Add()
         {
-            MatchDefinitionSingle wynik = new MatchDefinitionSingle();
+            MatchCriteria wynik = new MatchCriteria();
             return Add(wynik);
         }
 
         /// <summary>
         /// Adding the same instance twice puts it in the list twice, and null is accepted too.
         /// </summary>
-        public MatchDefinitionSingle Add(MatchDefinitionSingle matchDefinition)
+        public MatchCriteria Add(MatchCriteria matchDefinition)
         {
-            InternalMatchDefinitionList.Add(matchDefinition);
+            InternalMatchCriteriaList.Add(matchDefinition);
             return matchDefinition;
         }
 
-        public void Remove(MatchDefinitionSingle matchDefinitionSingle)
+        public void Remove(MatchCriteria matchDefinitionSingle)
         {
             // Removes only the first occurrence and does not dispose the removed definition.
-            InternalMatchDefinitionList.Remove(matchDefinitionSingle);
+            InternalMatchCriteriaList.Remove(matchDefinitionSingle);
         }
 
         public void Clear()
         {
-            InternalMatchDefinitionList.Clear();
+            InternalMatchCriteriaList.Clear();
         }
         
-        public int IndexOf(MatchDefinitionSingle matchDefinitionSingle)
+        public int IndexOf(MatchCriteria matchDefinitionSingle)
         {
-            return InternalMatchDefinitionList.IndexOf(matchDefinitionSingle);
+            return InternalMatchCriteriaList.IndexOf(matchDefinitionSingle);
         }
         /// <summary>
         /// By default a list needs at least two definitions to be valid.
@@ -100,14 +100,14 @@ namespace gardelio.Matching
         /// </summary>
         public void Dispose()
         {
-            // InternalMatchDefinitionList is set when it is declared and is readonly, so this
+            // InternalMatchCriteriaList is set when it is declared and is readonly, so this
             // check never returns early.
-            if(InternalMatchDefinitionList == null)
+            if(InternalMatchCriteriaList == null)
 				return;
 
             // Disposes every definition but leaves them in the list. Calling Dispose twice
             // disposes each definition twice.
-            foreach(MatchDefinitionSingle definition in InternalMatchDefinitionList)
+            foreach(MatchCriteria definition in InternalMatchCriteriaList)
             {
                 if(definition != null)
                 {

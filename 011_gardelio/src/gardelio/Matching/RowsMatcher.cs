@@ -423,7 +423,7 @@ namespace gardelio.Matching
                 bool belowMinimum = false;
                 foreach (MatchCriteria member in members)
                 {
-                    int index = member.AbsoluteMatchingIndex;
+                    int index = member.IndexInDefinition;
                     double weight = member.NormalizedWeightInsideGroup;
                     if (empty[index])
                     {
