@@ -71,7 +71,7 @@ namespace VelviNex.Tests
             Assert.True(cleaner.IsLastInsertedRecordUnique);
             Assert.Null(match);
             var stored = Assert.Single(master.Rows.Cast<DataRow>());
-            Assert.Equal(new object[] { "Bob", "Smith", "12 Oak Ave", "", "Springfield", "IL", "62702", "2175550100", "bob@example.com", false }, stored.ItemArray);
+            Assert.Equal(new object[] { "Bob", "Smith", "12 OAK AVE", "", "SPRINGFIELD", "IL", "62702", "2175550100", "bob@example.com", true }, stored.ItemArray);
             Assert.Empty(suppressed.Rows);
             Assert.Contains("Record is unique", messages);
 

@@ -196,14 +196,14 @@ namespace AddressValidation.Backend
             source.RunTransformation(Modes.Transform);
             DataTable resultTable = source.TransformedValues;
 
-            // Verified only when the first row has a "V Status" column equal to exactly "V", which
-            // is case-sensitive.
+            // Verified only when the first row has a "V Status" column equal to exactly "Valid
+            // address" (the address engine's status), which is case-sensitive.
             if (resultTable.Rows.Count > 0)
             {
                 if (resultTable.Columns.Contains("V Status"))
                 {
                     var val = resultTable.Rows[0]["V Status"]?.ToString();
-                    if (val.Equals("V")) IsVerified = true;
+                    if (val.Equals("Valid address")) IsVerified = true;
                 }
             }
 
