@@ -80,7 +80,8 @@ namespace VelviNex.Tests
             Assert.False(cleaner.IsLastInsertedRecordUnique);
             Assert.Single(master.Rows);
             Assert.Equal("Smiht", Assert.Single(suppressed.Rows.Cast<DataRow>())["LastName"]);
-            Assert.Equal("SMITH", Assert.Single(match.Rows.Cast<DataRow>())["LastName"]);
+            Assert.Equal(new object[] { "Bob", "ROBERT", "SMITH", "12 OAK AVE", "12 Oak Ave", "", "", "SPRINGFIELD", "Springfield", "IL", "IL", "62702", "62702", "", "", "2175550100", "bob@example.com", "", "", "Valid address" },
+                Assert.Single(match.Rows.Cast<DataRow>()).ItemArray.Take(20));
             Assert.Contains("Record has duplicates 1", messages);
         }
 

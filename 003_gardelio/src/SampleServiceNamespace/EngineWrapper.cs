@@ -208,8 +208,9 @@ namespace SampleServiceNamespace
         }
 
         /// <summary>
-        /// Adds the first row of the table to the cached table, by column name; columns the cached
-        /// table does not have are left out, and its columns the row lacks are "".
+        /// Adds the first row of the table to the cached table, by column name (a column the import
+        /// renamed by its field's original name); columns the cached table does not have are left
+        /// out, and its columns the row lacks are "".
         /// </summary>
         public void AddToCacheTableRecord(DataTable record)
         {
@@ -220,12 +221,13 @@ namespace SampleServiceNamespace
             for (int c = 0; c < _columns.Count; c++)
             {
                 string column = _columns[c];
+                string name = _project[0].Reader?.Fields[column]?.OriginalName ?? column;
                 if (_timeCode && column == TimeCodeColumn)
                     cached[c] = DateTime.Now.ToString("HHmmss");
                 else if (_dateCode && column == DateCodeColumn)
                     cached[c] = DateTime.Now.ToString("yyyyMMdd");
                 else
-                    cached[c] = record.Columns.Contains(column) ? SearchValue(column, Convert.ToString(row[column])) : "";
+                    cached[c] = record.Columns.Contains(name) ? SearchValue(column, Convert.ToString(row[name])) : "";
             }
             _cachedTable.Add(cached);
         }
