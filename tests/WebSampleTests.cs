@@ -71,7 +71,7 @@ namespace VelviNex.Tests
             Assert.True(cleaner.IsLastInsertedRecordUnique);
             Assert.Null(match);
             var stored = Assert.Single(master.Rows.Cast<DataRow>());
-            Assert.Equal(new object[] { "Bob", "Smith", "12 Oak Ave", "", "Springfield", "IL", "62702", "2175550100", "bob@example.com", false }, stored.ItemArray);
+            Assert.Equal(new object[] { "Bob", "Smith", "12 OAK AVE", "", "SPRINGFIELD", "IL", "62702", "2175550100", "bob@example.com", true }, stored.ItemArray);
             Assert.Empty(suppressed.Rows);
             Assert.Contains("Record is unique", messages);
 
@@ -80,7 +80,8 @@ namespace VelviNex.Tests
             Assert.False(cleaner.IsLastInsertedRecordUnique);
             Assert.Single(master.Rows);
             Assert.Equal("Smiht", Assert.Single(suppressed.Rows.Cast<DataRow>())["LastName"]);
-            Assert.Equal("SMITH", Assert.Single(match.Rows.Cast<DataRow>())["LastName"]);
+            Assert.Equal(new object[] { "Bob", "ROBERT", "SMITH", "12 OAK AVE", "12 Oak Ave", "", "", "SPRINGFIELD", "Springfield", "IL", "IL", "62702", "62702", "", "", "2175550100", "bob@example.com", "", "", "Valid address" },
+                Assert.Single(match.Rows.Cast<DataRow>()).ItemArray.Take(20));
             Assert.Contains("Record has duplicates 1", messages);
         }
 
