@@ -58,9 +58,10 @@ namespace AccuAddress
             postDir = string.Empty, suffix = string.Empty, deliveryPointBarcode = string.Empty;
 
         /// <summary>Returns 0 when the data file is read, 1 when the config names none that exists, 6 when the
-        /// data or the engine has expired.</summary>
+        /// data or the engine has expired. Until a connect returns 0, no lookup finds an address.</summary>
         public int zp4connect(string configFile, ref string info)
         {
+            zp4close();
             var header = new Dictionary<string, string>();
             var dataFile = DataFile(configFile);
             if (dataFile == null)
@@ -68,9 +69,12 @@ namespace AccuAddress
                 info = "No postal data file in " + configFile;
                 return 1;
             }
-            records = PostalData.Read(dataFile, header);
+            var data = PostalData.Read(dataFile, header);
             info = string.Empty;
-            return DaysLeft(header, "data-expires") < 0 || DaysLeft(header, "dll-expires") < 0 ? 6 : 0;
+            if (DaysLeft(header, "data-expires") < 0 || DaysLeft(header, "dll-expires") < 0)
+                return 6;
+            records = data;
+            return 0;
         }
 
         public void zp4close()

@@ -90,7 +90,8 @@ namespace VelviNex.Tests
             Directory.Delete(_folder, true);
         }
 
-        private ITable2CoordsMapper Transform(out OnDriveTable input, out ColumnTransformationList list)
+        /// <param name="refusedFirst">The first Build on the generator is refused because the postal data has expired; a second follows.</param>
+        private ITable2CoordsMapper Transform(out OnDriveTable input, out ColumnTransformationList list, bool refusedFirst = false)
         {
             input = new OnDriveTable(_folder, "addresses", FileAccess.ReadWrite, FileShare.Read, true, false);
             string[] columns = { "Street", "City", "Zip" };
@@ -114,7 +115,11 @@ namespace VelviNex.Tests
 
             var generator = new DiagramGenerator(1, null, _folder, _postalData, _folder);
             ITable2CoordsMapper transformed = null;
-            generator.Build(input, ref transformed, list, new MergeBlocksStorage(), Path.Combine(_folder, "data"), Path.Combine(_folder, "uncompleted"));
+            var (table, transformations) = (input, list);
+            void Build() => generator.Build(table, ref transformed, transformations, new MergeBlocksStorage(), Path.Combine(_folder, "data"), Path.Combine(_folder, "uncompleted"));
+            if (refusedFirst)
+                Assert.Equal(VelviNex.Transformation.Properties.Resources.ErrorDescription6, Assert.Throws<Exception>(Build).Message);
+            Build();
             var result = generator.RunTransformation();
             generator.Dispose();
             return result;
@@ -170,7 +175,7 @@ namespace VelviNex.Tests
         }
 
         [Fact]
-        public void AddressVerificationServiceReportsTheDataExpiry()
+        public void AddressVerificationServiceReportsTheDataExpiryAndPastItNoAddressIsVerified()
         {
             var accuPath = gardelio.Matching.ApplicationSettings.AccuPath;
             gardelio.Matching.ApplicationSettings.AccuPath = _folder;
@@ -188,6 +193,21 @@ namespace VelviNex.Tests
             {
                 gardelio.Matching.ApplicationSettings.AccuPath = accuPath;
             }
+
+            // Past the data's expiry the engine refuses to connect, and a second Build after the
+            // refused one verifies nothing.
+            File.WriteAllText(_postalData, File.ReadAllText(_postalData).Replace(
+                DateTime.Today.AddDays(45).ToString("yyyy-MM-dd"), DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd")));
+            Registration.SetState("E", true, false, false, DateTime.Today.AddDays(30), "Test Company", true);
+
+            var result = Transform(out var input, out var list, refusedFirst: true);
+
+            Assert.Equal("Invalid address", Cell(result, 0, CassOutputParts.Status));
+            Assert.Equal("", Cell(result, 0, CassOutputParts.Plus4));
+            Assert.Equal("", Cell(result, 0, CassOutputParts.Latitude));
+            result.Dispose();
+            list.Dispose();
+            input.Dispose();
         }
     }
 }
