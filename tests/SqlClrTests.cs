@@ -35,7 +35,6 @@ namespace VelviNex.Tests
 
         public SqlClrTests()
         {
-            Registration.SetState("A", true);
             string sample = ConsoleTests.SampleFolder();
             foreach (string name in new[] { "projects", "data", "temp" })
             {
@@ -51,7 +50,10 @@ namespace VelviNex.Tests
             probe.Start();
             string address = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/DmeApiWebService";
             probe.Stop();
-            _host = Program.Start(new DmeApiWebService(_log), address);
+            var service = new DmeApiWebService(_log, Path.Combine(_folder, "registration"));
+            // Behind the check for the product the service runs as.
+            Registration.SetState(Registration.ProductId, true);
+            _host = Program.Start(service, address);
             ServiceWrapper.Properties.Settings.Default["DmeApiWebServiceUrl"] = address;
             _client = new DmeApiWebServiceClient(new BasicHttpBinding(), new EndpointAddress(address));
         }
@@ -92,6 +94,7 @@ namespace VelviNex.Tests
         public void LoadedProjectIsListed()
         {
             Assert.Equal(new[] { Project }, _client.GetLoadedProjects());
+            Assert.StartsWith(WebRegistrationHelper.VelviNexEnterpriseAPI + " ", _client.GetVersion());
         }
 
         [Fact]

@@ -35,9 +35,11 @@ namespace DmeApiWebServiceStandIn
         private bool _initialized;
 
         /// <param name="log">Where each project loaded and each record received (its values joined by "|") is written.</param>
-        public DmeApiWebService(TextWriter log)
+        /// <param name="registrationFolder">The folder of the key file. The service runs as the API product, as sample 017 does.</param>
+        public DmeApiWebService(TextWriter log, string registrationFolder)
         {
             _log = log;
+            new RegistrationWrapper("A").CustomPathForRegistrationFile = registrationFolder;
         }
 
         /// <summary>Loads the projects, once.</summary>

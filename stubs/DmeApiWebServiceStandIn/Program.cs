@@ -1,8 +1,9 @@
 // Host of the DME API web service stand-in (see DmeApiWebService.cs): serves it on 127.0.0.1 with
 // the basic HTTP binding, as 019's client and ServiceWrapper expect.
 // Run: DmeApiWebServiceStandIn.exe <folder> [address]; the folder holds projects/ (the matching
-// projects loaded), data/ and temp/; the address defaults to ServiceWrapper's default,
-// http://127.0.0.1:8733/DmeApiWebService. It runs until stopped (Ctrl+C).
+// projects loaded), data/, temp/ and registration/ (the key file, as in sample 017); the address
+// defaults to ServiceWrapper's default, http://127.0.0.1:8733/DmeApiWebService. It runs until
+// stopped (Ctrl+C).
 using System;
 using System.IO;
 using System.ServiceModel;
@@ -28,7 +29,7 @@ namespace DmeApiWebServiceStandIn
             ApplicationSettings.TempDataPath = Path.Combine(args[0], "temp");
             string address = args.Length > 1 ? args[1] : DefaultAddress;
 
-            var service = new DmeApiWebService(Console.Out);
+            var service = new DmeApiWebService(Console.Out, Path.Combine(args[0], "registration"));
             using (ServiceHost host = Start(service, address))
             {
                 Console.WriteLine("Loaded projects: {0}", string.Join(", ", service.GetLoadedProjects()));
