@@ -68,7 +68,7 @@ namespace AddressValidation.Backend
 
             // Load passes only the matching project's file name, without folder or extension, so
             // ProjectsPath is the folder that matters.
-            gardelio.Matching.ApplicationSettings.ProjectsPath = System.IO.Path.GetDirectoryName(projectWithTransformationRules);
+            gardelio.Matching.ApplicationSettings.ProjectsPath = System.IO.Path.GetDirectoryName(projectWithMatchingRules);
 
             // _workingFolder is set only here; ApiSource receives it in InsertRecords.
             _workingFolder = System.IO.Path.Combine(ApiPaths.DataPath, "API");
