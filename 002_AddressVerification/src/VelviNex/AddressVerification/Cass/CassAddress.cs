@@ -245,7 +245,7 @@ namespace VelviNex.AddressVerification.Cass
         /// </summary>
         public void Clear()
         {
-            inputCityName = String.Empty;
+            inputCompanyName = String.Empty;
             inputPrimaryAddress = String.Empty;
             inputSecondaryAddress = String.Empty;
             inputCityName = String.Empty;
