@@ -44,7 +44,7 @@ namespace VelviNex.AddressVerification.Helpers
 
             // JSON forbids raw control characters inside strings, so line breaks and tabs become
             // escape sequences before parsing.
-            json = EscapeStringValue(json);
+            json = EscapeControlCharsInStrings(json);
 
             using (var ms = new MemoryStream(Encoding.UTF8.GetBytes(json)))
             {
@@ -84,6 +84,46 @@ namespace VelviNex.AddressVerification.Helpers
             return value.Replace("\r", "\\r")
                 .Replace("\n", "\\n")
                 .Replace("\t", "\\t");
+        }
+
+        private static string EscapeControlCharsInStrings(string json)
+        {
+            var sb = new StringBuilder(json.Length);
+            var inString = false;
+            var escaped = false;
+            foreach (var c in json)
+            {
+                if (!inString)
+                {
+                    inString = c == '"';
+                    sb.Append(c);
+                }
+                else if (escaped)
+                {
+                    escaped = false;
+                    sb.Append(c);
+                }
+                else if (c == '\r')
+                {
+                    sb.Append("\\r");
+                }
+                else if (c == '\n')
+                {
+                    sb.Append("\\n");
+                }
+                else if (c == '\t')
+                {
+                    sb.Append("\\t");
+                }
+                else
+                {
+                    escaped = c == '\\';
+                    inString = c != '"';
+                    sb.Append(c);
+                }
+            }
+
+            return sb.ToString();
         }
 
         /// <summary>
