@@ -34,7 +34,6 @@ namespace VelviNex.AddressVerification.Helpers
         return new T();
       }
 
-      json = EscapeStringValue(json);
       var bytes = Encoding.UTF8.GetBytes(json);
       using (var memoryStream = new MemoryStream(bytes))
       {
