@@ -196,6 +196,7 @@ namespace AccuAddress
         public string AZGet_DPVfoot_F1() => string.Empty;
         public string AZGet_DPVfoot_G1() => string.Empty;
         public string AZGet_DPVfoot_N1() => string.Empty;
+        public string AZGet_DPVfoot_NA() => string.Empty;
         public string AZGet_DPVfoot_P1() => string.Empty;
         public string AZGet_DPVfoot_P3() => string.Empty;
         public string AZGet_DPVfoot_U1() => string.Empty;

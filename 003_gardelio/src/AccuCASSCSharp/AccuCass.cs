@@ -400,7 +400,7 @@ namespace AccuCASSCSharp
             {
                 this.resultDPVFootN1 = string.Empty;
             }
-            if (this.AddrCode.AZGet_DPVfoot_N1() == "Y")
+            if (this.AddrCode.AZGet_DPVfoot_NA() == "Y")
             {
                 this.resultDPVFootNA = "NA";
             }
