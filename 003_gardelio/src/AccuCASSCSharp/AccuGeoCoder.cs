@@ -3,6 +3,7 @@ namespace AccuCASSCSharp
     using gardelio.Matching;
     using GeoCode;
     using System;
+    using System.Globalization;
 
     /// <summary>
     /// Init opens the geocoding data at GeoCodePath, and Lookup then fills the tract, block group
@@ -69,7 +70,7 @@ namespace AccuCASSCSharp
                         {
                             this._censusTract = str.Substring(0, str.Length - 1);
                             this._censusBlockGroup = str.Substring(str.Length - 1, 1);
-                            if (double.TryParse(strArray[1], out this._latitude) && double.TryParse(strArray[2], out this._longitude))
+                            if (double.TryParse(strArray[1], NumberStyles.Float, CultureInfo.InvariantCulture, out this._latitude) && double.TryParse(strArray[2], NumberStyles.Float, CultureInfo.InvariantCulture, out this._longitude))
                             {
                                 flag = true;
                             }
