@@ -72,9 +72,8 @@ namespace VelviNex.Api.Project
                 ColumnTransformation item = tmp[i];
                 ColumnTransformation itemcurrent = null;
 
-                // The backing field is used directly, so this throws when the list was never
-                // created.
-                for (int c = 0; c < ((ColumnTransformationList)_columnTransformationList).RecordCount; c++)
+                // The property is used so the list is created when it does not exist yet.
+                for (int c = 0; c < ((ColumnTransformationList)ColumnTransformationList).RecordCount; c++)
                 {
                     itemcurrent = _columnTransformationList[c] as ColumnTransformation;
                     if (string.Equals(itemcurrent?.FieldName.Trim(), item.FieldName.Trim(),
