@@ -303,7 +303,7 @@ namespace gardelio.Data.DataTransformation
                 }
 
                 // The regex reads the flow after cleaning and word replacement.
-                if (!string.IsNullOrEmpty(columnTransformation.RegExSettings.Expression))
+                if (inputDataFlow != null && !string.IsNullOrEmpty(columnTransformation.RegExSettings.Expression))
                 {
                     if (string.IsNullOrEmpty(columnTransformation.RegExSettings.FormattedFieldName))
                     {
