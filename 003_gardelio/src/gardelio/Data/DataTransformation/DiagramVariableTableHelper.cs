@@ -242,6 +242,7 @@ namespace gardelio.Data.DataTransformation
         public ITable2CoordsMapper Process(OperationModes operationMode = OperationModes.ExplicitFields)
         {
             // Runs only once per prepared result. After that, the stored table is returned.
+            AggregateException taskError = null;
             if (!Processed)
             {
                 _processCounter = 0;
@@ -303,11 +304,15 @@ namespace gardelio.Data.DataTransformation
                         int waitIndex = Task.WaitAny(tasks.ToArray());
                         var task = tasks[waitIndex];
                         tasks.RemoveAt(waitIndex);
+                        if (task.IsFaulted && taskError == null)
+                        {
+                            taskError = task.Exception;
+                        }
                         task.Dispose();
                     }
-                    // After a cancel, the parts stay in the incomplete path and the result is not
-                    // marked processed.
-                    if (!DataEvents.CancellationToken.IsCancellationRequested)
+                    // After a cancel or a failure, the parts stay in the incomplete path and the
+                    // result is not marked processed.
+                    if (!DataEvents.CancellationToken.IsCancellationRequested && taskError == null)
                     {
                         mainTable.Move(_dataSourceInfo.DataPath);
                         mainTable.PrepareForReading();
@@ -329,6 +334,10 @@ namespace gardelio.Data.DataTransformation
                         view.Dispose();
                     }
                 }
+            }
+            if (taskError != null)
+            {
+                throw taskError;
             }
             var result = _dataSourceInfo.TransformedValuesTable;
             Processed = !DataEvents.CancellationToken.IsCancellationRequested;
