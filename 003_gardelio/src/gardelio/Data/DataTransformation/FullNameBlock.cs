@@ -81,9 +81,14 @@ namespace gardelio.Data.DataTransformation
                 Outputs[(int) FullNameOutputParts.MiddleName].Value = fullNameParser.MiddleName;
                 Outputs[(int) FullNameOutputParts.LastName].Value = fullNameParser.LastName;
                 Outputs[(int) FullNameOutputParts.Suffix].Value = fullNameParser.Suffix;
-                firstNameBlock.Process();
-                Outputs[(int) FullNameOutputParts.FormOf].Value = firstNameBlock.Outputs[0].Value;
-                string genderfirstNameBlock = firstNameBlock.Outputs[1].Value.ToString();
+                string genderfirstNameBlock = Gender.Undefined;
+                Outputs[(int) FullNameOutputParts.FormOf].Value = null;
+                if (fullNameParser.FirstName != null)
+                {
+                    firstNameBlock.Process();
+                    Outputs[(int) FullNameOutputParts.FormOf].Value = firstNameBlock.Outputs[0].Value;
+                    genderfirstNameBlock = firstNameBlock.Outputs[1].Value.ToString();
+                }
                 // When the first name is unknown, gender falls back to what the prefix implies,
                 // e.g. from a title.
                 if (genderfirstNameBlock == Gender.Undefined)
