@@ -106,14 +106,17 @@ namespace gardelio.Data.Format
 
         public static string Get(string name)
         {
-            // Count is read outside the lock; LoadDictionary re-checks it under the lock, so two
-            // racing callers still load only once.
-            if (genderDictionary.Count == 0)
-                LoadDictionary();
-            string gender;
-            // Lookup is case-insensitive because keys were stored lower-cased.
-            if (!genderDictionary.TryGetValue(name.ToLower(), out gender)) gender = Undefined;
-            return gender;
+            // Count and lookup are done under the same lock LoadDictionary takes, so readers never
+            // see a partially loaded dictionary.
+            lock (genderDictionary)
+            {
+                if (genderDictionary.Count == 0)
+                    LoadDictionary();
+                string gender;
+                // Lookup is case-insensitive because keys were stored lower-cased.
+                if (!genderDictionary.TryGetValue(name.ToLower(), out gender)) gender = Undefined;
+                return gender;
+            }
         }
         #endregion
     }
