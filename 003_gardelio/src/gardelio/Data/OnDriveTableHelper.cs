@@ -56,6 +56,7 @@ namespace gardelio.Data
 							}
 						}
 					}
+					result = true;
 				}
 				catch (Exception ex)
 				{
