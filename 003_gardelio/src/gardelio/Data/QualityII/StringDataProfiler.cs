@@ -143,6 +143,7 @@ namespace gardelio.Data.QualityII
             inputTypeGuessers.Clear();      
             _preliminaryTypeGuessIndexes.Clear();
             preliminaryTypeGuessFrequencies.Clear();
+            _typeGuesserFrequenciesDictionary.Clear();
         }
 
         public void Profile(IContainer2CoordsMapper input, int colIndex, string dataPath, int totalCount, int nullCount,
