@@ -105,20 +105,20 @@ namespace gardelio.Data
 
                 while (reader.Read())
                 {
+                    // Checked before writing, so rows 0 through toRow-1 end up written; e.g. toRow
+                    // 9 stores 9 rows.
+                    if (recordIndex >= toRow)
+                    {
+                        break;
+                    }
+
                     for (int i = 0; i < fieldlist.Count; i++)
                     {
                         int index = fieldlist[i];
                         var value = reader.Value(index);
-                        // The row is written before the limit checks, so the row that triggers a
-                        // break is already stored.
+                        // The row is written before the demo limit check, so the row that triggers
+                        // that break is already stored.
                         onDriveTable.SetData(value, recordIndex, i);
-                    }
-
-                    // Strictly greater, so rows 0 through toRow+1 end up written; e.g. toRow 9
-                    // stores 11 rows.
-                    if (recordIndex > toRow)
-                    {
-                        break;
                     }
 
                     // With a limit of 1000 this stops at recordIndex 999, after exactly 1000 rows
