@@ -175,6 +175,7 @@ namespace gardelio.DataBindingHelpers
             var columnNames =
                 typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic)
                     .Cast<PropertyInfo>()
+                    .Where(a => a.CanWrite)
                     .Select(a => new
                     {
                         ColumnName = a.GetCustomAttribute<TableColumnNameAttribute>(false)?.ColumnName ?? a.Name,
@@ -196,7 +197,7 @@ namespace gardelio.DataBindingHelpers
 
             Dictionary<string, string> filteredProperties =
                 typeof(T)
-                    .GetProperties()
+                    .GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic)
                     .Where(a => Attribute.IsDefined(a, typeof(TableColumnNameAttribute)))
                     .Select(a => new
                     {
@@ -221,7 +222,8 @@ namespace gardelio.DataBindingHelpers
 
                     // columnName now holds the property that the column's attribute maps to, or
                     // the column name itself when no attribute maps it.
-                    var propertyInfo = item.GetType().GetProperty(columnName);
+                    var propertyInfo = item.GetType().GetProperty(columnName,
+                        BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic);
                     // DBNull is turned back into null before it is assigned to the property.
                     object value = columnvalues[fieldInfo.ColumnName] == DBNull.Value
                         ? null
