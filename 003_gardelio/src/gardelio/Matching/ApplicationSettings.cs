@@ -412,9 +412,11 @@ namespace gardelio.Matching
             // Only the temp path has been checked so far, so this means the temp folder is usable.
             if (AreValid)
             {
-                // The shared table path is set before the company folder is appended, so it points
-                // at the parent folder.
-                OnDriveTable.CommonPath = TempDataPath;
+                // The shared table path always points at the parent of the company folder, whether
+                // or not the saved temp path already ends with it.
+                OnDriveTable.CommonPath = TempDataPath.EndsWith(Registration.CompanyName, StringComparison.CurrentCultureIgnoreCase)
+                    ? Path.GetDirectoryName(TempDataPath)
+                    : TempDataPath;
                 //add license folder at the end of path to seperate user settings from oher users
                 if (!TempDataPath.EndsWith(Registration.CompanyName, StringComparison.CurrentCultureIgnoreCase))
                     TempDataPath = Path.Combine(TempDataPath, Registration.CompanyName);
