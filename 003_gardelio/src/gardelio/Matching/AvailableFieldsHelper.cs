@@ -72,7 +72,7 @@ namespace gardelio.Matching
                         for (int iRow = 0; iRow < availableFields.MappedFieldsRowList.Count; iRow++)
                         {
                             MappedFieldsRow tempMappedFieldsRow = availableFields.MappedFieldsRowList[iRow];
-                            if (tempMappedFieldsRow[tableName].FieldName == fieldName)
+                            if (tempMappedFieldsRow[tableName] != null && tempMappedFieldsRow[tableName].FieldName == fieldName)
                             {
                                 mappedFieldsRow = tempMappedFieldsRow;
                                 break;
