@@ -145,7 +145,7 @@ namespace gardelio.Matching
 				allMissingFieldsTable.AddField(ChangedFields.Index.ToString(), typeof(int));
 				allMissingFieldsTable.AddField(ChangedFields.ExpectedIndex.ToString(), typeof(int));
 
-				for (var mappedFieldsRowListIdx = 0; mappedFieldsRowListIdx < mappedFieldsRowList.Count - 1; mappedFieldsRowListIdx++)
+				for (var mappedFieldsRowListIdx = 0; mappedFieldsRowListIdx < mappedFieldsRowList.Count; mappedFieldsRowListIdx++)
 				{
 					var row = mappedFieldsRowList[mappedFieldsRowListIdx];
 
@@ -161,7 +161,7 @@ namespace gardelio.Matching
 							{
 								var fieldMapInfo = row[info.Name];
 
-								if (fieldMapInfo != null)
+								if (fieldMapInfo != null && !string.IsNullOrEmpty(fieldMapInfo.FieldName))
 								{
 									deletedColumnIndex = Container2CoordsHelper.GetColumnIndex(info.TransformedValuesTable, fieldMapInfo.FieldName);
 
@@ -214,6 +214,8 @@ namespace gardelio.Matching
 			{
 				CommitFinalExportTableChanges();
 				OnPreviewCancelled();
+				OnFinalExportExecuted();
+				OnFinalExportCompleted?.Invoke();
 			}
 			else
 			{
