@@ -748,9 +748,9 @@ namespace gardelio.Matching
 					columnsResultNamesOrdinal[i] = candidateFieldName;
 				}
 
-				// These generated names are added to the result-side set, so they count as present
-				// in the comparison below.
-				columnsResultNamesOrdinal.ToList().ForEach(a => resultsTableFieldsSet.Add(a));
+				// These generated names are added to the expected set, so the result table must
+				// contain them in the comparison below.
+				columnsResultNamesOrdinal.ToList().ForEach(a => knownFieldNamesSet.Add(a));
 
 				// compare
 				if (resultsTableFieldsSet.Count != knownFieldNamesSet.Count)
