@@ -95,7 +95,7 @@ namespace gardelio.Matching.Project
                 {
                     InputTable.Name = value;
                     // transformed may be not exist
-                    if (!ReferenceEquals(InputTable, TransformedValuesTable))
+                    if (TransformedValuesTable != null && !ReferenceEquals(InputTable, TransformedValuesTable))
                     {
                         TransformedValuesTable.Name = value;
                     }
@@ -740,7 +740,7 @@ namespace gardelio.Matching.Project
 
             // A separate transformed table no longer matches the new input, so it is disposed and
             // its files are deleted.
-            if (!ReferenceEquals(TransformedValuesTable, InputTable))
+            if (TransformedValuesTable != null && !ReferenceEquals(TransformedValuesTable, InputTable))
             {
                 TransformedValuesTable.ToDeleteFilesAfterClosing = true;
                 ((IDisposable)TransformedValuesTable).Dispose();
