@@ -109,10 +109,12 @@ namespace gardelio.Matching.Project
             var safeBakFileName = PathValidator.Simple.SanitizePath(bakFileName);
             var safeProjectFileName = PathValidator.Simple.SanitizePath(fullProjectFileName);
             
+            var restored = false;
             try
             {
                 // Overwrite is true because the project file normally exists already.
                 File.Copy(safeBakFileName, safeProjectFileName, true);
+                restored = true;
             }
             catch (Exception ex)
             {
@@ -120,9 +122,10 @@ namespace gardelio.Matching.Project
             }
             finally
             {
-                // The backup is deleted even when the copy failed, so a second call finds nothing
-                // to restore.
-                File.Delete(safeBakFileName);
+                // The backup is deleted only after a successful copy, so a failed restore can be
+                // retried.
+                if (restored)
+                    File.Delete(safeBakFileName);
             }
 
         }
