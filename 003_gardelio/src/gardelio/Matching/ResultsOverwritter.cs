@@ -388,6 +388,7 @@ namespace gardelio.Matching
                     // A MostPopular rule reads the previous slot, so it must not be the first
                     // active rule, or index-1 goes out of range.
                     object obj3 = record1[index - 1];
+                    object obj4 = record2[index - 1];
                     // Once one side was marked empty, the comparison reports 1.
                     if (record1MoreFilled || record2MoreFilled)
                         return 1;
@@ -398,11 +399,11 @@ namespace gardelio.Matching
                         case OverwriteFieldRules.Rules.Longest:
                         case OverwriteFieldRules.Rules.Shortest:
                             hashKey1 = obj3.ToString().Length;
-                            hashKey2 = obj3.ToString().Length;
+                            hashKey2 = obj4.ToString().Length;
                             break;
                         default:
                             hashKey1 = obj3.ToString();
-                            hashKey2 = obj3.ToString();
+                            hashKey2 = obj4.ToString();
                             break;
                     }
                     result = overwriteFieldRules.CompareToMostPopular(obj1, obj2, hashKey1, hashKey2);
@@ -517,7 +518,7 @@ namespace gardelio.Matching
                         source.Add(index1, str);
                     }
                 }
-                int count = source.Count;
+                int count = source.Count == 0 ? 0 : Math.Max(source.Count, source.Keys.Max() + 1);
                 string[] array = new string[count];
                 for (int key = 0; key < count; ++key)
                     array[key] = source.ContainsKey(key) ? source[key] : string.Empty;
