@@ -214,7 +214,8 @@ namespace gardelio.Predictions
 
             public override string ToString()
             {
-                // Parse reads these five space-separated fields back by position, in this order.
+                // Parse reads these space-separated fields back by position, in this order; the
+                // timestamp is all the words between the third field and the last.
                 return $"{Name}{spacer}{ProfSource}{spacer}" + $"{ProfType}{spacer}{Timestamp}{spacer}{TransformationType}";
             }
             
@@ -223,12 +224,12 @@ namespace gardelio.Predictions
             {
                 // Dropping empty entries keeps runs of spaces from producing extra fields.
                 var data = dataRecord.Split(new[] {spacer}, StringSplitOptions.RemoveEmptyEntries);
-                if (data.Length != 5) return true;
+                if (data.Length < 5) return true;
                 this.Name = data[0].Trim();
                 if (!Enum.TryParse(data[1].Trim(), out this.ProfSource)) return false;
                 if (!Enum.TryParse(data[2].Trim(), out this.ProfType)) return false;
-                if (!DateTime.TryParse(data[3].Trim(), out this.Timestamp)) return false;
-                if (!Enum.TryParse(data[4].Trim(), out this.TransformationType)) return false;
+                if (!DateTime.TryParse(string.Join(spacer, data, 3, data.Length - 4), out this.Timestamp)) return false;
+                if (!Enum.TryParse(data[data.Length - 1].Trim(), out this.TransformationType)) return false;
                 return true;
             }
         }
