@@ -535,12 +535,10 @@ namespace gardelio.Profiler
 
             if (keyValue == null)
                 keyValue = DBNull.Value;
-            else
-            {
-                // TotalCount counts only non-null values.
-                count = TotalCount;
-                SetTotalCount(count + 1);
-            }
+
+            // TotalCount counts every value, nulls included.
+            count = TotalCount;
+            SetTotalCount(count + 1);
 
             // Null is stored under DBNull.Value because a Dictionary cannot hold a null key.
             // Reference comparisons with DBNull.Value work because it is a single shared instance.
@@ -819,7 +817,7 @@ namespace gardelio.Profiler
             // Mean is computed first because DetermineExtremeValues measures deviations from it.
             // The median, extreme and validity steps all read the frequency map, which is only
             // released at the end of this method.
-            m_Mean = m_ValuesCount != 0 && Count != 0 ? m_Sum / Count : 0;
+            m_Mean = m_ValuesCount != 0 && Count != 0 ? m_Sum / m_ValuesCount : 0;
             DetermineMedianAndMode();
             DetermineExtremeValues();
             // DetermineValidity reads the matched and mismatched pattern tables that
@@ -1067,7 +1065,7 @@ namespace gardelio.Profiler
         /// </summary>
         private void DetermineMedianAndMode()
         {
-            if (NumbersOnlyCount > 0)
+            if (m_Type == null)
                 return;
 
             // SortedDictionary orders keys with the default object comparer, so all admitted keys
@@ -1084,12 +1082,13 @@ namespace gardelio.Profiler
                 if (key != DBNull.Value && key is IComparable)
                 {
                     var text = key as string;
-                    double parsed;
+                    double parsed = 0;
                     if (text == null || double.TryParse(text, out parsed))
                     {
-                        if (!sortedValues.ContainsKey(key))
+                        object sortKey = text != null ? (object) parsed : key;
+                        if (!sortedValues.ContainsKey(sortKey))
                         {
-                            sortedValues.Add(key, frequency);
+                            sortedValues.Add(sortKey, frequency);
                             totalFrequency += frequency;
 
                             // Strict greater-than keeps the first key reached at the highest
@@ -1100,6 +1099,11 @@ namespace gardelio.Profiler
                                 maxFrequency = frequency;
                                 SetMode(key);
                             }
+                        }
+                        else
+                        {
+                            sortedValues[sortKey] += frequency;
+                            totalFrequency += frequency;
                         }
                     }
                 }
