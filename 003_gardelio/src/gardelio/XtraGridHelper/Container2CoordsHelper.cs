@@ -74,7 +74,7 @@ namespace gardelio.XtraGridHelper
 				// even if later records hold other types.
 				for (int i = 0; i < mapper.ColumnCount; i++)
 				{
-					var data = mapper.GetData(0, i);
+					var data = mapper.RecordCount > 0 ? mapper.GetData(0, i) : null;
 					if (data == DBNull.Value || data == null)
 					{
 						cols[i] = new DataColumn(mapper.GetColumnName(i), typeof(string), "", MappingType.Element);
