@@ -203,9 +203,9 @@ namespace gardelio.DataGUI.ItemsSelector
                 return;
             SelectableItemList.CompressOrders((IList<ISelectableItem>)this._includedItems);
             // Removing first shifts later indexes, so the index is taken relative to the list
-            // without the item, and an index equal to the old Count throws on Insert.
+            // without the item, and an index equal to the old Count appends at the end.
             this._includedItems.Remove(item);
-            this._includedItems.Insert(index, item);
+            this._includedItems.Insert(Math.Min(index, this._includedItems.Count), item);
             SelectableItemList.OrderSequentially((IList<ISelectableItem>)this._includedItems);
             SelectableItemList.CompressOrders((IList<ISelectableItem>)this._includedItems);
         }
@@ -217,7 +217,7 @@ namespace gardelio.DataGUI.ItemsSelector
                 return;
             SelectableItemList.CompressOrders((IList<ISelectableItem>)this._excludedItems);
             this._excludedItems.Remove(item);
-            this._excludedItems.Insert(index, item);
+            this._excludedItems.Insert(Math.Min(index, this._excludedItems.Count), item);
             SelectableItemList.OrderSequentially((IList<ISelectableItem>)this._excludedItems);
             SelectableItemList.CompressOrders((IList<ISelectableItem>)this._excludedItems);
         }
