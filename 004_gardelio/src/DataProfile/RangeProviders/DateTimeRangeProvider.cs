@@ -116,7 +116,7 @@ namespace gardelio.DataProfile.RangeProviders
                     period = period.AddMonths(1);
                 } while (period < upperBound);
             }
-            else if (totalWidth.TotalDays / 120 + 1 <= maxRangeCount)
+            else if (totalWidth.TotalDays / 91 + 1 <= maxRangeCount)
             {
                 var lowerQuarter = new QuarterRange(minDateTime);
                 var upperQuarter = new QuarterRange(maxDateTime);
