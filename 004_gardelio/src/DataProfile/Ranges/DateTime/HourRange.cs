@@ -3,14 +3,14 @@ using System;
 namespace gardelio.DataProfile.Ranges.DateTime
 {
     /// <summary>
-    /// One-hour bucket made by taking away minutes, seconds and milliseconds; ticks below a
-    /// millisecond are kept.
+    /// One-hour bucket made by taking away minutes, seconds, milliseconds and ticks below a
+    /// millisecond.
     /// </summary>
     public class HourRange : Range<System.DateTime>
     {
         public HourRange(System.DateTime innerValue)
         {
-            _lowerBound = innerValue.AddMilliseconds(-innerValue.Millisecond).AddSeconds(-innerValue.Second).AddMinutes(-innerValue.Minute);
+            _lowerBound = innerValue.AddTicks(-(innerValue.Ticks % TimeSpan.TicksPerHour));
             _upperBound = _lowerBound.AddHours(1);
         }
 
