@@ -17,8 +17,8 @@ namespace gardelio.DataProfile.Ranges.DateTime
         {
             Calendar calendar = CultureInfo.CurrentCulture.Calendar;
             Year = innerValue.Year;
-            // The week number and the bounds are worked out apart from each other, so a label and
-            // its interval can disagree near the edges of a year.
+            // The week number and the bounds are worked out apart from each other; both count
+            // weeks from Sunday.
             Week = calendar.GetWeekOfYear(innerValue, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
             DetermineWeekBounds(innerValue, out _lowerBound, out _upperBound);
         }
@@ -33,9 +33,9 @@ namespace gardelio.DataProfile.Ranges.DateTime
             Calendar calendar = CultureInfo.CurrentCulture.Calendar;
             DayOfWeek dOW = calendar.GetDayOfWeek(innerValue);
             int daysFromBound = (int)dOW - (int)DayOfWeek.Sunday;
-            // Moves back to Sunday and then one day on, so the range starts on Monday. On a Sunday
-            // this moves one day forward, so the value falls before the lower bound.
-            System.DateTime lowerBoundTemp = (new System.DateTime(innerValue.Year, innerValue.Month, innerValue.Day)).AddDays(-daysFromBound + 1);
+            // Moves back to Sunday, so the range starts on Sunday. On a Sunday the value itself is
+            // the lower bound.
+            System.DateTime lowerBoundTemp = (new System.DateTime(innerValue.Year, innerValue.Month, innerValue.Day)).AddDays(-daysFromBound);
             // The lower bound is clipped to Jan 1 so the week never reaches into the year before.
             lowerBound = (lowerBoundTemp.Year == innerValue.Year) ? lowerBoundTemp : new System.DateTime(innerValue.Year, 1, 1);
             System.DateTime upperBoundTemp = (lowerBoundTemp.AddDays(7));
