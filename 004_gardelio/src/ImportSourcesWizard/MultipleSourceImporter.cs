@@ -250,13 +250,19 @@ namespace gardelio.ImportSourcesWizard
                     bool importedSourceTableExists = OnDriveTableHelper.Exists(slowlyReadOnlyOnDriveTable.FilesPath, slowlyReadOnlyOnDriveTable.FileNameBase);
                     if (importedSourceTableExists)
                     {
-                        // If the move fails, DataSourceInfo stays null but Success is still
-                        // reported, and the caller then treats the table as not imported.
+                        // If the move fails, DataSourceInfo stays null and an error is reported,
+                        // and the caller then treats the table as not imported.
                         if (slowlyReadOnlyOnDriveTable.Move(dataPath))
                         {
                             readerOrError.DataSourceInfo = new DataSourceInfo(inputTable, slowlyReadOnlyOnDriveTable, _viewModel?.AddressVerificationSettings ?? new AddressVerification.AddressVerificationSettings());
+                            OnNotifyProgress(new NotifyProgressEventArgs(notifyMessage, ExecutionResult.Success));
                         }
-                        OnNotifyProgress(new NotifyProgressEventArgs(notifyMessage, ExecutionResult.Success));
+                        else
+                        {
+                            errorMessage = "Unable to move the imported table to the library folder.";
+                            readerOrError.Error = errorMessage;
+                            OnNotifyProgress(new NotifyProgressEventArgs(notifyMessage, ExecutionResult.Error, errorMessage));
+                        }
                     }
                     else
                     {
@@ -273,8 +279,7 @@ namespace gardelio.ImportSourcesWizard
 
                 inputTable.Disconnect();
 
-                // A description is added even when the move failed, and GetDataSourceDescription
-                // then returns null for it.
+                // A description is added only when no error was reported, including a failed move.
                 if (!_cts.Token.IsCancellationRequested && string.IsNullOrEmpty(errorMessage))
                 {
                     DataSourceDescription newDsd = GetDataSourceDescription(readerOrError);
@@ -397,7 +402,7 @@ namespace gardelio.ImportSourcesWizard
             {
                 CopyOnDriveTable(filePath, fileNameBase, projectDataPath, newFileNameBase, FileCopyProgressDelegate, MinimumDiskSpaceReachedDelegate);
             }
-            catch (OperationCanceledException ex)
+            catch (Exception ex)
             {
                 Log.Error("Unable to copy source table to a project folder.", ex);
                 copyingSucceeded = false;
