@@ -37,6 +37,10 @@ namespace gardelio.Mailer
                         await SendEmailAsync(mailMessage);
                     }                    
                 }
+                else
+                {
+                    await SendEmailAsync(mailMessage);
+                }
             }
         }
 
