@@ -40,8 +40,8 @@ namespace gardelio.Mailer
                     return;
                 mm.Subject = subject;
                 mm.Body = body;
-                // The message goes out only when an attachment path is given; with no path the
-                // method ends without sending anything.
+                // With an attachment path the file is attached before sending; with no path the
+                // message is sent without an attachment.
                 if (!string.IsNullOrEmpty(attachmentPath))
                     using (var att = new MimeAttachment(attachmentPath))
                     {
@@ -50,6 +50,8 @@ namespace gardelio.Mailer
                         // stays open until sending finishes.
                         await Send(mm);
                     }
+                else
+                    await Send(mm);
             }
         }
 
