@@ -74,7 +74,7 @@ namespace ParallelSort
 
         /// <summary>
         /// Lomuto partition over [leftIndex, rightIndex). The pivot is parked at the last slot,
-        /// items not greater than it are moved to the front, and the pivot is then put at
+        /// items less than it, and every other item equal to it, are moved to the front, and the pivot is then put at
         /// storeIndex and its final position returned.
         /// </summary>
         private static long Partition(BigIndexItemList IndexItemList, long leftIndex, long rightIndex, long pivotIndex)
@@ -83,12 +83,14 @@ namespace ParallelSort
             Swap(IndexItemList, pivotIndex, rightIndex - 1);
 
             long storeIndex = leftIndex;
+            bool takeEqual = false;
 
             if (useAlphabetical)
             {
                 for (long i = leftIndex; i < rightIndex - 1; i++)
                 {
-                    if (IndexItemList[i].CompareToWithAlhabetical(pivotValue, firstLetters) != 1)
+                    int c = IndexItemList[i].CompareToWithAlhabetical(pivotValue, firstLetters);
+                    if (c != 1 && (c != 0 || (takeEqual = !takeEqual)))
                     {
                         Swap(IndexItemList, storeIndex, i);
                         storeIndex++;
@@ -99,7 +101,8 @@ namespace ParallelSort
             {
                 for (long i = leftIndex; i < rightIndex - 1; i++)
                 {
-                    if (IndexItemList[i].CompareTo(pivotValue) != 1)
+                    int c = IndexItemList[i].CompareTo(pivotValue);
+                    if (c != 1 && (c != 0 || (takeEqual = !takeEqual)))
                     {
                         Swap(IndexItemList, storeIndex, i);
                         storeIndex++;
