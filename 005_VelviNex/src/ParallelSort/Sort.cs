@@ -53,7 +53,7 @@ namespace ParallelSort
 		// QUICK SORT PART
 
 		/// <summary>
-		/// MUTATOR that moves the items not greater than the pivot value before it and the others after it,
+		/// MUTATOR that moves the items less than the pivot value before it, the greater ones after it and the equal ones to either side,
 		/// between lowPtr (inclusive) and highPtr (exclusive)
 		/// </summary>
 		/// <param name="array">the array</param>
@@ -68,19 +68,21 @@ namespace ParallelSort
 			// its final position afterwards.
 			Swap(array, pivot, highPtr - 1);
 			var currentPivot = lowPtr;
+			var sendEqualLeft = false;
 			//partition step
 			for (int i = lowPtr; i < highPtr - 1; i++)
 			{
-				// Items equal to the pivot go to the left side, so a run of equal values makes the
-				// left side hold all but the pivot.
-				if (array[i].CompareTo(pivotValue) <= 0)
+				// Items equal to the pivot alternate between the left and right side, so a run of
+				// equal values is split evenly.
+				var cmp = array[i].CompareTo(pivotValue);
+				if (cmp < 0 || (cmp == 0 && (sendEqualLeft = !sendEqualLeft)))
 				{
 					Swap(array, currentPivot, i);
 					currentPivot += 1;
 				}
 			}
 			// Every item before currentPivot is not greater than the pivot and every item from
-			// currentPivot onward is greater, so this slot is the pivot's sorted position.
+			// currentPivot onward is not less, so this slot is the pivot's sorted position.
 			Swap(array, currentPivot, highPtr - 1);//put pivo tin place
 			return currentPivot;
 		}
