@@ -31,9 +31,9 @@ namespace ParallelSort
 			//partition step
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
-				// Only a comparer result of exactly 1 puts an item on the right side. A comparer
-				// that returns other positive values sends those items left too.
-				if (comp.Compare(wrapper[i], pivotValue) != 1)
+				// Any positive comparer result puts an item on the right side; zero or negative
+				// results send it left.
+				if (comp.Compare(wrapper[i], pivotValue) <= 0)
 				{
 					Swap(wrapper, currentPivot, i);
 					currentPivot += 1;
