@@ -43,9 +43,9 @@ namespace ParallelSort
 			//partition step
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
-				// Only a Compare result of exactly 1 counts as "greater"; any other result sends
+				// Only a positive Compare result counts as "greater"; any other result sends
 				// the item left.
-				if (comp.Compare(wrapper[i], pivotValue) != 1)
+				if (comp.Compare(wrapper[i], pivotValue) <= 0)
 				{
 					Swap(wrapper, currentPivot, i);
 					currentPivot += 1;
