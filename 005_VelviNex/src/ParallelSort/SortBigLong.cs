@@ -38,11 +38,15 @@ namespace ParallelSort
 			var pivotValue = wrapper[pivot];
 			Swap(wrapper, pivot, highPtr - 1);
 			var currentPivot = lowPtr;
+			var sendEqualLeft = false;
 			//partition step
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
-				// Int64.CompareTo returns -1, 0 or 1; != 1 sends equal values left of the pivot.
-				if (wrapper[i].CompareTo(pivotValue) != 1)
+				// Values equal to the pivot go left and right in turn, so runs of equal values split evenly.
+				var cmp = wrapper[i].CompareTo(pivotValue);
+				if (cmp == 0)
+					sendEqualLeft = !sendEqualLeft;
+				if (cmp < 0 || (cmp == 0 && sendEqualLeft))
 				{
 					Swap(wrapper, currentPivot, i);
 					currentPivot += 1;
