@@ -39,11 +39,13 @@ namespace ParallelSort
 			// The pivot is parked at the end and returned to its final index after the scan.
 			Swap(wrapper, pivot, highPtr - 1);
 			var currentPivot = lowPtr;
+			var placeEqualLeft = false;
 			//partition step
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
-				// Items equal to the pivot go left, so many duplicates give lopsided splits.
-				if (wrapper[i].CompareTo(pivotValue) <= 0)
+				// Items equal to the pivot alternate sides, so many duplicates still split evenly.
+				var cmp = wrapper[i].CompareTo(pivotValue);
+				if (cmp < 0 || (cmp == 0 && (placeEqualLeft = !placeEqualLeft)))
 				{
 					Swap(wrapper, currentPivot, i);
 					currentPivot += 1;
