@@ -49,7 +49,8 @@ namespace VelviNex.Collections.Arrays
             }
             // The last block is sized to the remainder, so reads past Length fail on the block
             // bound rather than returning zeros.
-            ints[dim-1] = new int[rest];
+            if(dim > 0)
+                ints[dim-1] = new int[rest];
         }
 
         #region Array Interface
@@ -90,7 +91,7 @@ namespace VelviNex.Collections.Arrays
             // Goes through the long indexer element by element, so the range may cross block
             // boundaries.
             for(var i = 0; i < length; i++)
-                this[startIndex + i] = 0;
+                this[(long)startIndex + i] = 0;
         }
 
         public override void Sort()
@@ -105,12 +106,12 @@ namespace VelviNex.Collections.Arrays
 
         public override int BinarySearch(int value, long index, long length)
         {
-            var res = 0;
+            var res = ~(int)index;
             // Block numbers of the first element and of the element just past the range.
             var start = index >> blockShift;
             var end = (index + length) >> blockShift;
 
-            for(var i = start; i <= end; i++)
+            for(var i = start; i <= end && i < ints.Length; i++)
             {
                 long st=0, len=65536;
                 // The first block is searched from the start offset; when the whole range fits in
@@ -126,10 +127,17 @@ namespace VelviNex.Collections.Arrays
                     // The last block is searched only up to the in-block offset of the range end.
                     len = (index + length) & 65535;
                 }
-                // The result is relative to the block, not to the whole array, and a negative
-                // result comes from the last block searched.
+                // The result is converted from the block to the whole array; a negative result is
+                // the complement of the insertion point in the whole array.
+                var blockBase = (int)(i << blockShift);
                 res = Array.BinarySearch(ints[i], (int)st, (int)len, value);
                 if(res >= 0)
+                {
+                    res += blockBase;
+                    break;
+                }
+                res = ~(~res + blockBase);
+                if(~res - blockBase < st + len)
                     break;
             }
 
