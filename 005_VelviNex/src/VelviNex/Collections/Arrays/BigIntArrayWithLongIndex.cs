@@ -116,7 +116,8 @@ namespace VelviNex.Collections.Arrays
                 rest -= BlockSize;
             }
             // The last block holds just the remainder.
-            array[dim-1] = new int[rest];
+            if(dim > 0)
+                array[dim-1] = new int[rest];
         }
 
         /// <summary>
