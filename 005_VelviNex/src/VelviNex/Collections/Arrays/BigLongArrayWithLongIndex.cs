@@ -71,7 +71,8 @@ namespace VelviNex.Collections.Arrays
                 array[i] = new long[262144];
                 rest -= 262144;
             }
-            array[dim-1] = new long[rest];
+            if(dim > 0)
+                array[dim-1] = new long[rest];
         }
 
         public override bool GetDirtyRange(long start, long end, long[] res)
