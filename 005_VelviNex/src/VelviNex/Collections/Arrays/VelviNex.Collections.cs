@@ -103,10 +103,15 @@ namespace VelviNex.Collections.Arrays
         /// </summary>
         public override int BinarySearch(int value, long index, long length)
         {
-            int res = 0;
+            // Values outside the byte range cannot be present; the cast below would wrap them.
+            if (value < byte.MinValue)
+                return ~(int)index;
+            if (value > byte.MaxValue)
+                return ~(int)(index + length);
+            int res = ~(int)index;
             var minBlock = index >> blockShift;
             long residue,localIndex; 
-            var maxBlock = (index + length) >> blockShift;
+            var maxBlock = (index + length - 1) >> blockShift;
             for (var i = minBlock; i <= maxBlock; i++)
             {
                 localIndex = 0;
@@ -122,9 +127,9 @@ namespace VelviNex.Collections.Arrays
                 {
                     localIndex = 0;
                     // The last block is searched only up to the offset where the range ends.
-                    residue = (index + length) & (BlockSize - 1);
+                    residue = ((index + length - 1) & (BlockSize - 1)) + 1;
                 }
-                res = Array.BinarySearch(_data[i],(int)localIndex,(int)residue,value);
+                res = Array.BinarySearch(_data[i],(int)localIndex,(int)residue,(byte)value);
                 if (res >= 0) break;
             }
             return res;
