@@ -40,7 +40,7 @@ namespace VelviNex.Collections.Basics
             }
             // The last block gets exactly the remainder, so writing past Length throws instead of
             // landing in spare slots.
-            data[arrayLength - 1] = new T[number];
+            if (arrayLength > 0) data[arrayLength - 1] = new T[number];
         }
 
         public T this[long elementNumber]
