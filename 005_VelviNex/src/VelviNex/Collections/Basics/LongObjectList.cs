@@ -52,8 +52,8 @@ namespace VelviNex.Collections.Basics
 
         public override void AddEmpty()
         {
-            // Adds default(T) as the empty item; for value types this converts null to default.
-            Add(null);
+            // Adds default(T) as the empty item; for value types this is the zero value.
+            Add(default(T));
         }
 
         public override object GetItem(long index)
