@@ -98,7 +98,7 @@ namespace VelviNex.Collections.Lists {
         }
 
         public override void Clear() {
-            foreach (var list in _lists) list.Clear();
+            foreach (var list in _lists) list?.Clear();
             _lists.Clear();
             // After Clear the fresh block has no preset capacity and the level counters are left
             // unchanged.
