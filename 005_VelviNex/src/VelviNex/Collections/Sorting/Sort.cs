@@ -53,16 +53,22 @@ namespace VelviNex.Collections.Sorting
 
         /// <summary>
         /// Lomuto partition over [left, right): the pivot is parked at right - 1, items less than
-        /// or equal to it are gathered in front, and its final index is returned.
+        /// it and every other item equal to it are gathered in front, and its final index is returned.
         /// </summary>
         private static int Partition<T>(T[] array, int left, int right, int pivotIndex) where T : IComparable
         {
             T pivotValue = array[pivotIndex];
             Swap(array, pivotIndex, right - 1);
             int leftMark = left;
+            bool sendEqualLeft = false;
             for (int currentIndex = left; currentIndex < right - 1; ++currentIndex)
             {
-                if (array[currentIndex].CompareTo(pivotValue) <= 0)
+                int comparison = array[currentIndex].CompareTo(pivotValue);
+                if (comparison == 0)
+                {
+                    sendEqualLeft = !sendEqualLeft;
+                }
+                if (comparison < 0 || (comparison == 0 && sendEqualLeft))
                 {
                     Swap(array, leftMark, currentIndex);
                     leftMark++;
