@@ -73,8 +73,8 @@ namespace VelviNex.Collections.Sorting
             long leftMark = left;
             for (long currentIndex = left; currentIndex < right - 1; ++currentIndex)
             {
-                // Items equal to the pivot all go to the left part, so many repeated byte values
-                // can make the split very uneven.
+                // Items equal to the pivot all go to the left part; callers gather them beside
+                // the pivot and leave them out of further recursion.
                 if (array[currentIndex].CompareTo(pivotValue) <= 0)
                 {
                     swap(array, leftMark, currentIndex);
@@ -84,6 +84,24 @@ namespace VelviNex.Collections.Sorting
             swap(array, leftMark, right - 1);
 
             return leftMark;
+        }
+
+        /// <summary>
+        /// Moves items in [left, pivotIndex) equal to the pivot next to it; returns the start of
+        /// the equal run.
+        /// </summary>
+        private static long gatherEqual(ByteArrayWrapper array, long left, long pivotIndex)
+        {
+            byte pivotValue = array[pivotIndex];
+            long equalStart = pivotIndex;
+            for (long currentIndex = pivotIndex - 1; currentIndex >= left; --currentIndex)
+            {
+                if (array[currentIndex] == pivotValue)
+                {
+                    swap(array, currentIndex, --equalStart);
+                }
+            }
+            return equalStart;
         }
 
         private static void sequentialQuickSort(ByteArrayWrapper array, long left, long right)
@@ -97,7 +115,7 @@ namespace VelviNex.Collections.Sorting
                 // A middle pivot avoids worst-case depth on input that is already sorted.
                 long pivotIndex = left + (right - left) / 2;
                 long pivotNewIndex = partition(array, left, right, pivotIndex);
-                sequentialQuickSort(array, left, pivotNewIndex);
+                sequentialQuickSort(array, left, gatherEqual(array, left, pivotNewIndex));
                 sequentialQuickSort(array, pivotNewIndex + 1, right);
             }
         }
@@ -112,16 +130,17 @@ namespace VelviNex.Collections.Sorting
             {
                 long pivotIndex = left + (right - left) / 2;
                 long pivotNewIndex = partition(array, left, right, pivotIndex);
+                long equalStart = gatherEqual(array, left, pivotNewIndex);
                 // At zero budget both halves are sorted sequentially on the current thread.
                 if (maxDegreeOfParallelism > 0)
                 {
                     Parallel.Invoke(
-                        () => ParallelSort(array, left, pivotNewIndex, maxDegreeOfParallelism - 1),
+                        () => ParallelSort(array, left, equalStart, maxDegreeOfParallelism - 1),
                         () => ParallelSort(array, pivotNewIndex + 1, right, maxDegreeOfParallelism - 1));
                 }
                 else
                 {
-                    ParallelSort(array, left, pivotNewIndex, 0);
+                    ParallelSort(array, left, equalStart, 0);
                     ParallelSort(array, pivotNewIndex + 1, right, 0);
                 }
             }
