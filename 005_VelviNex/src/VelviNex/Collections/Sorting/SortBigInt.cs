@@ -80,11 +80,13 @@ namespace VelviNex.Collections.Sorting
             var pivotValue = array[pivotIndex];
             Swap(array, pivotIndex, right - 1);
             var leftMark = left;
+            var takeEqual = false;
             for (var currentIndex = left; currentIndex < right - 1; ++currentIndex)
             {
-                // CompareTo on int returns only -1, 0 or 1, so != 1 means less than or equal to
-                // the pivot.
-                if (array[currentIndex].CompareTo(pivotValue) != 1)
+                // Items less than the pivot go left; items equal to the pivot alternate sides so
+                // runs of equal values split evenly.
+                var comparison = array[currentIndex].CompareTo(pivotValue);
+                if (comparison < 0 || (comparison == 0 && (takeEqual = !takeEqual)))
                 {
                     Swap(array, leftMark, currentIndex);
                     leftMark++;
