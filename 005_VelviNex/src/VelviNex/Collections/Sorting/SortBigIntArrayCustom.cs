@@ -75,8 +75,9 @@ namespace VelviNex.Collections.Sorting
         }
 
         /// <summary>
-        /// Lomuto scheme: the pivot is parked at right - 1, every element not ranked above it is
-        /// moved to the front, and the pivot lands at the returned index. Example: 5, 1, 4 with
+        /// Lomuto scheme: the pivot is parked at right - 1, every element ranked below it and every
+        /// other element equal to it is moved to the front, and the pivot lands at the returned
+        /// index. Example: 5, 1, 4 with
         /// pivot 4 gives 1, 4, 5 and returns left + 1.
         /// </summary>
         private static long Partition(IntArrayWrapper objectArray,
@@ -88,11 +89,13 @@ namespace VelviNex.Collections.Sorting
             int pivotValue = objectArray[pivotIndex];
             Swap(objectArray, pivotIndex, right - 1);
             long storeIndex = left;
+            long equalCount = 0;
             for (long i = left; i < right - 1; i++)
             {
-                // Only a result of exactly 1 counts as greater, so the comparer must return -1, 0
-                // or 1; any other positive value sends the element left.
-                if (comparer.Compare(objectArray[i], pivotValue) != 1)
+                // Any positive result counts as greater; elements equal to the pivot are split
+                // between the two sides so that runs of equal values still halve the range.
+                int cmp = comparer.Compare(objectArray[i], pivotValue);
+                if (cmp < 0 || (cmp == 0 && (equalCount++ & 1) == 0))
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;
