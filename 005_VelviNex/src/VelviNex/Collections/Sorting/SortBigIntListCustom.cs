@@ -96,9 +96,9 @@ namespace VelviNex.Collections.Sorting
             long storeIndex = left;
             for (long i = left; i < right - 1; i++)
             {
-                // Treats only a Compare result of exactly 1 as greater, so comparers returning
-                // other positive values misplace elements.
-                if (comparer.Compare(objectArray[i], pivotValue) != 1)
+                // Any positive Compare result counts as greater; other elements move to the
+                // low side.
+                if (comparer.Compare(objectArray[i], pivotValue) <= 0)
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;
