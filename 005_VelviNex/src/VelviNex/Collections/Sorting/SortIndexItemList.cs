@@ -117,12 +117,16 @@ namespace VelviNex.Collections.Sorting
             IndexItem pivotValue = objectArray[pivotIndex];
             Swap(objectArray, pivotIndex, right - 1);
             storeIndex = left;
+            // Items equal to the pivot alternate between the two sides, so runs of equal keys split evenly.
+            bool takeEqual = false;
             // Mode chosen once per partition, not per element.
             if (_withAlphabetical == true)
             {
                 for (i = left; i < right - 1; i++)
                 {
-                    if (objectArray[i].CompareToWithAlphabetical(pivotValue, _firstLetters) != 1)
+                    int c = objectArray[i].CompareToWithAlphabetical(pivotValue, _firstLetters);
+                    if (c == 0) takeEqual = !takeEqual;
+                    if (c != 1 && (c != 0 || takeEqual))
                     {
                         Swap(objectArray, storeIndex, i);
                         storeIndex++;
@@ -133,7 +137,9 @@ namespace VelviNex.Collections.Sorting
             {
                 for (j = left; j < right - 1; j++)
                 {
-                    if (objectArray[j].CompareTo(pivotValue) != 1)
+                    int c = objectArray[j].CompareTo(pivotValue);
+                    if (c == 0) takeEqual = !takeEqual;
+                    if (c != 1 && (c != 0 || takeEqual))
                     {
                         Swap(objectArray, storeIndex, j);
                         storeIndex++;
