@@ -36,9 +36,8 @@ namespace VelviNex.Collections.Sorting
             {
                 T temp = arr[i];
                 long j = i - 1;
-                // Only CompareTo returning exactly 1 counts as greater; types returning other
-                // positive values stay unmoved.
-                while (j >= lo && arr[j].CompareTo(temp) == 1)
+                // Any positive CompareTo result counts as greater.
+                while (j >= lo && arr[j].CompareTo(temp) > 0)
                 {
                     arr[j + 1] = arr[j];
                     j--;
@@ -91,7 +90,7 @@ namespace VelviNex.Collections.Sorting
             for (long i = left; i < right - 1; i++)
             {
                 // Items equal to the pivot go left, so many duplicates make the left side large.
-                if (objectArray[i].CompareTo(pivotValue) != 1)
+                if (objectArray[i].CompareTo(pivotValue) <= 0)
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;
