@@ -36,7 +36,7 @@ namespace VelviNex.Collections.Sorting
                 T temp = arr[i];
                 long j = i - 1;
                 // Range check comes first so arr[lo - 1] is never read.
-                while ((j >= lo) && arr[j].CompareTo(temp) == 1)
+                while ((j >= lo) && arr[j].CompareTo(temp) > 0)
                 {
                     arr[j + 1] = arr[j];
                     j--;
@@ -79,8 +79,8 @@ namespace VelviNex.Collections.Sorting
             long storeIndex = left;
             for (long i = left; i < right - 1; i++)
             {
-                // Only a result of exactly 1 counts as greater.
-                if (objectArray[i].CompareTo(pivotValue) != 1)
+                // Any positive result counts as greater.
+                if (objectArray[i].CompareTo(pivotValue) <= 0)
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;
