@@ -34,7 +34,10 @@ namespace gardelio.Collections
             }
             // The last block holds only the remainder. When size is an exact multiple, the
             // remainder is a full block.
-            _array[blockCount - 1] = new byte[(remainingSize)];
+            if (blockCount > 0)
+            {
+                _array[blockCount - 1] = new byte[(remainingSize)];
+            }
         }
 
         public byte this[int elementNumber]
@@ -92,9 +95,9 @@ namespace gardelio.Collections
             long count;
 
             var firstBlockNum = index >> _shift;
-            // The block that holds index+length, meaning one past the end of the range, is also
-            // visited.
-            var lastBlockNum = ((index+length) >> _shift);
+            // The block that holds index+length-1, meaning the last byte of the range, is the last
+            // block visited.
+            var lastBlockNum = ((index+length-1) >> _shift);
 
             for (i = firstBlockNum; i <= lastBlockNum; i++)
             {
@@ -110,18 +113,18 @@ namespace gardelio.Collections
                 else if (i == lastBlockNum)
                 {
                     offset = 0;
-                    count = ((index + length) & (BlockSize - 1));
+                    count = ((index + length - 1) & (BlockSize - 1)) + 1;
                 }
 
                 // Each block is searched on its own. A negative return value is
                 // Array.BinarySearch's complement for that block only, not a position in the whole
                 // array.
-                iResult = Array.BinarySearch(_array[i], (int)offset, (int)count, value);
+                iResult = Array.BinarySearch(_array[i], (int)offset, (int)count, (byte)value);
                 if (iResult >= 0)
                     break;
             }
 
-            return iResult;
+            return iResult >= 0 ? (int)((i << _shift) + iResult) : iResult;
         }
 
         public int IndexOf(byte item)
