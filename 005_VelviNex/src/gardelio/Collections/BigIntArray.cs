@@ -52,8 +52,11 @@ namespace gardelio.Collections
                 allocate -= BigIntArray.BlockSize;
             }
 
-            // A zero length gives blocknum 0, and this index becomes -1.
-            this.data[blocknum - 1] = new int[allocate];
+            // A zero length gives blocknum 0, and there is no block to allocate.
+            if (blocknum > 0)
+            {
+                this.data[blocknum - 1] = new int[allocate];
+            }
         }
 
         public int this[int elementNumber]
@@ -97,7 +100,7 @@ namespace gardelio.Collections
         {
             for (int i = 0; i < length; i++)
             {
-                this[startIndex + i] = 0;
+                this[(long)startIndex + i] = 0;
             }
         }
 
@@ -127,7 +130,7 @@ namespace gardelio.Collections
             long firstBlock = index >> this.shift;
             long lastBlock = (index + length) >> this.shift;
 
-            for (currentIndex = firstBlock; currentIndex <= lastBlock; currentIndex++)
+            for (currentIndex = firstBlock; currentIndex <= lastBlock && currentIndex < this.data.Length; currentIndex++)
             {
                 currentLength = 0;
                 int blockStart = BigIntArray.BlockSize;
