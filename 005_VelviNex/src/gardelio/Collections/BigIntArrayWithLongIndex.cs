@@ -84,7 +84,10 @@ namespace gardelio.Collections
                 allocate -= BigIntArrayWithLongIndex.BlockSize;
             }
 
-            this.data[blocknum - 1] = new int[allocate];
+            if (blocknum > 0)
+            {
+                this.data[blocknum - 1] = new int[allocate];
+            }
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)] //// needs .NET 4.5+
