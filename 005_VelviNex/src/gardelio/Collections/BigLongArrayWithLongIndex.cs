@@ -71,8 +71,11 @@ namespace gardelio.Collections
                 allocate -= 262144;
             }
 
-            // Size 0 makes blocknum 0, so this index is -1.
-            this.data[blocknum - 1] = new long[allocate];
+            // Size 0 makes blocknum 0, so there is no last block to allocate.
+            if (blocknum > 0)
+            {
+                this.data[blocknum - 1] = new long[allocate];
+            }
         }
 
         /// <summary>
