@@ -425,7 +425,7 @@ namespace gardelio.Collections
                 return false;
 
             // now compare the lists using the indexer
-            for (int idx = 0; idx < Count; idx++)
+            for (long idx = 0; idx < Count; idx++)
             {
                 long t1 = this[idx];
                 long t2 = test[idx];
