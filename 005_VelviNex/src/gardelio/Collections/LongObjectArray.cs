@@ -52,8 +52,9 @@ namespace gardelio.Collections
                 countDown -= 32768;
             }
             // The last block takes only the remainder: 70000 - 2 * 32768 = 4464. A size of 0 gives
-            // zero blocks, and this index is then -1.
-            arr[numberOfBlocks - 1] = new T[countDown];
+            // zero blocks, and no last block is allocated.
+            if (numberOfBlocks > 0)
+                arr[numberOfBlocks - 1] = new T[countDown];
         }
         #endregion Public Constructors
 
