@@ -80,7 +80,7 @@ namespace gardelio.Collections
 
         public override void Add(object value)
         {
-            Add((T)value);
+            Add(value == null ? default(T) : (T)value);
         }
 
         public override void AddEmpty()
