@@ -153,7 +153,10 @@ namespace gardelio.Connectors
                 case SourceDb.None:
                     break;
             }
-            connectionHistory.DataSourceType = dataSourceType;
+            if (connectionHistory != null)
+            {
+                connectionHistory.DataSourceType = dataSourceType;
+            }
             return connectionHistory;
         }
 
