@@ -38,8 +38,8 @@ namespace gardelio.ConnectorsGUI.Salesforce.Helpers
         string _queryJobId;
         string _readLocator;
         /// <summary>
-        /// Set once the server returns no locator. After that GetData returns an empty table, and
-        /// nothing shown resets it.
+        /// Set once the server returns no locator. After that GetData returns an empty table until
+        /// the next successful ReadData resets it.
         /// </summary>
         bool _readingCompleted = false;
 
@@ -141,6 +141,8 @@ namespace gardelio.ConnectorsGUI.Salesforce.Helpers
             // The job id is saved only after success, so a failed job leaves the previous id in
             // place.
             _queryJobId = jobInfo.Id;
+            _readLocator = null;
+            _readingCompleted = false;
         }
 
         /// <summary>
