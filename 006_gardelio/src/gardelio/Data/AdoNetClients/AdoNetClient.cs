@@ -184,7 +184,7 @@ namespace gardelio.Data.AdoNetClients
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < columnNames.Length; i++)
             {
-                sb.Append(columnNames[i] + "=" + QuoteIdentifier(paramNames[i]) + ", ");
+                sb.Append(QuoteIdentifier(columnNames[i]) + "=" + paramNames[i] + ", ");
             }
 
             // Trims the trailing ", " left by the loop.
