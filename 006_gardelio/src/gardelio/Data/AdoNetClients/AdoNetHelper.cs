@@ -34,7 +34,7 @@ namespace gardelio.Data.AdoNetClients
                 // bracket early. A null name gives [].
                 sb.Append($"[{columnNames[idx]?.Replace("]", "]]")}] = {leadingQuotationText}{EscapeQuotedValue(values[idx], trailingQuotationText)}{trailingQuotationText}{delimiter} "); 
             }
-            return sb.ToString().TrimEnd(delimiter);
+            return sb.Length > 0 ? sb.ToString(0, sb.Length - 2) : string.Empty;
         }
 
         private static string EscapeQuotedValue(string value, string trailingQuotationText)
