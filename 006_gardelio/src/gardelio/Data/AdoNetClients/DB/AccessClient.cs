@@ -54,7 +54,13 @@ namespace gardelio.Data.AdoNetClients.DB
 		}
 		public override string GetSecureConnectionString()
 		{
-			return _dbConnectionStringBuilder.ConnectionString;
+			var dbCSB = new AccessConnectionStringBuilder(_dbConnectionStringBuilder.ConnectionString);
+			if (!string.IsNullOrEmpty(dbCSB.Password))
+			{
+				dbCSB.Password = Messages.PASSWORD;
+			}
+
+			return dbCSB.ConnectionString;
 		}
 
 		#endregion
