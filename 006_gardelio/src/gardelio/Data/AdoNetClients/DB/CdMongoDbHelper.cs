@@ -56,6 +56,7 @@ namespace gardelio.Data.AdoNetClients.DB
 			set
 			{
 				_connectionString = value;
+				_dbConnectionStringBuilder = new MongoDBConnectionStringBuilder(value);
 			}
 		}
 
