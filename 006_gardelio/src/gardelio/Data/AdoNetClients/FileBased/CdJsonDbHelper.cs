@@ -124,9 +124,9 @@ namespace gardelio.Data.AdoNetClients.FileBased
 			var strBuilder = _dbConnectionStringBuilder as JSONConnectionStringBuilder;
 			if (strBuilder != null)
 			{
-				// Opened in append mode, so existing content in the file is kept and the new
-				// document is written after it.
-				StreamWriter = new StreamWriter(FileName, true);
+				// Opened in overwrite mode, so any existing content in the file is replaced by the
+				// new document.
+				StreamWriter = new StreamWriter(FileName, false);
 				_isFirstRead = true;
 
 				// Example: a JSONPath of "/people" gives the key "people", and the output starts
