@@ -190,6 +190,7 @@ namespace gardelio.Data.AdoNetClients.FileBased
 					_writer.MakeArchive();
 					_isWriterOwner = false;
 				}
+				_writer = null;
 			}
 			base.Disconnect();
 		}
