@@ -96,8 +96,8 @@ namespace gardelio.Data.AdoNetClients.FileBased
 			var strBuilder = _dbConnectionStringBuilder as JSONConnectionStringBuilder;
 			if (strBuilder != null)
 			{
-				// Append mode keeps whatever the file already holds.
-				StreamWriter = new StreamWriter(FileName, true);
+				// The file is overwritten so it holds a single document.
+				StreamWriter = new StreamWriter(FileName, false);
 				_isFirstRead = true;
 
 				// Example: a JSONPath of "/orders" writes {"orders": [.
