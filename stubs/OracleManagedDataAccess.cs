@@ -75,6 +75,12 @@ namespace Oracle.ManagedDataAccess.Client
 
         public OracleParameter() { }
         public OracleDbType OracleDbType { get; set; } = OracleDbType.Varchar2;
+        public OracleParameterStatus[] ArrayBindStatus { get; set; }
+    }
+
+    public enum OracleParameterStatus
+    {
+        Success, NullFetched, NullInsert, Truncation
     }
 
     public class OracleDataAdapter : StandInDataAdapter { }

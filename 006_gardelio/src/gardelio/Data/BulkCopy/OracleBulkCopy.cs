@@ -64,11 +64,12 @@ namespace gardelio.Data.BulkCopy
                     colType = typeof(int);
                 }
                 Array arr = Array.CreateInstance(colType, rowsCount);
+                var bindStatus = new OracleParameterStatus[rowsCount];
                 for (var rowIndex = 0; rowIndex < rowsCount; rowIndex++)
                 {
                     var tableColVal = dataTable.Rows[rowIndex][columnIndex];
-                    // Null or DBNull items leave the array default in place: null for reference
-                    // types, zero for value types.
+                    // Null or DBNull items leave the array default in place and are bound with
+                    // NullInsert, so Oracle stores NULL rather than zero or the minimum date.
                     if (tableColVal != DBNull.Value && tableColVal != null)
                     {
                         // If the DataType is Boolean then cast the value to int because Oracle cannot accept Boolean values
@@ -79,8 +80,13 @@ namespace gardelio.Data.BulkCopy
                         }
                         arr.SetValue(tableColVal, rowIndex);
                     }
+                    else
+                    {
+                        bindStatus[rowIndex] = OracleParameterStatus.NullInsert;
+                    }
                 }
                 paramArray[columnIndex].Value = arr;
+                paramArray[columnIndex].ArrayBindStatus = bindStatus;
                 paramArray[columnIndex].Size = rowsCount;
                 cmd.Parameters.Add(paramArray[columnIndex]);
             }
