@@ -219,7 +219,7 @@ namespace gardelio.Data
             else
             {
                 //verificam daca are loc o eroare
-                isStructureSame();
+                return isStructureSame();
             }
 
             return true;
