@@ -75,17 +75,17 @@ namespace gardelio.Data
         }
 
         /// <summary>
-        /// Month-day-year without zero padding, and the time part is dropped. For example, month 3,
-        /// day 5 and year Y give "3-5-Y".
+        /// Year-month-day with zero padding, and the time part is dropped. For example, month 3,
+        /// day 5 and year Y give "Y-03-05".
         /// </summary>
         protected override string ConvertDateTimeToString(DateTime date)
         {
             StringBuilder str = new StringBuilder();
-            str.Append(date.Month.ToString());
+            str.Append(date.Year.ToString("0000"));
             str.Append("-");
-            str.Append(date.Day.ToString());
+            str.Append(date.Month.ToString("00"));
             str.Append("-");
-            str.Append(date.Year.ToString());
+            str.Append(date.Day.ToString("00"));
             return str.ToString();
         }
 
