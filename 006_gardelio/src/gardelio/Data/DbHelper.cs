@@ -382,7 +382,7 @@ namespace gardelio.Data
             var result = schema;
             if (schema.Contains("."))
             {
-                if (!schema.StartsWith("\"") || !schema.StartsWith(LeftIdentifierQuote))
+                if (!schema.StartsWith("\"") && !schema.StartsWith(LeftIdentifierQuote))
                 {
                     result = "\"" + schema + "\"";
                 }
