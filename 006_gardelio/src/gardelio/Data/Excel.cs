@@ -100,8 +100,8 @@ namespace gardelio.Data
         /// <returns>False in case of file doesn't exist.</returns>
         private bool CreateWorkbook()
         {
-            // The workbook is opened only once; later calls reuse it even if FileName has changed,
-            // because a non-null workbook short-circuits here.
+            // The workbook is opened only once per file name; later calls reuse it until FileName
+            // changes, because a non-null workbook short-circuits here.
             bool ret = (_workbook != null);
             if (!ret)
             {
@@ -189,6 +189,11 @@ namespace gardelio.Data
             }
             set
             {
+                if (_protectedFileName != value)
+                {
+                    _workbook = null;
+                    _worksheet = null;
+                }
                 _protectedFileName = value;
                 // Opening happens as soon as the name is set; a missing file leaves the workbook
                 // null without raising an error here.
@@ -373,11 +378,11 @@ namespace gardelio.Data
                 }
                 FieldCount = this.Fields.RecordCount;
 
-                ret = true;
+                ret = _worksheet != null;
             }
             else
             {
-                // Raised only when the file itself is missing; a missing sheet still returns true
+                // Raised only when the file itself is missing; a missing sheet returns false
                 // and leaves the field list unchanged.
                 throw new Exception(_protectedFileName + " does not exist.");
             }
