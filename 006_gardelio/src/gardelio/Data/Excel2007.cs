@@ -183,7 +183,7 @@ namespace gardelio.Data
             }
             else
             {
-                IsStructureSame();
+                return IsStructureSame();
             }
             return true;
         }
