@@ -27,9 +27,10 @@ namespace gardelio.Data
             }
             set
             {
-                // Assigning Name records the raw name, then sets NewName only when cleaning or the
-                // reserved-name check changed it; a later NewName assignment overrides this.
+                // Assigning Name records the raw name and clears NewName, then sets NewName only when
+                // cleaning or the reserved-name check changed it; a later NewName assignment overrides this.
                 OriginalName = value;
+                _newName = string.Empty;
                 string processedName;
                 bool changed = RemoveForbiddenSymbolsAndFixLength(OriginalName, out processedName);
                 if (changed)
