@@ -188,9 +188,9 @@ namespace gardelio.Data
 
             foreach (DataRow row in dt.Rows)
             {
-                // Rows are matched by Name, which may be the new name, and a row whose name
+                // Rows are matched by OriginalName, and a row whose name
                 // matches no field is skipped.
-                var field = GetFieldByName((string)row[0]);
+                var field = _fields.FirstOrDefault(f => f.OriginalName == (string)row[0]);
 
                 if (field != null)
                 {
