@@ -178,7 +178,7 @@ namespace gardelio.Data.FixedWidth
 					{
 						// Numbers are right-aligned; when too long, the leftmost Width characters
 						// are kept, so 123456 in width 4 becomes "1234".
-						str = Value.ToString().PadLeft( Width ).Substring( 0, Width );
+						str = FitNumber( Value.ToString().PadLeft( Width ) );
 					}
 					else if( FieldType == typeof( string ) )
 					{
@@ -292,6 +292,18 @@ namespace gardelio.Data.FixedWidth
 		{
 			get { return nextField; }
 			set { nextField = value; }
+		}
+
+		// Cuts a too long number to Width, keeping any exponent so the magnitude survives.
+		private string FitNumber( string text )
+		{
+			if( text.Length <= Width )
+				return text;
+			int e = text.IndexOfAny( new char[] { 'E', 'e' } );
+			if( e < 0 || text.Length - e >= Width )
+				return text.Substring( 0, Width );
+			string exponent = text.Substring( e );
+			return text.Substring( 0, Width - exponent.Length ) + exponent;
 		}
 	}
 }
