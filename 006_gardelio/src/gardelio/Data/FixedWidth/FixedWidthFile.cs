@@ -90,6 +90,10 @@ namespace gardelio.Data.FixedWidth
             bool autoDetermineFieldLenghts = false)
         {
             this.fileName = fileName;
+            if (dataFileStream != null && dataFileStream.IsValueCreated)
+            {
+                dataFileStream.Value.Dispose();
+            }
             FixedWidthFields = new FixedWidthFields(autoDetermineFieldLenghts);
 
             // Create truncates or creates the file. Open throws on first use if the file does not
@@ -543,8 +547,8 @@ namespace gardelio.Data.FixedWidth
         public void Dispose()
         {
             // The writer is flushed and closed before the stream so buffered text reaches the
-            // file. Both wrappers are set to null, so a second call does nothing.
-            if (dataStreamWriter != null)
+            // file. Opened wrappers are set to null, so a second call does nothing.
+            if (dataStreamWriter != null && dataStreamWriter.IsValueCreated)
             {
                 dataStreamWriter.Value.Flush();
                 dataStreamWriter.Value.Close();
@@ -552,7 +556,7 @@ namespace gardelio.Data.FixedWidth
                 dataStreamWriter = null;
             }
 
-            if (dataFileStream != null)
+            if (dataFileStream != null && dataFileStream.IsValueCreated)
             {
                 dataFileStream.Value.Close();
                 dataFileStream.Value.Dispose();
@@ -751,9 +755,9 @@ namespace gardelio.Data.FixedWidth
         }
         public bool Read()
         {
-            // The first call rewinds through ReadRow(0); later calls read on sequentially.
-            // CurrentRecord advances even when nothing was read.
-            bool result = CurrentRecord == 0 ? ReadRow(0) : ReadNextRow();
+            // The first call rewinds and skips the ignored lines through ReadRow; later calls read
+            // on sequentially. CurrentRecord advances even when nothing was read.
+            bool result = CurrentRecord == 0 ? ReadRow(NoOfLinesToIgnore) : ReadNextRow();
             CurrentRecord++;
             return result;
         }
