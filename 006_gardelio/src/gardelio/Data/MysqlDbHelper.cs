@@ -76,7 +76,7 @@ namespace gardelio.Data
 		protected override DbDataAdapter CreateAdapter() => new MySqlDataAdapter();
 		
 		/// <summary>
-		/// Fields are not zero-padded, e.g. 5 Mar 2024 09:07:03.040 gives "2024/3/5 9:7:3.40".
+		/// Date and time fields are not zero-padded but milliseconds always have three digits, e.g. 5 Mar 2024 09:07:03.040 gives "2024/3/5 9:7:3.040".
 		/// </summary>
 		protected override string ConvertDateTimeToString(DateTime date)
 		{
@@ -93,7 +93,7 @@ namespace gardelio.Data
             tmp.Append(":");
             tmp.Append(date.Second.ToString());
             tmp.Append(".");
-            tmp.Append(date.Millisecond.ToString());
+            tmp.Append(date.Millisecond.ToString("D3"));
             return tmp.ToString();
 		}
 
