@@ -42,7 +42,7 @@ namespace gardelio.Data
         protected override DbDataAdapter CreateAdapter() => new ODBC.OdbcDataAdapter();
 
 		/// <summary>
-		/// Same unpadded format as the MySQL helper, e.g. "2024/3/5 9:7:3.40".
+		/// Unpadded date and time with milliseconds padded to three digits, e.g. "2024/3/5 9:7:3.040".
 		/// </summary>
 		protected override string ConvertDateTimeToString(DateTime date)
 		{
@@ -59,7 +59,7 @@ namespace gardelio.Data
 			builder.Append(":");
 			builder.Append(date.Second.ToString());
 			builder.Append(".");
-			builder.Append(date.Millisecond.ToString());
+			builder.Append(date.Millisecond.ToString("000"));
 			return builder.ToString();
 		}
 
