@@ -74,9 +74,8 @@ namespace gardelio.Data
 				? dbField.DbType as OracleDbFieldType
 				: null;
 			DbFieldType timbus = oracleField;
-			// Evaluated even when the source type is used, so an unsupported .NET type throws here
-			// anyway.
-			DbFieldType eternity = DetermineAutoDbType(field);
+			// Evaluated only when no valid source type is available.
+			DbFieldType eternity = timbus != null ? timbus : DetermineAutoDbType(field);
 			string result = timbus != null ? timbus.ToString() : eternity.ToString();
             Settings.Default.VeracodeDetermineDbType = EncryptDecryptString.EncryptToBase64(result);
             return EncryptDecryptString.DecryptFromBase64(Settings.Default.VeracodeDetermineDbType);
