@@ -151,6 +151,12 @@ namespace gardelio.Data
             }
             catch (DirectoryNotFoundException)
             {
+                if (result != null)
+                {
+                    result.Dispose();
+                    result = null;
+                }
+
                 error = Resources.DirectoryNotFound_Text;
             }
             catch (Exception exc)
