@@ -88,7 +88,10 @@ namespace Amazon.RedshiftDataAPIService.Model
 
     public class Field
     {
+        public bool? IsNull { get; set; }
         public long LongValue { get; set; }
+        public double DoubleValue { get; set; }
+        public bool BooleanValue { get; set; }
         public string StringValue { get; set; }
     }
 

@@ -14,6 +14,7 @@ using log4net.Core;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -279,10 +280,25 @@ namespace gardelio.Data
 
                     for (var m = 0; m < data.Columns.Count; m++)
                     {
+                        if (record[m].IsNull == true)
+                        {
+                            row[m] = DBNull.Value;
+                            continue;
+                        }
+
                         switch (res.ColumnMetadata[m].TypeName.Substring(0, 3))
                         {
                             case "int":
                                 row[m] = record[m].LongValue;
+                                break;
+                            case "flo":
+                                row[m] = record[m].DoubleValue;
+                                break;
+                            case "boo":
+                                row[m] = record[m].BooleanValue;
+                                break;
+                            case "num":
+                                row[m] = record[m].StringValue ?? (object)record[m].DoubleValue;
                                 break;
                             default:
                                 row[m] = record[m].StringValue;
@@ -458,7 +474,7 @@ namespace gardelio.Data
 
                             if (field.Type == typeof(DateTime))
                             {
-                                valueAsString = ((DateTime)value).ToString();
+                                valueAsString = ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.ffffff", CultureInfo.InvariantCulture);
                             }
 
                             if (quoteIt)
