@@ -133,7 +133,18 @@ namespace gardelio.Data
             {
                 try
                 {
-                    dbHelper.SelectData(cmd);
+                    if (connection != null && connection.State == ConnectionState.Open)
+                    {
+                        using (DbCommand command = connection.CreateCommand())
+                        {
+                            command.CommandText = cmd;
+                            command.ExecuteNonQuery();
+                        }
+                    }
+                    else
+                    {
+                        dbHelper.SelectData(cmd);
+                    }
                     res = true;
                 }
                 catch  (Exception ex)
@@ -210,6 +221,10 @@ namespace gardelio.Data
 
         public override void BeginTransaction()
         {
+            if (connection != null && connection.State != ConnectionState.Open)
+            {
+                Connect();
+            }
             ExecuteCmd("begin transaction");
         }
 
@@ -238,7 +253,14 @@ namespace gardelio.Data
 
         protected override void separateStatements() {}
 
-        public override void BeginTransaction() {}
+        public override void BeginTransaction()
+        {
+            if (connection != null && connection.State != ConnectionState.Open)
+            {
+                Connect();
+            }
+            ExecuteCmd("start transaction");
+        }
         public override void Commit() { ExecuteCmd("commit"); }
         public override void Rollback() { ExecuteCmd("rollback"); }
     }
