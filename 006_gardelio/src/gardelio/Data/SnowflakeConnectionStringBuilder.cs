@@ -35,7 +35,7 @@ namespace gardelio.Data
             object db;
             TryGetValue("db", out db);
 
-            return db.ToString().ToUpper() + "." + schema.ToString().ToUpper();
+            return Convert.ToString(db).ToUpper() + "." + Convert.ToString(schema).ToUpper();
         }
 
         public override string ToString() => ConnectionString;
