@@ -36,7 +36,9 @@ namespace gardelio.Data {
             return new SnowflakeDbConnection() { ConnectionString = Sanitizer.CloneAndCheckConnectionStringSnowFlake(_dbConnectionStringBuilder.ToString()) };
         }
         public override string GetSecureConnectionString() {
-            return _dbConnectionStringBuilder.ToString();
+            var secureBuilder = new DbConnectionStringBuilder { ConnectionString = _dbConnectionStringBuilder.ToString() };
+            if (secureBuilder.ContainsKey("password")) secureBuilder["password"] = SensitiveDataPlaceholder;
+            return secureBuilder.ToString();
         }
         protected override DbDataAdapter CreateAdapter() {
             return new SnowflakeDbDataAdapter();
