@@ -136,6 +136,10 @@ namespace gardelio.Data
     }
 
     public override DbDataReader ExecuteReaderInternal(DbCommand cmd) {
+      if (cmd.Parameters.Count > 0)
+      {
+        return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+      }
       var sql = cmd.CommandText;
       cmd.CommandText = @"EXEC sp_executesql @q";
       cmd.Parameters.Clear();
