@@ -522,7 +522,7 @@ namespace gardelio.Data
 
                 // Line breaks are removed first so one record always stays on one output line.
                 string stringValue = gardelio.StringHelper.StringHelper.RemoveLineBreaks(value.ToString());
-                if (stringValue.Contains(Delimiter))
+                if (!UseQuotation && stringValue.Contains(Delimiter))
                 {
                     // A value holding the delimiter is wrapped in quotes with inner quotes
                     // doubled, unless it already starts and ends with the quote, in which case it
@@ -532,8 +532,8 @@ namespace gardelio.Data
                         stringValue = quote + stringValue.Replace(quote, quote + quote) + quote;
                     }
                 }
-                // With UseQuotation set, quotes are doubled again here, so a value already wrapped
-                // and doubled just above gets its quotes doubled a second time.
+                // With UseQuotation set, quotes are doubled here once, and the value is wrapped
+                // below.
                 if (UseQuotation)
                 {
                     stringValue = stringValue.Replace(quote, quote + quote);
