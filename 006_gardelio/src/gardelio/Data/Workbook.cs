@@ -133,6 +133,7 @@ namespace gardelio.Data
             using (var reader = XmlReader.Create(extractedStringsFile))
             {
                 StringBuilder sb = new StringBuilder();
+                bool phonetic = false;
                 while (!reader.EOF)
                 {
                     reader.MoveToContent();
@@ -148,12 +149,15 @@ namespace gardelio.Data
                         sb.Length = 0;
                     }
 
+                    if (reader.Name == "rPh") phonetic = reader.NodeType == XmlNodeType.Element && !reader.IsEmptyElement;
                     if (reader.NodeType != XmlNodeType.Element) continue;
-                    if (reader.Name != "t") continue;
+                    if (reader.Name != "t" || phonetic) continue;
 
                     // Rich text splits one string into several runs, each with its own t element
                     // deeper down; these are joined in sb.
                     string val = reader.ReadElementContentAsString();
+                    // The reader now stands on the node after the t, often the rPh start tag.
+                    if (reader.Name == "rPh") phonetic = reader.NodeType == XmlNodeType.Element && !reader.IsEmptyElement;
                     //in simple shared string tag has depth 1, in "enhanced" it has depth 2
                     if (reader.Depth == 1)
                     {
@@ -344,7 +348,7 @@ namespace gardelio.Data
                     // depth check.
                     while (reader.Name == DateStyleTagName || reader.Depth > 2)
                     {
-                        if (reader.Name == DateStyleTagName)
+                        if (reader.Name == DateStyleTagName && reader.NodeType == XmlNodeType.Element)
                         {
                             string numFmtId = reader[NumFmtIdAttribute];
                             string applyNumberFormat = reader[ApplyNumberFormatAttribute];
@@ -372,7 +376,7 @@ namespace gardelio.Data
                                 }
                             }
                         }
-                        else
+                        else if (reader.NodeType == XmlNodeType.Element)
                         {
                             reader.ReadStartElement();
                         }
