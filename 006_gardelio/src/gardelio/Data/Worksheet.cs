@@ -165,6 +165,7 @@ namespace gardelio.Data
         {
             bool result = false;
             bool hasSheetData = false;
+            int nextCol = 0;
 
             if (_currentRowNo >= _rowCount)
             {
@@ -185,10 +186,18 @@ namespace gardelio.Data
 
                         int col;
                         int row;
-                        DecodeCellCoords(encodedCellCoors, out col, out row);
-                        // The row number comes from the cell reference, so gaps between rows in
-                        // the XML are skipped over rather than counted.
-                        _currentRowNo = row - _firstRow;
+                        if (encodedCellCoors != null)
+                        {
+                            DecodeCellCoords(encodedCellCoors, out col, out row);
+                            // The row number comes from the cell reference, so gaps between rows in
+                            // the XML are skipped over rather than counted.
+                            _currentRowNo = row - _firstRow;
+                        }
+                        else
+                        {
+                            col = nextCol;
+                        }
+                        nextCol = col + 1;
 
                         col -= _firstCol;
                         bool hasCurValue = false;
@@ -394,16 +403,16 @@ namespace gardelio.Data
 
         /// <summary>
         /// Reads a range such as "B2:D10" into its first cell and its size, here 3 columns by 9
-        /// rows. A single-cell reference without a colon is rejected.
+        /// rows. A single-cell reference without a colon gives one column by one row.
         /// </summary>
         private bool DecodeDimensions(string encodedDimension)
         {
             string[] cks = encodedDimension.Split(':');
-            if (cks.Length != 2)
+            if (cks.Length != 2 && cks.Length != 1)
                 return false;
 
             string firstCellCoords = cks[0];
-            string lastCellCoords = cks[1];
+            string lastCellCoords = cks[cks.Length - 1];
 
             DecodeCellCoords(firstCellCoords, out _firstCol, out _firstRow);
             int lastCol;
