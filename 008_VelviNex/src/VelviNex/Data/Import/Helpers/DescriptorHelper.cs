@@ -587,10 +587,11 @@ namespace VelviNex.Data.Import.Helpers
 
 			ReaderConfiguration CustomSqlReader_Configuration = customSqlElement.Configuration;
 		    string CustomSqlText = customSqlElement.CustomSql;
+		    IReader CustomSqlReader = null;
 
 			try
 			{
-				IReader CustomSqlReader = IReaderHelper.CreateReader(CustomSqlReader_Configuration);
+				CustomSqlReader = IReaderHelper.CreateReader(CustomSqlReader_Configuration);
 				CustomSqlReader.SetConfiguration(CustomSqlReader_Configuration);
 
 				CustomSqlReader.ExecuteReader(CustomSqlText, true);
@@ -618,6 +619,10 @@ namespace VelviNex.Data.Import.Helpers
 				Log.Warn(dbException);
 				customSqlImportSuccess = false;
 				custpmSqlIssueDescription = ExceptionHelper.GetExceptionDetails(dbException);
+			}
+			finally
+			{
+				CustomSqlReader?.Disconnect();
 			}
 
 			// Save results. Don't move it to finally section.
