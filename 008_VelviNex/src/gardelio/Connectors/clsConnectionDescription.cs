@@ -263,6 +263,11 @@ namespace gardelio.Connectors
         [XmlElement("Password")]
         public string Password { get; set; }
 
+        public bool ShouldSerializePassword()
+        {
+            return SavePassword;
+        }
+
         [XmlElement("SavePassword")]
         public bool SavePassword { get; set; }
 
