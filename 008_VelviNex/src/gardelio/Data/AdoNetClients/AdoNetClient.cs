@@ -187,7 +187,7 @@ namespace gardelio.Data.AdoNetClients
             }
             else if (typeof(DateTime).Equals(clrType))
             {
-                dbColumnType = DbType.Date;
+                dbColumnType = DbType.DateTime;
             }
             else if (typeof(Int64).Equals(clrType))
             {
