@@ -108,9 +108,9 @@ namespace gardelio.Data.AdoNetClients.FileBased
             JSONConnectionStringBuilder jsonStrBuilder = this.dbConnectionStringBuilder as JSONConnectionStringBuilder;
             if (jsonStrBuilder != null)
             {
-                // The file is opened in append mode, so an existing file keeps its content and the
-                // new array is added after it.
-                this.sw = new StreamWriter(this.FileName, true);
+                // The file is opened for overwriting, so an existing file's earlier content is
+                // replaced by the new array.
+                this.sw = new StreamWriter(this.FileName, false);
                 // Reset so the first record of this export gets no leading comma.
                 this.firstTime = true;
                 // Leading slashes are dropped, so JSONPath "/rows" becomes the key "rows".
