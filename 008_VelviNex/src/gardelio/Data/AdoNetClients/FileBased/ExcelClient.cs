@@ -112,7 +112,7 @@ namespace gardelio.Data.AdoNetClients.FileBased
         int ctr = 2;
         protected override string GetInsertCommandText(string tableName, string columnNamesString, string paramsNamesString)
         {
-            return string.Format("INSERT INTO [{0}$] ({1}) VALUES ({2})", "Excel", columnNamesString, ctr++, paramsNamesString);
+            return string.Format("INSERT INTO [{0}$] ({1}) VALUES ({3})", "Excel", columnNamesString, ctr++, paramsNamesString);
         }
 
         public override void TestConnection()
