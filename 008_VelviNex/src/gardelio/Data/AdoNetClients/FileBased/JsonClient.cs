@@ -56,9 +56,9 @@ namespace gardelio.Data.AdoNetClients.FileBased
             JSONConnectionStringBuilder jsonStrBuilder = this.dbConnectionStringBuilder as JSONConnectionStringBuilder;
             if (jsonStrBuilder != null)
             {
-                // The URI is opened as a file path in append mode, so existing content is kept and
-                // the new array follows it.
-                this.sw = new StreamWriter(this.FileName, true);
+                // The URI is opened as a file path in overwrite mode, so existing content is
+                // replaced by the new array.
+                this.sw = new StreamWriter(this.FileName, false);
                 this.firstTime = true;
                 // Leading slashes are dropped, so JSONPath "/rows" becomes the header key "rows".
                 string jsonPath = jsonStrBuilder.JSONPath.Trim().TrimStart(new char[] { '/' });
