@@ -49,6 +49,7 @@ namespace gardelio.Data.BulkCopy
                 }
                 // The counter continues from the previous call, so the third row written by this
                 // instance gets RowKey 2.
+                sb.Length--;
                 sb.AppendFormat(") VALUES({0},", _count++);
                 for (int columnNumber = 0; columnNumber < dt.Columns.Count; columnNumber++)
                 {
@@ -58,6 +59,7 @@ namespace gardelio.Data.BulkCopy
                     string value = val != null && val != DBNull.Value ? val.ToString() : string.Empty;
                     sb.AppendFormat("'{0}',", value.Replace("'", "''"));
                 }
+                sb.Length--;
                 sb.Append(")");
                 using (var command = new ApacheHBaseCommand(sb.ToString(), _connection))
                 {
