@@ -61,7 +61,7 @@ namespace gardelio.Data.BulkCopy
                 }
                 this.ExecCommand(string.Format("INSERT INTO {0} ( {1} ) VALUES ({2})", tableName, csvColumns, string.Join(",", rowValues)));
             }
-            this.ExecCommand("INSERT INTO " + tableName + "(KEY, " + csvColumns + ") VALUES( 'RokeyTemp', " + csvColumns + ")" + tableName + " WHERE KEY = 'RokeyTemp'");
+            this.ExecCommand("INSERT INTO " + tableName + "(KEY, " + csvColumns + ") SELECT 'RokeyTemp', " + csvColumns + " FROM " + tableName + " WHERE KEY = 'RokeyTemp'");
             // Removes any row keyed 'RokeyTemp' at the end of every call.
             this.ExecCommand("DELETE FROM " + tableName + " WHERE KEY = 'RokeyTemp'");
         }
