@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using System.Text;
 using IBM.Data.DB2;
 
@@ -65,18 +66,14 @@ namespace gardelio.Data
 
 
         /// <summary>
-        /// Writes month-day-year with no zero padding and no time. For example, 5 March 2021 at
-        /// 14:30 gives "3-5-2021".
+        /// Writes a DB2 timestamp string, year-month-day-hour.minute.second.microsecond. For example,
+        /// 5 March 2021 at 14:30 gives "2021-03-05-14.30.00.000000".
         /// </summary>
         protected override string ConvertDateTimeToString(System.DateTime date)
         {
             StringBuilder sb = new StringBuilder();
 
-            sb.Append(date.Month.ToString());
-            sb.Append('-');
-            sb.Append(date.Day.ToString());
-            sb.Append('-');
-            sb.Append(date.Year.ToString());
+            sb.Append(date.ToString("yyyy-MM-dd-HH.mm.ss.ffffff", CultureInfo.InvariantCulture));
             return sb.ToString();
         }  
 
