@@ -404,9 +404,9 @@ namespace gardelio.Data
 
             if (conn != null)
             {
-                connection.Open();
+                conn.Open();
                 result = "EXCEL".Equals(conn.DataSource, StringComparison.OrdinalIgnoreCase);
-                closeConnection(connection);
+                closeConnection(conn);
             }
 
             return result;
@@ -629,6 +629,16 @@ namespace gardelio.Data
         private string escapeIdentifier(string name)
         {
             return name.Replace(RightIdentifierQuote, RightIdentifierQuote + RightIdentifierQuote);
+        }
+
+        private string escapeLiteral(string s)
+        {
+            s = s.Replace("'", "''");
+            if (this is MysqlDbHelper)
+            {
+                s = s.Replace("\\", "\\\\");
+            }
+            return s;
         }
 
 
@@ -959,7 +969,7 @@ namespace gardelio.Data
                     builder.Append(' ');
                     builder.Append(LeftIdentifierQuote);
 
-                    string fieldName = fields[i].Name;
+                    string fieldName = this is OracleDbHelper ? shortNames[i] : fields[i].Name;
 
                     if (this is Db2Helper)
                     {
@@ -1179,7 +1189,8 @@ namespace gardelio.Data
 
                         if (text.Length > this.NcharLimit)
                         {
-                            text = text.Substring(0, ncharLimitProtected);
+                            string raw = val.ToString();
+                            text = escapeLiteral(raw.Length > this.NcharLimit ? raw.Substring(0, ncharLimitProtected) : raw);
                         }
 
                         builder.Append(text);
