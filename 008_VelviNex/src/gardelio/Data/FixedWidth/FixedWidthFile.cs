@@ -54,6 +54,7 @@ namespace gardelio.Data.FixedWidth
 
         private void Init(string dataFileName, bool overwriteExistingFile, bool autoDetermineFieldLenghts)
         {
+            Dispose();
             myFileName = dataFileName;
             this.FixedWidthFields = new FixedWidthFields(autoDetermineFieldLenghts);
             // With overwriteExistingFile, FileMode.Create truncates the file the first time any
@@ -172,6 +173,7 @@ namespace gardelio.Data.FixedWidth
                     // Skipping restarts at the beginning of the file. The loop ends early when the
                     // file has fewer lines than requested.
                     myFs.Value.Position = 0;
+                    myRs.Value.DiscardBufferedData();
                     bool eof;
                     for (int i = 0; i < myNoOfLinesToIgnore; i++)
                     {
@@ -558,14 +560,14 @@ namespace gardelio.Data.FixedWidth
             // A second Dispose does nothing because the fields are nulled, and Connect rebuilds
             // them through Init. The writer is flushed before the FileStream it writes to is
             // closed.
-            if (myWs != null)
+            if (myWs != null && myWs.IsValueCreated)
             {
                 myWs.Value.Flush();
                 myWs.Value.Close();
                 myWs.Value.Dispose();
                 myWs = null;
             }
-            if (myFs != null)
+            if (myFs != null && myFs.IsValueCreated)
             {
                 myFs.Value.Close();
                 myFs.Value.Dispose();
@@ -666,11 +668,11 @@ namespace gardelio.Data.FixedWidth
         {
             bool result;
             
-            // The first Read rewinds through ReadRow(0), and later reads continue sequentially
-            // from the shared reader.
+            // The first Read rewinds through ReadRow past the ignored lines, and later reads
+            // continue sequentially from the shared reader.
             if (myCurrentRecord == 0)
             {
-                result = ReadRow(0); 
+                result = ReadRow(NoOfLinesToIgnore); 
             }
             else
             {
