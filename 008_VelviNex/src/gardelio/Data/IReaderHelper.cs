@@ -242,6 +242,8 @@ namespace gardelio.Data
 	            throw new Exception(error);
 	        }
 
+            try
+            {
             // With truncate the table is emptied but never created, and only truncate false
             // creates it. FixedWidthFile.TruncateTable throws NotSupportedException, so exports to
             // it need truncate false.
@@ -415,13 +417,16 @@ namespace gardelio.Data
                 if (onTableProgress != null)
                     onTableProgress(100, Rm.Done, tableName, "Default", countAll);
 
-			    reader.Disconnect();
-
                 if (bulkCopy)
                     bulk.Close();
             }
 
 			#endregion
+            }
+            finally
+            {
+                reader.Disconnect();
+            }
 
             return result;
 		}
