@@ -85,7 +85,7 @@ namespace gardelio.Data
             builder.Append(':');
             builder.Append(date.Second.ToString());
             builder.Append('.');
-            builder.Append(date.Millisecond.ToString());
+            builder.Append(date.Millisecond.ToString("000"));
 
             return builder.ToString();
         }
