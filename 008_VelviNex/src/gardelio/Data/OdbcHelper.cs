@@ -53,7 +53,7 @@ namespace gardelio.Data
             builder.Append(':');
             builder.Append(date.Second.ToString());
             builder.Append('.');
-            builder.Append(date.Millisecond.ToString());
+            builder.Append(date.Millisecond.ToString("000"));
 
             return builder.ToString();
         }
@@ -73,7 +73,7 @@ namespace gardelio.Data
 
                     conn.Open();
                     dt = conn.GetSchema("Tables");
-                    dt.Columns["table_name"].ColumnName = "TABLE_SCHEMA";
+                    dt.Columns["TABLE_SCHEM"].ColumnName = "TABLE_SCHEMA";
 
                     if (dt.Rows.Count > 0)
                     {
