@@ -561,7 +561,7 @@ namespace gardelio.Data
 			// configured when loading.
 			this.FileName = this.FileName.Replace(this.selfPath(), PathsCore.CommonDataPath);
             this.SelectCmd = dataSourcesRow[DataSourceFieldNames.SelectCmd] != System.DBNull.Value ? (string)dataSourcesRow[DataSourceFieldNames.SelectCmd] : string.Empty;
-            this.ColumnsSettings = (DataTable)dataSourcesRow[DataSourceFieldNames.ColumnsSettings];
+            this.ColumnsSettings = dataSourcesRow[DataSourceFieldNames.ColumnsSettings] != System.DBNull.Value ? (DataTable)dataSourcesRow[DataSourceFieldNames.ColumnsSettings] : null;
             if (dataSourcesRow.Table.Columns.Contains(DataSourceFieldNames.ImportIssuesNumber))
                 this.ImportIssuesNumber = dataSourcesRow[DataSourceFieldNames.ImportIssuesNumber].CastObjectToInt32(0);
         }
