@@ -90,7 +90,7 @@ namespace gardelio.Data
                     }
 
                     // Checked after row j is written, so the row that trips the limit is kept.
-                    if (j > toRow)
+                    if (j >= toRow - 1)
                     {
                         break;
                     }
