@@ -296,10 +296,10 @@ namespace gardelio.Helpers
         {
             // XML is the fallback when no extension below matches.
             SourceDb sourceType = SourceDb.XML;
-            // The name must have an extension. A name without one gives an empty string, and
-            // Substring(1) then throws. Lowercasing and dropping the dot turns "Data.XLSX" into
+            // A name without an extension gives an empty string, which matches nothing below.
+            // Lowercasing and dropping the dot turns "Data.XLSX" into
             // "xlsx" before the exact comparisons below.
-            string extension = Path.GetExtension(fileName).ToLower().Substring(1);
+            string extension = Path.GetExtension(fileName).ToLower().TrimStart('.');
             // Resources.dbase and Resources.tableau also serve as friendly names in
             // GetDbTypeFriendlyDescription, so editing either one changes both the matching and
             // the displayed text.
