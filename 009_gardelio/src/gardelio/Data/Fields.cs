@@ -166,7 +166,7 @@ namespace gardelio.Data
         }
 
         /// <summary>
-        /// Applies saved settings only to fields already present, matched by Name. Saved rows with
+        /// Applies saved settings only to fields already present, matched by OriginalName. Saved rows with
         /// no matching field are skipped, and fields with no saved row keep their current values.
         /// </summary>
         public void RefreshColumnsSettings(string settings)
@@ -191,7 +191,7 @@ namespace gardelio.Data
             for (int i = 0; i < _innerList.Count; i++)
             {
                 Field field = _innerList[i];
-                if (field.Name == fieldName)
+                if (field.OriginalName == fieldName)
                 {
                     fieldResult = field;
                     break;
