@@ -26,8 +26,10 @@ namespace VelviNex.Data.TableFilter.FieldFilters
             if (!Equals(valueToCompare, default(T)) && (data == null || data == DBNull.Value))
                 return false;
 
-            // When the parsed value is default(T) an empty cell passes the check above, and this
-            // cast then yields null for a null cell.
+            // When the parsed value is default(T) an empty cell passes the check above, and is
+            // then compared as default(T).
+            if (data == null || data == DBNull.Value)
+                data = default(T);
             var comparableData = (IComparable)data;
 
             switch (FilterType)
