@@ -20,6 +20,10 @@ public abstract class FieldFilterGeneric<T> : FieldFilterBase where T : struct, 
 
 	public override bool FilterSatisfied(object data)
 	{
+		if (data is DBNull)
+		{
+			data = null;
+		}
 		T val = ((data is T) ? ((T)data) : default(T));
 		// Null data passes the negative and less-than tests and fails the rest, so null ranks
 		// below every value. Text kinds such as Contains reduce to equality.
