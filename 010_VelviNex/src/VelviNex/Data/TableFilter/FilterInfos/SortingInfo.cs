@@ -66,7 +66,7 @@ public class SortingInfo : FilterInfoBase, IEquatable<SortingInfo>
 
 	public override int GetHashCode()
 	{
-		return $"{FieldName}_{Order}_{SortDirection}".GetHashCode();
+		return $"{StringComparer.OrdinalIgnoreCase.GetHashCode(FieldName ?? string.Empty)}_{Order}_{SortDirection}".GetHashCode();
 	}
 
 	public override void ToRow(DataRow row)
