@@ -222,8 +222,8 @@ namespace gardelio.Data
 
             foreach (DataRow row in tblSettings.Rows)
             {
-                // Rows are matched by effective Name, not OriginalName, so a row saved for a
-                // renamed field may find nothing and is then skipped.
+                // Rows are matched by OriginalName, the raw name that SaveColumnsSettings stores;
+                // a row with no matching field is skipped.
                 Field field = getField((string)row[0]);
 
                 // get field with specified name
@@ -246,7 +246,7 @@ namespace gardelio.Data
             {
                 Field item = mListFields[i];
 
-                if (item.Name == originalName)
+                if (item.OriginalName == originalName)
                 {
                     // First match wins when names repeat; null when none.
                     field = item;
