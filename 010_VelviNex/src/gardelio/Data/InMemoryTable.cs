@@ -247,6 +247,13 @@ namespace gardelio.Data
                     var index = bl.Count - 1;
                     _row2BufferIndex.Add(rowIndex, index);
                 }
+                else
+                {
+                    var index = _row2BufferIndex[rowIndex];
+                    while (bl.Count <= index) bl.AddEmpty();
+
+                    bl.SetItem(obj, (int) index);
+                }
             }
             else
             {
