@@ -184,9 +184,9 @@ namespace gardelio.Data
 			get
 			{
 				int recordCount = base.RecordCount;
-				// Every log counts, even those above the active one, so the count can include rows
-				// added by an undone log.
-				for (int i = 0; i < _logs.Count; i++)
+				// Only logs up to the active one count, so rows added by an undone log are not
+				// included.
+				for (int i = 0; i <= _activeLog; i++)
 				{
 					var select = _logs[i];
 					if (select.RecordCount > recordCount)
