@@ -61,6 +61,7 @@ namespace gardelio.Data
 							}
 							++index;
 						}
+						wasImported = true;
 					}
 				}
 				catch (Exception)
@@ -166,6 +167,7 @@ namespace gardelio.Data
 							}
 							++index;
 						}
+						result = true;
 					}
 				}
 				catch (Exception)
