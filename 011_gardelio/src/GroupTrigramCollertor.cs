@@ -104,8 +104,8 @@ internal class GroupTrigramCollertor : AbstractTrigramCollector
 
     public override int GetMappedValue(int index)
     {
-        // Adds _offset to an index that is already local, unlike the indexer, which subtracts it.
-        return _activeBuffer[_intArrayWrapper[index] + _offset];
+        // The stored index is already local, so it addresses the buffer directly.
+        return _activeBuffer[_intArrayWrapper[index]];
     }
 
     public override void KeepElements(ParentTrigramCollector collector)
@@ -177,15 +177,14 @@ internal class GroupTrigramCollertor : AbstractTrigramCollector
             double currentCriteriaSum = 0;
             for (int j = 0; j < _matchCriteriaGroup.MatchingColumnsCountInGroup; j++)
             {
-                // Adds up the weight of columns with no hit. The row is marked as soon as a
-                // partial sum is within the threshold, checked after each column, so a zero-weight
-                // first miss still marks it.
+                // Adds up the weight of columns with no hit. The row is marked when the total
+                // over all columns is within the threshold.
                 if (_buffers[j][localIndex] == 0)
                     currentCriteriaSum += initialWeightOrder[j];
-                if (currentCriteriaSum <= global_threshold)
-                {
-                    ParentTrigramCollector[localIndex + _offset] = 1;
-                }
+            }
+            if (currentCriteriaSum <= global_threshold)
+            {
+                ParentTrigramCollector[localIndex + _offset] = 1;
             }
         }
     }
