@@ -97,9 +97,9 @@ internal class TrigramCollector : ParentTrigramCollector
             var rowIndex = GetMappedRowIndex(i);
             if (collector[rowIndex] == 0)
             {
-                // The setter ignores zero, so this does not clear the row; only KeepElements(1)
-                // below removes rows, using this collector's own counts.
-                this[rowIndex] = 0;
+                // The setter ignores zero, so the count is cleared directly; KeepElements(1)
+                // below then removes the row.
+                _byteArrayWrapper[_intArrayWrapper[i]] = 0;
             }
         }
         KeepElements(1);
@@ -123,7 +123,7 @@ internal class TrigramCollector : ParentTrigramCollector
 
     public override int GetMappedValue(int index)
     {
-        return _byteArrayWrapper[_intArrayWrapper[index] + _offset];
+        return _byteArrayWrapper[_intArrayWrapper[index]];
     }
 
     public override void Dispose()
