@@ -159,6 +159,7 @@ namespace gardelio.FuzzyDistances
             }
 
             //correction
+            indexItem = _sortedNumerics[index];
             if (index > 0)
             {
                 double previousIndexItem = _sortedNumerics[index - 1];
