@@ -38,9 +38,9 @@ namespace gardelio.Matching
                 {
                     int testedId = (int)inputTable.GetData(currentRowIndex, groupIdColIndex);
 
-                    // The last row always closes the current group, even if its id differs, so a
-                    // change in id on the final row is folded into the previous group.
-                    if (currentRowIndex == inputTable.RecordCount - 1)
+                    // The last row closes the current group when its id matches; a change in id
+                    // on the final row is handled below, so that row forms its own group.
+                    if (currentRowIndex == inputTable.RecordCount - 1 && testedId == currentGroupId)
                     {
                         int groupEndIndex = currentRowIndex;
                         group = new RangeFilter(inputTable, groupStartIndex, groupEndIndex);
