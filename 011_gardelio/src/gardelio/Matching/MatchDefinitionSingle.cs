@@ -113,7 +113,7 @@ namespace gardelio.Matching
         /// <summary>
         /// Gets or sets whether fuzzy matching was mandatory for this match definition
         /// </summary>
-        private bool _mandatory;
+        private bool _mandatory = true;
 
         /// <summary>
         /// Gets or sets the ordinal of all fields that should be grouped together.
@@ -402,9 +402,8 @@ namespace gardelio.Matching
         /// </summary>
         public bool Mandatory
         {
-            // Any positive stored level makes the definition mandatory. Level setting clamps to at
-            // least MinLevel, so once Level has been set this is true regardless of _mandatory.
-            get => _level > 0d || _mandatory;
+            // Returns the stored flag, which is true until a caller sets it otherwise.
+            get => _mandatory;
             set => _mandatory = value;
         }
 
