@@ -175,10 +175,10 @@ namespace gardelio.Matching
                         normalizedGroupId++;
                     }
 
-                    // The index is offset by the simple fields added so far, so it depends on loop
-                    // order. Unused lower slots are filled with empty lists and removed after the
+                    // The index is the normalized group id, so it does not depend on loop order.
+                    // Unused lower slots are filled with empty lists and removed after the
                     // loop.
-                    int groupIndex = SimpleFields.Count + normalizedGroupId;
+                    int groupIndex = normalizedGroupId;
                     matchDefinition.NormalizedCrossColumnGroupId = normalizedGroupId;
                     matchDefinition.CrossColumnGroupOrdinal = groupNo;
                     matchDefinition.CrossColumnGroupIdCount = groupIds[matchDefinition.CrossColumnGroupId];
