@@ -258,9 +258,9 @@ namespace gardelio.Matching
                     {
                         matchingGroupId = groupIds[currentDefinition.GroupId];
                         matchingGroup = MatchCriteriaGroups[matchingGroupId];
-                        // The comparison reads MaxTotalWeightBelow, but the stored value is
+                        // The comparison and the stored value both use
                         // MaxTotalWeightBelowNormalized.
-                        if (matchingGroup.MaxNoOfIgnoredScoresInFuzzyGroup < currentDefinition.MaxTotalWeightBelow) 
+                        if (matchingGroup.MaxNoOfIgnoredScoresInFuzzyGroup < currentDefinition.MaxTotalWeightBelowNormalized) 
                             matchingGroup.MaxNoOfIgnoredScoresInFuzzyGroup = currentDefinition.MaxTotalWeightBelowNormalized;
 
                         // IndexInGroup is the position before the add, so definitions in a group
@@ -347,9 +347,9 @@ namespace gardelio.Matching
                     }
 
                     // Removing the id after its first hit ensures only one definition per
-                    // cross-column id is flagged within this group. A definition from another
-                    // group that shares the id can also be flagged here.
-                    if (currentCrossMatchGroupHashSet.Contains(this[i].CrossColumnGroupId))
+                    // cross-column id is flagged within this group. Only members of this group
+                    // are flagged here.
+                    if (this[i].GroupId == currentMatchGroupId2 && currentCrossMatchGroupHashSet.Contains(this[i].CrossColumnGroupId))
                     {
                         this[i].FirstFieldForCrossColumn = true;
                         currentCrossMatchGroupHashSet.Remove(this[i].CrossColumnGroupId);
