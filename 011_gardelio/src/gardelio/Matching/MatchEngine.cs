@@ -587,7 +587,7 @@ namespace gardelio.Matching
             {
                 _sortedGroupsScoresTable = _pairScoreTableWithGroupsOnly.Sort(
                                                 "sortedGroupsScoresTable " + Name,
-                                                new GroupsRowsComparator(_sortedGroupsScoresTable),
+                                                new GroupsRowsComparator(_pairScoreTableWithGroupsOnly),
                                                 true, true, null, null,
                                                 OnMatchProgress) as OnDriveTable;
             }
@@ -600,7 +600,7 @@ namespace gardelio.Matching
 
                 _sortedGroupsScoresTable = _pairScoreTableWithGroupsOnly.Sort(
                                                 "sortedGroupsScoresTable " + Name,
-                                                new GroupsRowsComparator(_sortedGroupsScoresTable),
+                                                new GroupsRowsComparator(_pairScoreTableWithGroupsOnly),
                                                 true, true, null, null,
                                                 OnMatchProgress, OnMinSpaceReached) as OnDriveTable;
                 if (_sortedGroupsScoresTable != _pairScoreTableWithGroupsOnly)
@@ -987,7 +987,7 @@ namespace gardelio.Matching
                     matchData.Scores[k] = 0;
                 }
 
-                double val = (double)groupRecordsTable.GetData(rowIndex, matchData.FirstScoreColumnIndex + matchData.Count);
+                double val = (double)groupRecordsTable.GetData(rowIndex, matchData.FirstScoreColumnIndex + matchData.ScoreFieldsCount);
                 if (val < 1E-8) // If no score is calculated under this MD yet.
                 {
                     // Slot 0 of ValuePairs gets this row's values, and slot 1 gets the matching
@@ -3008,6 +3008,7 @@ namespace gardelio.Matching
                 ++tasksRunningCount;
             }
 
+            Exception taskError = null;
             while (futuresList.Count > 0)
             {
                 //start task in async
@@ -3044,8 +3045,17 @@ namespace gardelio.Matching
                         highLevelScoresOnlyTable?.Dispose();
                     }
                 }
+                else if (task?.Status == TaskStatus.Faulted)
+                {
+                    taskError = taskError ?? task.Exception;
+                }
                 futuresList.RemoveAt(doneEntry);
                 --tasksRunningCount;
+            }
+
+            if (taskError != null)
+            {
+                throw taskError;
             }
 
             return ret;
