@@ -26,11 +26,11 @@ namespace gardelio.Matching
         private MatchingStatsCell(ResultTableTags resultTableTags, double scoresStep) {
             _resultTableTags = resultTableTags;
             _scoreStep = scoresStep;
-            // Band count is 100 / step rounded down, plus one when the band count does not divide
+            // Band count is 100 / step rounded down, plus one when the step does not divide
             // 100; e.g. step 30 gives 3 then 4 bands, the last one partly below zero.
             RecordCount = Convert.ToInt32(Math.Floor(100 / scoresStep));
 
-            if (100 % RecordCount != 0) {
+            if (100 % scoresStep != 0) {
                 ++RecordCount;
             }
             _filteredRowsViewTable = new OnDriveTable[RecordCount, resultTableTags.AllScoreTags.Count];
