@@ -203,13 +203,16 @@ namespace gardelio.Matching
 
                     if (currentRuleValue != null && currentRuleValue != DBNull.Value)
                     {
-                        // Longest and Shortest group rows by text length as an int, and every
-                        // other rule groups by the value's text. Max and Min therefore compare
-                        // strings, not numbers, so "9" ranks above "10".
+                        // Longest and Shortest group rows by text length as an int, Max and Min
+                        // group by the value itself so it compares by its own type, and every
+                        // other rule groups by the value's text.
                         object key = (currentRule.RuleToApply == OverwriteFieldRules.Rules.Longest ||
                                       currentRule.RuleToApply == OverwriteFieldRules.Rules.Shortest) 
                                         ? currentRuleValue.ToString().Length 
-                                        : currentRuleValue.ToString();
+                                        : (currentRule.RuleToApply == OverwriteFieldRules.Rules.Max ||
+                                           currentRule.RuleToApply == OverwriteFieldRules.Rules.Min)
+                                            ? currentRuleValue
+                                            : currentRuleValue.ToString();
 
                         if (!sortedDictionaryIndexesByValue.ContainsKey(key))
                         {
@@ -841,15 +844,12 @@ namespace gardelio.Matching
 
         public void AddMapperRow(DataRow dataRow, out bool rowCopied)
         {
-            // Every cell is read as text and parsed as a bool, and unparsable text becomes false.
-            // Cells must be strings or the cast throws. rowCopied is always false.
+            // Every cell is passed to SetData as stored, so its type must match the column.
+            // rowCopied is always false.
             int rowIndex = dataRow.Table.Rows.IndexOf(dataRow);
             for (int i = 0; i < dataRow.Table.Columns.Count; i++)
             {
-                string s = (string)dataRow[i];
-                bool boolValue;
-                bool.TryParse(s, out boolValue);
-                SetData(boolValue, rowIndex, i);
+                SetData(dataRow[i], rowIndex, i);
             }
             rowCopied = false;
         }
