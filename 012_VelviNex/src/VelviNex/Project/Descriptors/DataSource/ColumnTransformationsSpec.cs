@@ -208,7 +208,7 @@ namespace VelviNex.Project.Descriptors.DataSource
                 dr[StandardizedStorageFields.Regex] = transformation.Regex;
                 dr[StandardizedStorageFields.WordSmith] = transformation.WordSmith;
                 dr[StandardizedStorageFields.Notes] = transformation.Notes;
-                dr[StandardizedStorageFields.CharactersToReplaceCaseSensitive] = transformation.CharacterReplaceCaseSensitive;
+                dr[StandardizedStorageFields.CharactersToReplaceCaseSensitive] = transformation.CharactersToReplaceCaseSensitive;
 
                 // Each rule gets its own nested tables, so rows never share a child table.
                 dr[StandardizedStorageFields.RegexSettings] = transformation.RegexSettings.ToTable();
