@@ -97,8 +97,8 @@ namespace VelviNex.Project.Descriptors.DataSource
             ImportIssuesNumber = row.GetColumnValueOrDefault(ConfigurationStorageFields.ImportIssuesNumber, 0);
 
             // A detached row has no position in a table. The id is taken from the row's index only
-            // when the row is attached.
-            if (row.RowState != DataRowState.Detached)
+            // when the row is attached and marked as the master data set; otherwise it is kept.
+            if (row.RowState != DataRowState.Detached && row.GetColumnValueOrDefault(ConfigurationStorageFields.MasterDataSet, false))
             {
                 DataSourceId = row.Table.Rows.IndexOf(row);
             }
