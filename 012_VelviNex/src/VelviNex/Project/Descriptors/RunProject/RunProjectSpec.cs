@@ -37,13 +37,13 @@ namespace VelviNex.Project.Descriptors.RunProject
                 var row = table.Rows[0];
                 try
                 {
-                    // If reading the export configuration throws, the property becomes null, so
-                    // ToTable on this instance will then throw at the ExportConfiguration cell.
+                    // If reading the export configuration throws, the property is reset to an
+                    // empty configuration, so ToTable and FromTable on this instance keep working.
                     this.ExportConfiguration.TryFromTable(row, RunProjectFields.ExportConfiguration);
                 }
                 catch
                 {
-                    this.ExportConfiguration = null;
+                    this.ExportConfiguration = new ConfigurationSpec();
                 }
                 // Missing columns fall back to false, so tables written before a flag existed
                 // still load.
