@@ -47,14 +47,14 @@ namespace VelviNex.Project.Descriptors.SourcePairs
         }
 
         /// <summary>
-        /// The grid size comes from the row count. Only the first Columns.Count-1 names are copied
-        /// into TableNames.
+        /// The grid size comes from the row count. Column names are copied into TableNames, up to
+        /// the grid size.
         /// </summary>
         public void FromTable(DataTable table)
         {
             Clear();
             Init(table.Rows.Count);
-            for (int i = 0; i < table.Columns.Count - 1; i++)
+            for (int i = 0; i < table.Columns.Count && i < _tableNameList.Count; i++)
             {
                 _tableNameList[i] = table.Columns[i].ColumnName;
             }
