@@ -502,13 +502,13 @@ namespace gardelio.Matching {
 				                                              out currentDataSourceInfo ) )
 				{
 					// Matches by reference, so a different object with the same name is not
-					// removed. Only the first matching entry is removed, which keeps the loop
-					// index valid after RemoveAt.
+					// removed. Every matching entry is removed, and the loop index is stepped
+					// back after RemoveAt so that no entry is skipped.
 					if ( currentDataSourceInfo != null && ( Object )currentDataSourceInfo == dataSourceInfo )
 					{
 						AvailableFields.TableList.RemoveAt( i );
 						DataSourceToAvailableFields.Remove( availableFieldsFromOneTable );
-						break;
+						i--;
 					}
 				}
 			}
