@@ -164,7 +164,7 @@ namespace gardelio.ConnectorsGUI.Salesforce.Helpers
             using (var reader = new BinaryReader(file))
             {
                 // Reads records until the stream ends. Every field is decrypted in the order it
-                // was written. UseSandbox is always set to false here.
+                // was written. UseSandbox is false unless the stored flag reads as true.
                 while (reader.PeekChar() > -1)
                 {
                     var profile = new SfUserProfileInfo
@@ -173,7 +173,7 @@ namespace gardelio.ConnectorsGUI.Salesforce.Helpers
                         UserName = _encryptor.DecryptToString(reader.ReadString()),
                         Password = _encryptor.DecryptToString(reader.ReadString()),
                         SecurityToken = _encryptor.DecryptToString(reader.ReadString()),
-                        UseSandbox = false
+                        UseSandbox = bool.TryParse(_encryptor.DecryptToString(reader.ReadString()), out var useSandbox) && useSandbox
                     };
                     result.Add(profile);
                 }
