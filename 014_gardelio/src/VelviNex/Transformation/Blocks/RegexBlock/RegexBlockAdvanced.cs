@@ -24,8 +24,8 @@ namespace VelviNex.Transformation.Blocks.RegexBlock
 
                 if (settings.UseAdvancedFunctionality)
                 {
-                    // Outputs are added in Order sequence. Process reads mapping keys 0 to
-                    // Count-1, so included Order values should run 0, 1, 2 without gaps.
+                    // Outputs are added in Order sequence. Process reads mapping keys in
+                    // ascending Order, so each key lines up with its output position.
                     var groupItems = settings.RegexpGroupItems.Where(i => i.Include).OrderBy(i => i.Order);
                     foreach (var item in groupItems)
                     {
@@ -65,9 +65,10 @@ namespace VelviNex.Transformation.Blocks.RegexBlock
 
                     if (match.Success)
                     {
-                        for (int i = 0; i < _columnMapping.Count; i++)
+                        var orders = _columnMapping.Keys.OrderBy(k => k).ToList();
+                        for (int i = 0; i < orders.Count; i++)
                         {
-                            int colIndex = _columnMapping[i];
+                            int colIndex = _columnMapping[orders[i]];
                             if (colIndex < match.Groups.Count)
                             {
                                 Outputs[i].Value = match.Groups[colIndex].Value;
