@@ -242,7 +242,7 @@ namespace gardelio.Data.DataTransformation
           // example, "12345" + "6789" gives "123456789".
           if (!string.IsNullOrEmpty(_cassAddress.ResultZipCode?.Trim()) && !string.IsNullOrEmpty(_cassAddress.ResultPlus4?.Trim()))
           {
-            var zip9 = _cassAddress.ResultZipCode + _cassAddress.ResultPlus4;
+            var zip9 = _cassAddress.ResultZipCode.Trim() + _cassAddress.ResultPlus4.Trim();
             if (_cassGeoCoder.Lookup(zip9))
             {
               SetOutputValue(CassOutputParts.CensusTract, _cassGeoCoder.CensusTract?.Trim());
