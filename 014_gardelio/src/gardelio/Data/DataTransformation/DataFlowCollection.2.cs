@@ -73,6 +73,7 @@ namespace gardelio.Data.DataTransformation
                 for (int i = 0; i < count; ++i)
                 {
                     DataFlow df = _InternalList[i];
+                    if (df == null) continue;
                     string s = df.Name.ToLower();
 
                     while (_UniqueNamesDict.ContainsKey(s))
