@@ -184,6 +184,7 @@ namespace gardelio.Data.DataTransformation
         public ITable2CoordsMapper Process(OperationModes operationMode = OperationModes.Normal)
         {
             ITable2CoordsMapper localValue = null;
+            Exception taskError = null;
 
             if (!Processed)
             {
@@ -254,6 +255,7 @@ namespace gardelio.Data.DataTransformation
                         var taskIndex = Task.WaitAny(tasks.ToArray());
                         var task = tasks[taskIndex];
                         tasks.RemoveAt(taskIndex);
+                        if (task.IsFaulted && taskError == null) taskError = task.Exception;
                         task.Dispose();
                         if (Log.IsDebugEnabled)
                         {
@@ -265,7 +267,7 @@ namespace gardelio.Data.DataTransformation
 
                     // After cancellation, partial data stays in the incomplete-data folder and is
                     // not prepared for reading.
-                    if (!DataEvents.CancellationToken.IsCancellationRequested)
+                    if (!DataEvents.CancellationToken.IsCancellationRequested && taskError == null)
                     {
                         transformedTable.Move(_dataPath);
                         transformedTable.PrepareForReading();
@@ -284,11 +286,13 @@ namespace gardelio.Data.DataTransformation
                 {
                     (_inputTableRoViews[i] as OnDriveTable)?.Dispose();
                 }
+                _inputTableRoViews = null;
             }
             localValue = TransformedTable;
             // A cancelled run leaves the helper unprocessed, so GetData keeps computing rows from
             // the diagram.
-            Processed = !DataEvents.CancellationToken.IsCancellationRequested;
+            Processed = !DataEvents.CancellationToken.IsCancellationRequested && taskError == null;
+            if (taskError != null) throw taskError;
 
             return localValue;
         }
