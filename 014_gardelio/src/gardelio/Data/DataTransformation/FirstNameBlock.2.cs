@@ -42,7 +42,7 @@ namespace gardelio.Data.DataTransformation
                 // cleaned. Gender is always worked out from the raw text.
                 nameFound = string.IsNullOrEmpty(nameFound) ? txtValue : CleanBlock.CleanOutputString(ref nameFound);
 
-                Outputs[ (int)FirstNameOutputParts.First ].Value = nameFound;
+                Outputs[ (int)FirstNameOutputParts.CommonName ].Value = nameFound;
                 Outputs[ (int) FirstNameOutputParts.Gender ].Value = Gender.Get(txtValue);
 			}
 		}
