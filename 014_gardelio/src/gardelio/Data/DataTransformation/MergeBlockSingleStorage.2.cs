@@ -98,7 +98,7 @@ namespace gardelio.Data.DataTransformation
                 {
                     delim = CsvDelimiters.Tab;
                 }
-                else if (Delimiter == @" ")
+                else if (Delimiter == ";")
                 {
                     delim = CsvDelimiters.Semicolon;
                 }
