@@ -100,7 +100,7 @@ namespace gardelio.Data.DataTransformation
 				{
 					stringList.LoadFromString(value);
 				}
-				for (int i = 0; i < stringList.Count - 1; i++)
+				for (int i = 0; i < stringList.Count - 2; i++)
 				{
 					string stringToReplace = stringList[i];
 					i++;
