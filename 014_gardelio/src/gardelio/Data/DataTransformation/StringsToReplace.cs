@@ -103,7 +103,7 @@ namespace gardelio.Data.DataTransformation
                 }
 
 	            // Each pass consumes three entries, stepping i inside the body.
-	            for (var i = 0; i < sl.Count - 1; i++)
+	            for (var i = 0; i < sl.Count - 2; i++)
 	            {
 	                var stringToReplace = sl[i];
 	                i++;
@@ -274,7 +274,7 @@ namespace gardelio.Data.DataTransformation
                     name = "Replacement";
                     break;
                 case FieldTypes.CaseSensitive:
-                    name = "Case Insensitive";
+                    name = "Case Sensitive";
                     break;
                 default:
                     // Columns beyond FieldTypes are named "col" plus the index.
