@@ -38,7 +38,7 @@ namespace gardelio.Data.DataTransformation
         string oldName = VisualizationTable.Name;
 
         VisualizationTable.Copy(TempDataPath, newName, null, null);
-        copy.VisualizationTable = new OnDriveTable(TempDataPath, oldName, FileAccess.ReadWrite, FileShare.Read, false, true, OperationModes.Normal, false, OnDriveTable.PrioritiesForMemory.Speed, 0);
+        copy.VisualizationTable = new OnDriveTable(TempDataPath, newName, FileAccess.ReadWrite, FileShare.Read, false, true, OperationModes.Normal, false, OnDriveTable.PrioritiesForMemory.Speed, 0);
       }
 
       if (dicRowInfo != null)
@@ -360,7 +360,7 @@ namespace gardelio.Data.DataTransformation
             string key = VisualizationTable.GetData(recordIndex, (int)Fields.Words).ToString();
             int count = (int)VisualizationTable.GetData(recordIndex, (int)Fields.Count);
             int priority = (int)VisualizationTable.GetData(recordIndex, (int)Fields.Priority);
-            string visNewColumn = VisualizationTable.GetData(recordIndex, (int)Fields.NewColumn).ToString();
+            string visNewColumn = VisualizationTable.GetData(recordIndex, (int)Fields.NewColumn)?.ToString() ?? string.Empty;
 
             RowInfo row = new RowInfo();
             row.Replacement = replacement;
@@ -412,7 +412,7 @@ namespace gardelio.Data.DataTransformation
           isNotEmpty = !string.IsNullOrEmpty(VisualizationTable.GetData(recordIndex, (int)Fields.NewColumn)?.ToString() ?? string.Empty);
           if (!isNotEmpty)
           {
-            isNotEmpty = (bool)(VisualizationTable.GetData(recordIndex, (int)Fields.ToDelete) ?? false);
+            isNotEmpty = (VisualizationTable.GetData(recordIndex, (int)Fields.ToDelete) as bool?) ?? false;
           }
         }
 
