@@ -128,6 +128,7 @@ namespace gardelio.Data.QualityII
             matchMap.Clear();
             rowIndexMap.Clear();
             g2Freq.Clear();
+            regexFrequencyTable.Clear();
         }
         
         /// <summary>
