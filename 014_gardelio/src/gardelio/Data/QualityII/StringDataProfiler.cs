@@ -114,6 +114,7 @@ namespace gardelio.Data.QualityII
             InputTypeGuessers.Clear();
             PreliminaryTypeGuessIndexes.Clear();
             PreliminaryTypeGuessFrequencies.Clear();
+            _typeGuesserFrequenciesDictionary.Clear();
         }
 
         /// <summary>
