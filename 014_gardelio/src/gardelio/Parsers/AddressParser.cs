@@ -2239,7 +2239,7 @@ namespace gardelio.Parsers
 
             // Fallback: when no street was assigned, the recipient link becomes the street, and
             // recipientLink is then passed to sj.fy together with removedCount.
-            if (this.streetLink == null && this.poBox == null && this.recipientLink != null)
+            if (this.streetLink == null && string.IsNullOrEmpty(this.poBox) && this.recipientLink != null)
             {
                 this.streetLink = this.recipientLink;
                 this.sj.fy(ref this.recipientLink, ref removedCount);
@@ -2521,12 +2521,13 @@ namespace gardelio.Parsers
             // direction is taken as a unit designator. The result goes into
             // secondaryUnitCompleteLink, which AssignParts splits into the unit and its number
             // after these rules.
-            if (this.suiteLink == null && link.Owner.gl() == (int)PatternIds.UndefinedPattern && link.IsNextSameRank())
+            if (this.suiteLink == null && this.secondaryUnitCompleteLink == null && link.Owner.gl() == (int)PatternIds.UndefinedPattern && link.IsNextSameRank())
             {
                 if (link.NextOwner() == (int)PatternIds.StreetNumberPattern
                     || link.NextOwner() == (int)PatternIds.GeoDirectionPattern)
                 {
                     link.Owner.vy((int)PatternIds.SecondaryDesignatorPattern);
+                    this.suiteLink = link;
                     this.secondaryUnitCompleteLink = link;
                     result = true;
                 }
