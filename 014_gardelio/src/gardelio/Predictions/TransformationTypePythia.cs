@@ -71,7 +71,7 @@ namespace gardelio.Predictions
                     if (!Enum.TryParse(tmp[4].Trim(), out TransformType)) return false;
                 }
 
-                return true;
+                return tmp.Length == 5;
             }
 
             #region members
@@ -184,8 +184,7 @@ namespace gardelio.Predictions
             foreach (var line in raw)
             {
                 var observation = new Observation();
-                observation.FromString(line);
-                observations.Add(observation);
+                if (observation.FromString(line)) observations.Add(observation);
             }
 
             return observations;
