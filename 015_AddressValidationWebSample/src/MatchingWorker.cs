@@ -23,6 +23,8 @@ namespace AddressValidationWebSample
 
     private string _processesCompleted;
 
+    private readonly object _syncRoot = new object();
+
     public DataTable HoldingTable => _holdingTable;
     public DataTable SuppressedTable => _suppressedTable;
     public DataTable MasterTable => _masterTable;
@@ -100,16 +102,19 @@ namespace AddressValidationWebSample
       DataTable uniqueTable;
       string[] errorMessages;
 
-      // The outputs replace the stored tables, so the next BindData shows the refreshed data.
-      _cleaner.InsertRecords(fieldData, _fieldNames.ToArray(), out _holdingTable,
-          out removedDuplicatesTable, out uniqueTable, out _masterTable, 
-          out _suppressedTable, out errorMessages);
+      lock (_syncRoot)
+      {
+        // The outputs replace the stored tables, so the next BindData shows the refreshed data.
+        _cleaner.InsertRecords(fieldData, _fieldNames.ToArray(), out _holdingTable,
+            out removedDuplicatesTable, out uniqueTable, out _masterTable, 
+            out _suppressedTable, out errorMessages);
 
-      StringBuilder sb = new StringBuilder();
+        StringBuilder sb = new StringBuilder();
 
-      // Each message ends with an HTML break because the text goes into a label on the page.
-      Array.ForEach(errorMessages, msg => sb.AppendLine(msg + "<br/>"));
-      _processesCompleted = sb.ToString();
+        // Each message ends with an HTML break because the text goes into a label on the page.
+        Array.ForEach(errorMessages, msg => sb.AppendLine(msg + "<br/>"));
+        _processesCompleted = sb.ToString();
+      }
     }
   }
 }
