@@ -80,10 +80,12 @@ namespace VelviNex.Collections.Sorting
             long pivotValue = objectArray[pivotIndex];
             Swap(objectArray, pivotIndex, right - 1);
             long storeIndex = left;
+            bool takeEqual = false;
             for (long i = left; i < right - 1; i++)
             {
-                // long.CompareTo is tested for exactly 1 to mean greater.
-                if (objectArray[i].CompareTo(pivotValue) != 1)
+                // Items equal to the pivot alternate sides, so runs of equal values split evenly.
+                int comparison = objectArray[i].CompareTo(pivotValue);
+                if (comparison < 0 || (comparison == 0 && (takeEqual = !takeEqual)))
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;
