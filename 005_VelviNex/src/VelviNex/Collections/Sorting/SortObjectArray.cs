@@ -87,10 +87,12 @@ namespace VelviNex.Collections.Sorting
             T pivotValue = objectArray[pivotIndex];
             Swap(objectArray, pivotIndex, right - 1);
             long storeIndex = left;
+            bool takeEqual = false;
             for (long i = left; i < right - 1; i++)
             {
-                // Items equal to the pivot go left, so many duplicates make the left side large.
-                if (objectArray[i].CompareTo(pivotValue) <= 0)
+                // Items equal to the pivot alternate sides, so many duplicates still split evenly.
+                int comparison = objectArray[i].CompareTo(pivotValue);
+                if (comparison < 0 || (comparison == 0 && (takeEqual = !takeEqual)))
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;
