@@ -77,10 +77,13 @@ namespace VelviNex.Collections.Sorting
             T pivotValue = objectArray[pivotIndex];
             Swap(objectArray, pivotIndex, right - 1);
             long storeIndex = left;
+            bool takeEqual = false;
             for (long i = left; i < right - 1; i++)
             {
-                // Any positive result counts as greater.
-                if (objectArray[i].CompareTo(pivotValue) <= 0)
+                // Any positive result counts as greater; items equal to the pivot alternate sides,
+                // so runs of equal items split evenly.
+                int comparison = objectArray[i].CompareTo(pivotValue);
+                if (comparison < 0 || (comparison == 0 && (takeEqual = !takeEqual)))
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;
