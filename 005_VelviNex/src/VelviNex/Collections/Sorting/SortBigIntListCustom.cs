@@ -94,11 +94,13 @@ namespace VelviNex.Collections.Sorting
             int pivotValue = objectArray[pivotIndex];
             Swap(objectArray, pivotIndex, right - 1);
             long storeIndex = left;
+            bool takeEqual = false;
             for (long i = left; i < right - 1; i++)
             {
-                // Any positive Compare result counts as greater; other elements move to the
-                // low side.
-                if (comparer.Compare(objectArray[i], pivotValue) <= 0)
+                // Any positive Compare result counts as greater; elements equal to the pivot
+                // alternate sides, so runs of equal values split evenly.
+                int cmp = comparer.Compare(objectArray[i], pivotValue);
+                if (cmp < 0 || (cmp == 0 && (takeEqual = !takeEqual)))
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;
