@@ -82,11 +82,12 @@ namespace VelviNex.Collections.Sorting
             int pivotValue = objectArray[pivotIndex];
             Swap(objectArray, pivotIndex, right - 1);
             long storeIndex = left;
+            bool takeEqual = false;
             for (long i = left; i < right - 1; i++)
             {
-                // int.CompareTo is not guaranteed to return exactly 1 for greater, so this test
-                // depends on the runtime's result values.
-                if (objectArray[i].CompareTo(pivotValue) != 1)
+                // Values equal to the pivot alternate sides, so runs of equal values split evenly.
+                int comparison = objectArray[i].CompareTo(pivotValue);
+                if (comparison < 0 || (comparison == 0 && (takeEqual = !takeEqual)))
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;
