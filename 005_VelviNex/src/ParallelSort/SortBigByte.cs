@@ -40,11 +40,13 @@ namespace ParallelSort
 			// index.
 			Swap(wrapper, pivot, highPtr - 1);
 			var currentPivot = lowPtr;
+			var sendEqualLeft = false;
 			//partition step
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
-				// Bytes equal to the pivot collect on the left side.
-				if (wrapper[i].CompareTo(pivotValue) <= 0)
+				// Bytes equal to the pivot alternate between the left and right side.
+				var cmp = wrapper[i].CompareTo(pivotValue);
+				if (cmp < 0 || (cmp == 0 && (sendEqualLeft = !sendEqualLeft)))
 				{
 					Swap(wrapper, currentPivot, i);
 					currentPivot += 1;
