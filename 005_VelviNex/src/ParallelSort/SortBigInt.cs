@@ -39,12 +39,14 @@ namespace ParallelSort
 			var pivotValue = wrapper[pivot];
 			Swap(wrapper, pivot, highPtr - 1);
 			var currentPivot = lowPtr;
+			var sendEqualLeft = false;
 			//partition step
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
-				// Int32.CompareTo returns -1, 0 or 1, so != 1 means "not greater": equal values go
-				// left.
-				if (wrapper[i].CompareTo(pivotValue) != 1)
+				// Values equal to the pivot alternate between the left and right side, so runs of
+				// equal values split evenly.
+				var cmp = wrapper[i].CompareTo(pivotValue);
+				if (cmp < 0 || (cmp == 0 && (sendEqualLeft = !sendEqualLeft)))
 				{
 					Swap(wrapper, currentPivot, i);
 					currentPivot += 1;
