@@ -28,12 +28,14 @@ namespace ParallelSort
 			var pivotValue = wrapper[pivot];
 			Swap(wrapper, pivot, highPtr - 1);
 			var currentPivot = lowPtr;
+			var sendEqualLeft = false;
 			//partition step
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
-				// Any positive comparer result puts an item on the right side; zero or negative
-				// results send it left.
-				if (comp.Compare(wrapper[i], pivotValue) <= 0)
+				// Any positive comparer result puts an item on the right side, a negative one left;
+				// items equal to the pivot alternate sides.
+				var cmp = comp.Compare(wrapper[i], pivotValue);
+				if (cmp < 0 || (cmp == 0 && (sendEqualLeft = !sendEqualLeft)))
 				{
 					Swap(wrapper, currentPivot, i);
 					currentPivot += 1;
