@@ -40,12 +40,14 @@ namespace ParallelSort
 			var pivotValue = wrapper[pivot];
 			Swap(wrapper, pivot, highPtr - 1);
 			var currentPivot = lowPtr;
+			var sendEqualLeft = false;
 			//partition step
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
-				// Only a positive Compare result counts as "greater"; any other result sends
-				// the item left.
-				if (comp.Compare(wrapper[i], pivotValue) <= 0)
+				// Only a positive Compare result counts as "greater", a negative one sends the item
+				// left; items equal to the pivot alternate sides.
+				var cmp = comp.Compare(wrapper[i], pivotValue);
+				if (cmp < 0 || (cmp == 0 && (sendEqualLeft = !sendEqualLeft)))
 				{
 					Swap(wrapper, currentPivot, i);
 					currentPivot += 1;
