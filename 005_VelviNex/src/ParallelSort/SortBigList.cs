@@ -40,11 +40,13 @@ namespace ParallelSort
 			var pivotValue = wrapper[pivot];
 			Swap(wrapper, pivot, highPtr - 1);
 			var currentPivot = lowPtr;
+			var sendEqualLeft = false;
 			//partition step
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
-				// CompareTo returns -1, 0 or 1, so values equal to the pivot go left.
-				if (wrapper[i].CompareTo(pivotValue) != 1)
+				// Values equal to the pivot alternate between the left and right side.
+				var cmp = wrapper[i].CompareTo(pivotValue);
+				if (cmp < 0 || (cmp == 0 && (sendEqualLeft = !sendEqualLeft)))
 				{
 					Swap(wrapper, currentPivot, i);
 					currentPivot += 1;
