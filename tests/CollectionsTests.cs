@@ -1,6 +1,10 @@
 using System;
+using System.Collections;
+using System.Threading;
 using VelviNex.Collections.Arrays;
+using VelviNex.Collections.Basics;
 using VelviNex.Collections.Entities;
+using VelviNex.Collections.Helpers;
 using VelviNex.Collections.Lists;
 using VelviNex.Collections.Sorting;
 using Xunit;
@@ -36,6 +40,83 @@ namespace VelviNex.Tests
             Assert.Equal(count, list.Count);
             for (long i = 1; i < count; i++)
                 Assert.True(list[i - 1].CompareTo(list[i]) < 0, $"out of order at {i}");
+        }
+
+        // A legal IComparer or CompareTo may return any positive or negative number, not only 1 and -1.
+        private sealed class DifferenceComparer : IComparer
+        {
+            private readonly long limit;
+            private long compares;
+            public DifferenceComparer(long limit) { this.limit = limit; }
+            public int Compare(object x, object y)
+            {
+                if (Interlocked.Increment(ref compares) > limit) throw new InvalidOperationException("too many comparisons");
+                return (int)x - (int)y;
+            }
+        }
+
+        private sealed class Rank : IComparable
+        {
+            public static long Limit = long.MaxValue, Compares;
+            public readonly int Value;
+            public Rank(int value) { Value = value; }
+            public int CompareTo(object obj)
+            {
+                if (Interlocked.Increment(ref Compares) > Limit) throw new InvalidOperationException("too many comparisons");
+                return Value - ((Rank)obj).Value;
+            }
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ComparerSortOrdersRowsAndSplitsRunsOfEqualKeys(bool mostlyEqual)
+        {
+            // Above SortBigIntArrayCustom.Threshold, so the range is partitioned before Array.Sort.
+            const int count = 70000;
+            var values = IntArrayHelper.CreateIntArrayWrapper(count);
+            for (int i = 0; i < count; i++)
+                values[i] = !mostlyEqual ? count - i : i % 1000 == 999 ? count - i : 0;
+
+            // A run of equal keys peeled off one item per level takes some 3e8 comparisons.
+            SortBigIntArrayCustom.ParallelSort(values, new DifferenceComparer(100L * count));
+
+            for (long i = 1; i < count; i++)
+                Assert.True(values[i - 1] <= values[i], $"out of order at {i}");
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ObjectSortsOrderItemsAndSplitRunsOfEqualItems(bool mostlyEqual)
+        {
+            const int count = 20000;
+            var array = new LongObjectArray<Rank>(count);
+            var list = new LongObjectList<Rank>();
+            for (int i = 0; i < count; i++)
+            {
+                int value = !mostlyEqual ? count - i : i % 1000 == 999 ? count - i : 0;
+                array[i] = new Rank(value);
+                list.Add(new Rank(value));
+            }
+
+            Rank.Compares = 0;
+            Rank.Limit = 100L * count;
+            try
+            {
+                array.Sort();
+                list.Sort();
+            }
+            finally
+            {
+                Rank.Limit = long.MaxValue;
+            }
+
+            for (long i = 1; i < count; i++)
+            {
+                Assert.True(array[i - 1].Value <= array[i].Value, $"array out of order at {i}");
+                Assert.True(list[i - 1].Value <= list[i].Value, $"list out of order at {i}");
+            }
         }
     }
 }
