@@ -41,7 +41,8 @@ namespace VelviNex.Collections.Arrays
             }
 
             // For 600000 bytes the last block gets 600000 - 2*262144 = 75712 bytes.
-            _data[blockNumber-1] = new byte[residue];
+            if (blockNumber > 0)
+                _data[blockNumber-1] = new byte[residue];
         }
 
         #region Array methods
@@ -99,7 +100,8 @@ namespace VelviNex.Collections.Arrays
 
         /// <summary>
         /// Searches block by block and stops at the first block that reports a hit. The result is
-        /// an offset within that block, not a global position.
+        /// a position in the whole array; a negative result is the complement of the insertion
+        /// point in the whole array.
         /// </summary>
         public override int BinarySearch(int value, long index, long length)
         {
@@ -129,8 +131,15 @@ namespace VelviNex.Collections.Arrays
                     // The last block is searched only up to the offset where the range ends.
                     residue = ((index + length - 1) & (BlockSize - 1)) + 1;
                 }
+                var blockBase = (int)(i << blockShift);
                 res = Array.BinarySearch(_data[i],(int)localIndex,(int)residue,(byte)value);
-                if (res >= 0) break;
+                if (res >= 0)
+                {
+                    res += blockBase;
+                    break;
+                }
+                res = ~(~res + blockBase);
+                if (~res - blockBase < localIndex + residue) break;
             }
             return res;
         }
