@@ -120,12 +120,12 @@ namespace gardelio.Collections
         /// <summary>
         /// Searches each block touched by [index, index + length) in turn and stops at the first
         /// hit. The result is only meaningful if the whole range is sorted; a negative result is
-        /// the complement from the last block searched, not a global insertion point.
+        /// the complement of the insertion point in the whole array.
         /// </summary>
         public override int BinarySearch(int value, long index, long length)
         {
             long currentIndex, currentLength;
-            int res = default(int);
+            int res = ~(int)index;
 
             long firstBlock = index >> this.shift;
             long lastBlock = (index + length) >> this.shift;
@@ -148,10 +148,17 @@ namespace gardelio.Collections
                     blockStart = (int)((index + length) & (BigIntArray.BlockSize - 1));
                 }
 
-                // A found index is an offset inside block currentIndex, not a position in the
-                // whole array.
+                // The result is converted from block currentIndex to the whole array.
+                int blockBase = (int)(currentIndex << this.shift);
                 res = Array.BinarySearch(this.data[currentIndex], (int)currentLength, blockStart, value);
                 if (res >= 0)
+                {
+                    res += blockBase;
+                    break;
+                }
+
+                res = ~(~res + blockBase);
+                if (~res - blockBase < currentLength + blockStart)
                 {
                     break;
                 }
