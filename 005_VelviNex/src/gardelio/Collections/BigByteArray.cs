@@ -116,12 +116,14 @@ namespace gardelio.Collections
                     count = ((index + length - 1) & (BlockSize - 1)) + 1;
                 }
 
-                // Each block is searched on its own. A negative return value is
-                // Array.BinarySearch's complement for that block only, not a position in the whole
-                // array.
+                // Each block is searched on its own. A negative return value is converted to the
+                // complement of the insertion point in the whole array.
                 iResult = Array.BinarySearch(_array[i], (int)offset, (int)count, (byte)value);
                 if (iResult >= 0)
                     break;
+                iResult = ~(~iResult + (int)(i << _shift));
+                if (~iResult - (i << _shift) < offset + count)
+                    return iResult;
             }
 
             return iResult >= 0 ? (int)((i << _shift) + iResult) : iResult;
