@@ -190,7 +190,7 @@ namespace gardelio.Collections
             // working. The estimate counters are left as they were.
             for (int i = 0; i < blocks.Count; i++)
             {
-                blocks[i].Clear();
+                blocks[i]?.Clear();
             }
 
             blocks.Clear();
