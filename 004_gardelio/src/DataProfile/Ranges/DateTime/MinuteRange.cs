@@ -3,13 +3,13 @@ using System;
 namespace gardelio.DataProfile.Ranges.DateTime
 {
     /// <summary>
-    /// One-minute bucket; seconds and milliseconds are taken away, finer ticks remain.
+    /// One-minute bucket; seconds, milliseconds and finer ticks are taken away.
     /// </summary>
     public class MinuteRange : Range<System.DateTime>
     {
         public MinuteRange(System.DateTime innerValue)
         {
-            _lowerBound = innerValue.AddMilliseconds(-innerValue.Millisecond).AddSeconds(-innerValue.Second);
+            _lowerBound = innerValue.AddTicks(-(innerValue.Ticks % TimeSpan.TicksPerMinute));
             _upperBound = _lowerBound.AddMinutes(1);
         }
 
