@@ -3,13 +3,13 @@ using System;
 namespace gardelio.DataProfile.Ranges.DateTime
 {
     /// <summary>
-    /// One-second bucket made by taking away milliseconds only.
+    /// One-second bucket made by taking away milliseconds and finer ticks.
     /// </summary>
     public class SecondRange : Range<System.DateTime>
     {
         public SecondRange(System.DateTime innerValue)
         {
-            _lowerBound = innerValue.AddMilliseconds(-innerValue.Millisecond);
+            _lowerBound = innerValue.AddTicks(-(innerValue.Ticks % TimeSpan.TicksPerSecond));
             _upperBound = _lowerBound.AddSeconds(1);
         }
 
