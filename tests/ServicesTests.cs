@@ -103,6 +103,43 @@ namespace VelviNex.Tests
             }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task MatchFinishedMailArrivesWithoutAnAttachment(bool aegis)
+        {
+            using (var server = new LocalSmtpServer("notifier@notify.example", "mail pass"))
+            {
+                var rfc = gardelio.Mailer.Encryptors.EncryptorFactory.CreateEncryptor();
+                var validation = ServicePointManager.ServerCertificateValidationCallback;
+                try
+                {
+                    ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
+                    Settings.Default["DlOf365Lgn"] = rfc.Encrypt("notifier@notify.example");
+                    Settings.Default["DlOf365Pwd"] = rfc.Encrypt("mail pass");
+                    Settings.Default["NotificationSmtpServer"] = "127.0.0.1";
+                    Settings.Default["NotificationSmtpPort"] = server.ImplicitTlsPort;
+                    gardelio.Matching.ApplicationSettings.Email = "analyst@example.org";
+
+                    if (aegis)
+                        await new DMEMailerAegisImplicitMail().SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90));
+                    else
+                        await DMEMailer.SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90));
+                }
+                finally
+                {
+                    ServicePointManager.ServerCertificateValidationCallback = validation;
+                    Settings.Default.Reload();
+                    gardelio.Matching.ApplicationSettings.Email = null;
+                }
+
+                var message = server.Received();
+                Assert.Equal("analyst@example.org", message.To.Mailboxes.Single().Address);
+                Assert.Contains("Contacts", message.Subject);
+                Assert.Empty(message.Attachments);
+            }
+        }
+
         /// <summary>
         /// Debian's aiosmtpd on 127.0.0.1: one port with STARTTLS, one with TLS from the start, both
         /// asking for the given login; each message received is saved as a file in Folder.
