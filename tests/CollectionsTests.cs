@@ -27,6 +27,24 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void BigArraysBinarySearchGivesPositionsInTheWholeArray()
+        {
+            const long count = 2 * BigIntArray.BlockSize;
+            var ints = new BigIntArray(count);
+            for (long i = 0; i < count; i++)
+                ints[i] = (int)(i * 2);
+            Assert.Equal(70000, ints.BinarySearch(140000, 0, count));
+            Assert.Equal(count - 1, ints.BinarySearch((int)(count - 1) * 2, 0, count));
+            Assert.Equal(~70001, ints.BinarySearch(140001, 0, count));
+
+            const long size = 3 * BigByteArray.BlockSize;
+            var bytes = new BigByteArray(size);
+            for (long i = 0; i < size; i++)
+                bytes[i] = (byte)(i / 4096);
+            Assert.InRange(bytes.BinarySearch(100, 0, size), 100 * 4096, 101 * 4096 - 1);
+        }
+
+        [Fact]
         public void BigIndexItemListSortsAcrossBlocks()
         {
             const int count = 20000;
