@@ -143,7 +143,7 @@ public class CharsBuffer : BigListAbstract
         if (Count != o.Count)
             return false;
 
-        for (var i = 0; i < Count; i++)
+        for (long i = 0; i < Count; i++)
         {
             if (!this[i].Equals(o[i]))
                 return false;
