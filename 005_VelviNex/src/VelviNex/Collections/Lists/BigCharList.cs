@@ -281,7 +281,7 @@ namespace VelviNex.Collections.Lists
 
             if (Count != o.Count)
                 return false;
-            for (var i = 0; i < Count; i++)
+            for (long i = 0; i < Count; i++)
             {
                 var c1 = this[i];
                 var c2 = o[i];
