@@ -313,7 +313,7 @@ namespace VelviNex.Collections.Lists
 
             if (Count != o.Count)
                 return false;
-            for (var i = 0; i < Count; i++)
+            for (long i = 0; i < Count; i++)
             {
                 var b1 = this[i];
                 var b2 = o[i];
