@@ -185,6 +185,7 @@ namespace gardelio.Data.FixedWidth
                 {
                     noOfLinesToIgnore = value;
                     dataFileStream.Value.Position = 0;
+                    dataStreamReader.Value.DiscardBufferedData();
                     bool gg;
                     for (int i = 0; i < noOfLinesToIgnore; i++)
                     {
