@@ -126,6 +126,12 @@ namespace gardelio.Data
             }
             catch (DirectoryNotFoundException)
             {
+                if (dataTable != null)
+                {
+                    dataTable.Dispose();
+                    dataTable = null;
+                }
+
                 error = atHelper.kd(Cscript.z2594fm57);
             }
             catch (Exception ex)
