@@ -653,7 +653,7 @@ namespace gardelio.Data
 
             if (str.Contains("."))
             {
-                if (!str.StartsWith("\"") || !str.StartsWith(LeftIdentifierQuote))
+                if (!str.StartsWith("\"") && !str.StartsWith(LeftIdentifierQuote))
                 {
                     retString = "\"" + str + "\"";
                 }
