@@ -790,6 +790,11 @@ namespace gardelio.Data
                 else
                 {
                     string str = value.ToString();
+                    if (str.Length > NcharLimit)
+                    {
+                        // maximum for nchar(4000); cut before escaping so no escape is split
+                        str = str.Substring(0, NcharLimit);
+                    }
                     // For inserting apostrophes into the query string
                     str = str.Replace("'", "''");
                     if (this is MysqlDbHelper)
@@ -841,11 +846,6 @@ namespace gardelio.Data
                             sbInsert.Append("'");
                         }
 
-                        if (str.Length > NcharLimit)
-                        {
-                            // maximum for nchar(4000)
-                            str = str.Substring(0, NcharLimit);
-                        }
                         sbInsert.Append(str);
 
                         if (shouldAppendQuote)
