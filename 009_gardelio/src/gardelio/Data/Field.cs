@@ -58,6 +58,7 @@ namespace gardelio.Data
             set
             {
                 _name = value;
+                _newName = string.Empty;
                 string fieldName;
                 if (sterilizeReserved(_name, out fieldName))
                 {
