@@ -141,6 +141,7 @@ namespace gardelio.Data
                 // The raw value is kept as OriginalName even when a cleaned or suffixed name
                 // replaces it for display.
                 mOriginalName = value;
+                mNewName = string.Empty;
 
                 // Assigning null throws inside cleareSpecialCharacters, because StringBuilder and
                 // Contains both reject a null string.
@@ -163,8 +164,8 @@ namespace gardelio.Data
                     mNewName = name;
                     // Runs after cleaning and overrides it: the keyword check tests the raw value,
                     // so a name with specials that is also a keyword ends up as the suffixed raw
-                    // value, with the specials left in. If neither check matches, mNewName and the
-                    // flag keep their previous values.
+                    // value, with the specials left in. If neither check matches, mNewName stays
+                    // empty and the flag keeps its previous value.
                     mUseOriginalName = false;
                 }
             }
