@@ -405,9 +405,8 @@ namespace gardelio.Data
             }
             else
             {
-                // The result is discarded, so a file whose headers no longer match the saved
-                // fields is still read without complaint.
-                isStructureSame();
+                // A file whose headers no longer match the saved fields is not read.
+                return isStructureSame();
             }
             return true;
         }
