@@ -154,6 +154,35 @@ namespace VelviNex.Tests
             Assert.NotNull(issue);
         }
 
+        [Fact]
+        public void CsvExportQuotesEachValueOnce()
+        {
+            string file = Path.Combine(_folder, "quoted.csv");
+            IReader target = IReaderHelper.GetReader(SourceDb.CSV, string.Empty, file, "people");
+
+            Assert.True(IReaderHelper.Export(People(), target, string.Empty, "people", null, false));
+
+            string[] lines = File.ReadAllLines(file);
+            Assert.Equal("\"Ann O'Neil\",\"Boston, MA\",34", lines[1]);
+            Assert.Equal("\"Cy \"\"Junior\"\"\",,120", lines[3]);
+        }
+
+        [Fact]
+        public void FixedWidthFileWithFieldNamesReadsOnlyTheDataLines()
+        {
+            string file = Path.Combine(_folder, "people.txt");
+            File.WriteAllText(file, "Name|City\r\nAnn |Bost\r\nBob |Denv\r\n");
+            var source = new FixedWidthFile(file) { FirstLineContainsFieldNames = true };
+            ReaderConfiguration configuration = source.GetConfiguration();
+            source.Dispose();
+
+            OnDriveTable table = Import(configuration);
+
+            Assert.Equal(2, table.RecordCount);
+            Assert.Equal("Ann", Text(table, 0, 0));
+            Assert.Equal("Denv", Text(table, 1, 1));
+        }
+
         internal static string PostgreSqlConnection =>
             Environment.GetEnvironmentVariable("VELVINEX_TEST_POSTGRESQL") ?? "Host=127.0.0.1;Port=5432;Database=velvinex_test;Username=velvinex;Password=velvinex";
 
@@ -230,6 +259,30 @@ namespace VelviNex.Tests
             finally
             {
                 if (target.TableExists("public", table)) target.DropTable(target.FullObjectName("public", table));
+            }
+        }
+
+        [Fact]
+        public void TextLongerThanTheColumnIsCutBeforeItsQuotesAreDoubled()
+        {
+            string table = "notes_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ReaderConfiguration configuration = DatabaseTable(SourceDb.Mysql, MariaDbConnection, "", table);
+            string error;
+            var target = (DbHelper)IReaderHelper.CreateReader(configuration, out error);
+            var notes = new OnDriveTable(_folder, table, FileAccess.ReadWrite, FileShare.Read, true, false);
+            _tables.Add(notes);
+            notes.AddField("Note", typeof(string));
+            string note = new string('a', target.NcharLimit - 1) + "'s";
+            notes.SetData(note, 0, 0);
+            try
+            {
+                Assert.True(IReaderHelper.Export(notes, target, "", table, null, false));
+
+                Assert.Equal(note.Substring(0, target.NcharLimit), Import(configuration).GetData(0, 0));
+            }
+            finally
+            {
+                if (target.TableExists("", table)) target.DropTable(target.FullObjectName("", table));
             }
         }
     }
