@@ -200,7 +200,7 @@ namespace gardelio.Data.AdoNetClients
             // Types not listed, such as bool or Guid, are sent as String.
             DbType colType = DbType.String;
             if (typeof(string).Equals(clrType)) colType = DbType.String;
-            else if (typeof(DateTime).Equals(clrType)) colType = DbType.Date;
+            else if (typeof(DateTime).Equals(clrType)) colType = DbType.DateTime;
             else if (typeof(long).Equals(clrType)) colType = DbType.Int64;
             else if (typeof(int).Equals(clrType)) colType = DbType.Int32;
             else if (typeof(short).Equals(clrType)) colType = DbType.Int16;
