@@ -28,13 +28,14 @@ namespace gardelio.Data.AdoNetClients.DB
             get { return _fileName; }
             set { _fileName = value; }
         }
-        /// <summary>
-        /// Changing this after construction does not update the builder that CreateConnection uses.
-        /// </summary>
         public string ConnectionString
         {
             get { return _connectionString; }
-            set { _connectionString = value; }
+            set
+            {
+                _connectionString = value;
+                dbConnectionStringBuilder = new MongoDBConnectionStringBuilder(value);
+            }
         }
          public override string TypeIdentification
         {
