@@ -70,7 +70,7 @@ namespace gardelio.Data.BulkCopy
             string columsNames = string.Join(",", dt.Columns.OfType<DataColumn>().Select(b => "COLUMN." + QuoteIdentifier(b.ColumnName)));
             {
                 string tableName = QuoteIdentifier(DestinationTableName);
-                using (var command = new ApacheHBaseCommand("INSERT INTO " + tableName + "(KEY, " + columsNames + ") VALUES( 'RokeyTemp', " + columsNames + ")" + tableName + " WHERE KEY = 'RokeyTemp'", _connection))
+                using (var command = new ApacheHBaseCommand("INSERT INTO " + tableName + "(KEY, " + columsNames + ") SELECT 'RokeyTemp', " + columsNames + " FROM " + tableName + " WHERE KEY = 'RokeyTemp'", _connection))
                 {
                     command.ExecuteNonQuery();
                 }
