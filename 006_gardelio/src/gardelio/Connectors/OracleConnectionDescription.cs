@@ -73,6 +73,11 @@ namespace gardelio.Connectors
       set { _passwordChars = value?.ToCharArray(); }
     }
 
+    public bool ShouldSerializePassword()
+    {
+      return SavePassword;
+    }
+
     [XmlElement("SavePassword")]
     public bool SavePassword { get; set; }
 
