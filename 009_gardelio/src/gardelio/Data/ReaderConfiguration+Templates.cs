@@ -37,8 +37,10 @@ namespace gardelio.Data
             SelectCmd = dataSourcesRow[DataSourceFieldNames.SelectCmd] != DBNull.Value
                        ? (string)dataSourcesRow[DataSourceFieldNames.SelectCmd]
                        : string.Empty;
-            // A direct cast: a DBNull cell throws here.
-            ColumnsSettings = (DataTable)dataSourcesRow[DataSourceFieldNames.ColumnsSettings];
+            // A DBNull cell (a null ColumnsSettings when saved) reads back as null.
+            ColumnsSettings = dataSourcesRow[DataSourceFieldNames.ColumnsSettings] != DBNull.Value
+                       ? (DataTable)dataSourcesRow[DataSourceFieldNames.ColumnsSettings]
+                       : null;
             if (dataSourcesRow.Table.Columns.Contains(DataSourceFieldNames.ImportIssuesNumber))
                 ImportIssuesNumber = dataSourcesRow[DataSourceFieldNames.ImportIssuesNumber].CastObjectToInt32(0);
         }
