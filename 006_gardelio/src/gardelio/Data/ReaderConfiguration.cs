@@ -245,8 +245,8 @@ namespace gardelio.Data
             FileName = FileName.Replace(CompatibilityPaths.AppStoragePathPlaceHolder, CompatibilityPaths.TemplatedFolder);
 
             SelectCmd = dataSourcesRow[DataSourceFieldNames.SelectCmd].CastObjectToString();
-            // A direct cast, so a DBNull in ColumnsSettings throws here.
-            ColumnsSettings = (DataTable)dataSourcesRow[DataSourceFieldNames.ColumnsSettings];
+            // A DBNull in ColumnsSettings (a null one when saved) reads back as null.
+            ColumnsSettings = dataSourcesRow[DataSourceFieldNames.ColumnsSettings] != DBNull.Value ? (DataTable)dataSourcesRow[DataSourceFieldNames.ColumnsSettings] : null;
             if (dataSourcesRow.Table.Columns.Contains(DataSourceFieldNames.ImportIssuesNumber)) {
                 this.ImportIssuesNumber = dataSourcesRow[DataSourceFieldNames.ImportIssuesNumber].CastObjectToInt32();
             }
