@@ -278,6 +278,8 @@ namespace gardelio.Data
                 throw new Exception(error);
             }
 
+            try
+            {
             if (truncate)
             {
                 reader.TruncateTable(schemaName, tableName);
@@ -295,10 +297,10 @@ namespace gardelio.Data
                 fullObjectName = dbReader.FullObjectName(schemaName, tableName);
             }
 
-            // Returns after connecting and truncating or creating the table, without
-            // disconnecting.
+            // Returns after connecting and truncating or creating the table, disconnected.
             if (bulkCopy && !BulkCopyIsPossible(reader))
             {
+                reader.Disconnect();
                 return false;
             }
 
@@ -410,6 +412,17 @@ namespace gardelio.Data
                 bulkCopyWrapper.Close();
             }
             return result;
+            }
+            catch
+            {
+                // A failed export still releases the reader's connection.
+                try
+                {
+                    reader.Disconnect();
+                }
+                catch { }
+                throw;
+            }
         }
 
 
