@@ -81,8 +81,8 @@ namespace gardelio.Data
 
                     result.Rows.Add(newRow);
                     // Checked after the row is added with the count not yet raised, so toRow 10
-                    // keeps 12 rows.
-                    if (records > toRow)
+                    // keeps 10 rows.
+                    if (records >= toRow - 1)
                     {
                         break;
                     }
