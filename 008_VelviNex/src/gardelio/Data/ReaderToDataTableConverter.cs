@@ -65,9 +65,9 @@ namespace gardelio.Data
 
                     dataTable.Rows.Add(dataRow);
 
-                    // The row is added before this check, so the table can hold up to toRow + 2
-                    // rows when the loop stops here.
-                    if (rowIndex > toRow)
+                    // The row is added before this check, so the table holds toRow rows when the
+                    // loop stops here.
+                    if (rowIndex >= toRow - 1)
                         break;
 						
 					if (!Registration.Registered && !Registration.UnlimitedDemo)
