@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Text;
 using System.Threading;
 using gardelio.Data;
 using gardelio.Data.FixedWidth;
 using gardelio.Licensing;
+using VelviNex.Data.Import.Entities;
 using Xunit;
 
 namespace VelviNex.Tests
@@ -181,6 +183,30 @@ namespace VelviNex.Tests
             Assert.Equal(2, table.RecordCount);
             Assert.Equal("Ann", Text(table, 0, 0));
             Assert.Equal("Denv", Text(table, 1, 1));
+        }
+
+        [Fact]
+        public void CopiesKeepExactlyTheRowsAskedFor()
+        {
+            string file = Path.Combine(_folder, "rows.csv");
+            var lines = new StringBuilder("Id\r\n");
+            for (int i = 0; i < 150; i++) lines.Append(i).Append("\r\n");
+            File.WriteAllText(file, lines.ToString());
+            ReaderConfiguration configuration = new Text(file, true, ",", "#", Encoding.UTF8.EncodingName, true).GetConfiguration();
+            string error;
+
+            IReader reader = IReaderHelper.CreateReader(configuration, out error);
+            Assert.True(reader.ReadTable(configuration, true));
+            OnDriveTable table = new ReaderToVariableTableConvertor().Copy(reader, _folder, "rows", out error, CancellationToken.None, null, 9);
+            reader.Disconnect();
+            _tables.Add(table);
+            Assert.Equal(9, table.RecordCount);
+
+            reader = IReaderHelper.CreateReader(configuration, out error);
+            Assert.True(reader.ReadTable(configuration, true));
+            DataTable preview = ReaderToDataTableConverter.Copy(reader, ConversionType.FirstRows, out error);
+            reader.Disconnect();
+            Assert.Equal(ReaderToDataTableConverter.PreviewRowCount, preview.Rows.Count);
         }
 
         internal static string PostgreSqlConnection =>
