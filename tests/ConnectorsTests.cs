@@ -209,6 +209,20 @@ namespace VelviNex.Tests
             Assert.Equal(ReaderToDataTableConverter.PreviewRowCount, preview.Rows.Count);
         }
 
+        [Fact]
+        public void JsonExportOverAnExistingFileIsOneDocument()
+        {
+            string file = Path.Combine(_folder, "people.json");
+            File.WriteAllText(file, "{\"people\": [{\"Name\": \"Old\"}]}");
+            var target = new gardelio.Data.AdoNetClients.FileBased.JsonClient(new System.Data.CData.JSON.JSONConnectionStringBuilder("URI=" + file + ";JSON Path=/people"));
+
+            Assert.True(IReaderHelper.Export(People(), target, string.Empty, "people", null, false));
+
+            var people = (Newtonsoft.Json.Linq.JArray)Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(file))["people"];
+            Assert.Equal(3, people.Count);
+            Assert.Equal("Ann O'Neil", (string)people[0]["Name"]);
+        }
+
         internal static string PostgreSqlConnection =>
             Environment.GetEnvironmentVariable("VELVINEX_TEST_POSTGRESQL") ?? "Host=127.0.0.1;Port=5432;Database=velvinex_test;Username=velvinex;Password=velvinex";
 
