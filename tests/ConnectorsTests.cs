@@ -281,6 +281,32 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void PostgreSqlExportKeepsTheTimeOfDay()
+        {
+            string table = "times_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var source = new OnDriveTable(_folder, "times_" + Guid.NewGuid().ToString("N"), FileAccess.ReadWrite, FileShare.Read, true, false);
+            _tables.Add(source);
+            source.AddField("Name", typeof(string));
+            source.AddField("Seen", typeof(DateTime));
+            source.SetData("Ann", 0, 0);
+            source.SetData(new DateTime(2021, 3, 4, 13, 45, 10), 0, 1);
+            ReaderConfiguration configuration = DatabaseTable(SourceDb.PostgreSql, PostgreSqlConnection, "public", table);
+            string error;
+            var target = (DbHelper)IReaderHelper.CreateReader(configuration, out error);
+            try
+            {
+                Assert.True(IReaderHelper.Export(source, target, "public", table, null, false));
+
+                OnDriveTable copy = Import(configuration);
+                Assert.Equal(new DateTime(2021, 3, 4, 13, 45, 10), Convert.ToDateTime(copy.GetData(0, 1)));
+            }
+            finally
+            {
+                if (target.TableExists("public", table)) target.DropTable(target.FullObjectName("public", table));
+            }
+        }
+
+        [Fact]
         public void OdbcReadsPostgreSqlTable()
         {
             string table = "odbc_" + Guid.NewGuid().ToString("N").Substring(0, 8);
