@@ -65,6 +65,6 @@ public class ColumnFilterInfo : FilterInfoBase, IEquatable<ColumnFilterInfo>
 
 	public override int GetHashCode()
 	{
-		return $"{FieldName}_{Order}".GetHashCode();
+		return $"{StringComparer.OrdinalIgnoreCase.GetHashCode(FieldName ?? string.Empty)}_{Order}".GetHashCode();
 	}
 }
