@@ -66,7 +66,7 @@ public class FilteringInfo : FilterInfoBase, IEquatable<FilteringInfo>
 
 	public override int GetHashCode()
 	{
-		return $"{FieldName}_{FilterType}_{Value}".GetHashCode();
+		return $"{StringComparer.OrdinalIgnoreCase.GetHashCode(FieldName ?? string.Empty)}_{FilterType}_{StringComparer.OrdinalIgnoreCase.GetHashCode(Value ?? string.Empty)}".GetHashCode();
 	}
 
 	public override void ToRow(DataRow row)
