@@ -287,13 +287,13 @@ public class MatchDefinitionBuilderCore : IDisposable
 		for (int i = 0; i < AvailableFields.TableList.Count; i++)
 		{
 			AvailableFieldsFromOneTable availableFieldsFromOneTable = AvailableFields.TableList[i];
-			// Only the first field list linked to this source is removed. A cloned source added
-			// twice keeps its second list.
+			// Every field list linked to this source is removed, so a cloned source added twice
+			// loses both; the index steps back after RemoveAt so that no list is skipped.
 			if (DataSourceToAvailableFields.TryGetValue(availableFieldsFromOneTable, out var value) && value != null && value == dataSourceInfo)
 			{
 				AvailableFields.TableList.RemoveAt(i);
 				DataSourceToAvailableFields.Remove(availableFieldsFromOneTable);
-				break;
+				i--;
 			}
 		}
 	}
