@@ -116,6 +116,26 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void CompactTableSwitchedToMemoryKeepsEveryColumn()
+        {
+            using (var table = new OnDriveTable(_folder, "people", FileAccess.ReadWrite, FileShare.Read, true, false, OperationModes.Disk, true, OnDriveTable.PrioritiesForMemory.Normal, 0))
+            {
+                table.AddField("name", typeof(string));
+                table.AddField("age", typeof(int));
+                for (int i = 0; i < Names.Length; i++)
+                {
+                    table.SetData(Names[i], i, 0);
+                    table.SetData(Ages[i], i, 1);
+                }
+
+                table.SwitchMode(OperationModes.Memory);
+                Assert.Equal(OperationModes.Memory, table.OperationMode);
+                Assert.Equal(Names, Column(table, 0));
+                Assert.Equal(new[] { "40", "30", "25", "35", "30" }, Column(table, 1));
+            }
+        }
+
+        [Fact]
         public void TableFilterShowsTheFilteredRowsSortedWithTheChosenColumns()
         {
             using (var table = CreatePeople(_folder))
@@ -147,6 +167,22 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void TableFilterLeavesAnEmptyNumberOutOfAComparison()
+        {
+            using (var table = CreatePeople(_folder))
+            using (var filter = new TableFilter(table, _folder, table.FileNameBase, null))
+            {
+                // Frank's age is empty.
+                table.SetData("Frank", 5, 0);
+                table.SetData(null, 5, 1);
+                filter.FilterSettings.AddFiltering("age", FilterType.GreaterOrEqual, "0");
+                filter.Apply();
+
+                Assert.Equal(Names, Column(filter, 0));
+            }
+        }
+
+        [Fact]
         public void UndoableTableUndoesAndRedoesAnEdit()
         {
             using (var table = CreatePeople(_folder, "groups"))
@@ -168,6 +204,30 @@ namespace VelviNex.Tests
 
                 undoable.Redo();
                 Assert.Equal("Alice", undoable.GetData(1, 0));
+            }
+            finally
+            {
+                undoable.Dispose();
+            }
+        }
+
+        [Fact]
+        public void UndoneRowsAreNotCounted()
+        {
+            using (var table = CreatePeople(_folder, "groups"))
+            {
+                table.SaveHeaderFile();
+            }
+
+            var undoable = new UndoableOnDriveTable(_folder, "groups");
+            try
+            {
+                undoable.StartNewLog();
+                undoable.SetData("Frank", 5, 0);
+                Assert.Equal(6, undoable.RecordCount);
+
+                undoable.Undo();
+                Assert.Equal(5, undoable.RecordCount);
             }
             finally
             {
