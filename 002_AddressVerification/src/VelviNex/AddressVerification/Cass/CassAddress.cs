@@ -431,7 +431,7 @@ namespace VelviNex.AddressVerification.Cass
             {
                 resultDPVFootN1 = String.Empty;
             }
-            if (AddrCode.AZGet_DPVfoot_N1() == "Y")
+            if (AddrCode.AZGet_DPVfoot_NA() == "Y")
             {
                 resultDPVFootNA = "NA";
             }else
