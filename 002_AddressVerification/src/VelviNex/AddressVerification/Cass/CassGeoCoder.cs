@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using iGeoCd;
 
 namespace VelviNex.AddressVerification.Cass
@@ -53,8 +54,7 @@ namespace VelviNex.AddressVerification.Cass
                             // example, "1234567" gives "123456" and "7".
                             CensusTract = tractCode.Substring(0, tractCode.Length - 1);
                             CensusBlockGroup = tractCode.Substring(tractCode.Length - 1, 1);
-                            // Parsing uses the current culture.
-                            if (double.TryParse(split[1], out latitude) && double.TryParse(split[2], out longitude))
+                            if (double.TryParse(split[1], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude) && double.TryParse(split[2], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude))
                             {
                                 lookupComplete = true;
                             }
