@@ -334,6 +334,7 @@ namespace gardelio.Data.DataTransformation
                         view.Dispose();
                     }
                 }
+                _parentTableViews = null;
             }
             if (taskError != null)
             {
