@@ -255,7 +255,7 @@ namespace gardelio.Data.DataTransformation
             }
         }
 
-        if (!string.IsNullOrEmpty(columnTransformation.RegExSettings.Expression))
+        if (input != null && !string.IsNullOrEmpty(columnTransformation.RegExSettings.Expression))
         {
           // The formatted field name is the current input's name plus "_formatted". For example,
           // "City" gives "City_formatted".
