@@ -57,12 +57,15 @@ namespace gardelio.Data.Format
     /// </summary>
     public static string Get(string name)
     {
-      if (nDatabaseDictionary.Count == 0)
-        LoadDictionary();
-      string str;
-      if (!nDatabaseDictionary.TryGetValue(name.ToLower(), out str))
-        str = Undefined;
-      return str;
+      lock (nDatabaseDictionary)
+      {
+        if (nDatabaseDictionary.Count == 0)
+          LoadDictionary();
+        string str;
+        if (!nDatabaseDictionary.TryGetValue(name.ToLower(), out str))
+          str = Undefined;
+        return str;
+      }
     }
   }
 }
