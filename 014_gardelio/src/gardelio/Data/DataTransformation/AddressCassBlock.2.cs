@@ -281,7 +281,7 @@ namespace gardelio.Data.DataTransformation
                     // stay as CleanOutputs left them.
                     if (!string.IsNullOrEmpty(this.cassAddress.ResultZipCode) && !string.IsNullOrEmpty(this.cassAddress.ResultPlus4))
                     {
-                        var tract = this.cassAddress.ResultZipCode + this.cassAddress.ResultPlus4;
+                        var tract = this.cassAddress.ResultZipCode.Trim() + this.cassAddress.ResultPlus4.Trim();
                         if (this.cassGeoCoder.Lookup(tract))
                         {
                             this.SetOutputValue(CassOutputParts.CensusTract, this.cassGeoCoder.CensusTract);
