@@ -253,7 +253,7 @@ namespace gardelio.Data.DataTransformation
                     if (!string.IsNullOrEmpty(accuCass.resultZipCode) && !string.IsNullOrEmpty(accuCass.resultPlus4))
                     {
                         //and I need to go through the geo lookup as well...
-                        var lookupKey = accuCass.resultZipCode + accuCass.resultPlus4;
+                        var lookupKey = accuCass.resultZipCode.Trim() + accuCass.resultPlus4.Trim();
                         if (accuGeoCoder.Lookup(lookupKey))
                         {
                             SetOutput(AccuZipOutputParts.CensusTractBlock,accuGeoCoder.CensusTract);
