@@ -56,8 +56,8 @@ namespace gardelio.Data.DataTransformation
 
         /// <summary>
         /// Rebuilds the lookup and makes names unique regardless of case by appending "_" until a
-        /// name is free. Example: "Name", "name", "NAME" become "Name", "name_", "NAME__". Every
-        /// entry and its Name must be non-null.
+        /// name is free. Example: "Name", "name", "NAME" become "Name", "name_", "NAME__". Null
+        /// entries (empty input slots) are skipped; every other entry's Name must be non-null.
         /// </summary>
         private void MakeFieldNamesUnique()
         {
@@ -67,6 +67,7 @@ namespace gardelio.Data.DataTransformation
                 for (int i = 0; i < _dataFlowList.Count; i++)
                 {
                     DataFlow df = _dataFlowList[i];
+                    if (df == null) continue;
                     string name = df.Name.ToLower();
                     while (_dataFlowDictionary.ContainsKey(name))
                     {
