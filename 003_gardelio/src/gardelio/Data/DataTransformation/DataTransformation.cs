@@ -944,6 +944,7 @@ namespace gardelio.Data.DataTransformation
                 for (int i = 0; i < dataFlowList.Count; i++)
                 {
                     DataFlow df = dataFlowList[i];
+                    if (df == null) continue;
                     string lowerName = df.Name.ToLower();
                     while (dataFlowDictionary.ContainsKey(lowerName))
                     {
