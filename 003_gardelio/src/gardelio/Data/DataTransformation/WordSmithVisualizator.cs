@@ -384,7 +384,7 @@ namespace gardelio.Data.DataTransformation
                         string word = VisualizationTable.GetData(i, (int)Fields.Words).ToString();
                         int count = (int)VisualizationTable.GetData(i, (int)Fields.Count);
                         int priority = (int)VisualizationTable.GetData(i, (int)Fields.Priority);
-                        string newcolumn= VisualizationTable.GetData(i, (int)Fields.NewColumn).ToString();
+                        string newcolumn= VisualizationTable.GetData(i, (int)Fields.NewColumn)?.ToString() ?? string.Empty;
                         RowInfo ri = new RowInfo();
                         ri.Replacement = replacement;
                         ri.Priority = priority;
