@@ -85,6 +85,21 @@ namespace VelviNex.Tests
             Assert.Contains("Record has duplicates 1", messages);
         }
 
+        [Fact]
+        public void TheMatchingProjectIsFoundInItsOwnFolderWhenTheTransformationProjectIsElsewhere()
+        {
+            Registration.SetState("A", true, false, false, DateTime.Today.AddDays(30), "Test Company", true);
+            Directory.CreateDirectory("App_Data/transformation");
+            File.Move("App_Data/projects/04_API.dmeproj", "App_Data/transformation/04_API.dmeproj");
+
+            var cleaner = new RecordCleaner("App_Data/transformation/04_API.dmeproj", "App_Data/projects/05_API_master.dmeproj", "App_Data/settings.xml",
+                ConnectorsTests.PostgreSqlConnection);
+
+            Assert.True(Insert(cleaner, new[] { "Bob", "Smith", "12 Oak Ave", "", "Springfield", "IL", "62702", "", "" },
+                out _, out var master, out _, out _));
+            Assert.Equal("Smith", Assert.Single(master.Rows.Cast<DataRow>())["LastName"]);
+        }
+
         private static void Copy(string from, string to)
         {
             foreach (var file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
