@@ -45,5 +45,18 @@ namespace VelviNex.Tests
             Assert.Equal(TransformationTypes.Zip, pythia.MakePrediction(Features("Postal code", ProfTypes.SugZip)).TransformationType);
             Assert.Null(pythia.MakePrediction(Features("Notes", ProfTypes.SugText)));
         }
+
+        [Fact]
+        public void ACaseWhoseLineDoesNotReadBackDoesNotStopTheOtherPredictions()
+        {
+            var pythia = PythiaService.GetService<TransformationTypePythia>();
+            pythia.PredictionPath = _folder;
+
+            Assert.True(pythia.AddCase(Features("Zip", ProfTypes.SugZip), new TransformationTypeTarget(TransformationTypes.Zip)));
+            // The semicolon in the column's name splits its line into six fields.
+            Assert.True(pythia.AddCase(Features("Zip;Plus4", ProfTypes.SugZip), new TransformationTypeTarget(TransformationTypes.Zip)));
+
+            Assert.Equal(TransformationTypes.Zip, pythia.MakePrediction(Features("Postal code", ProfTypes.SugZip)).TransformationType);
+        }
     }
 }
