@@ -161,6 +161,30 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void TheGeocodeIsReadTheSameUnderACommaDecimalCulture()
+        {
+            Registration.SetState("E", true, false, false, DateTime.Today.AddDays(30), "Test Company", true);
+            var culture = CultureInfo.CurrentCulture;
+            var defaultCulture = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var result = Transform(out var input, out var list);
+
+                Assert.Equal("39.8017", Cell(result, 0, CassOutputParts.Latitude));
+                Assert.Equal("-89.6436", Cell(result, 0, CassOutputParts.Longitude));
+                result.Dispose();
+                list.Dispose();
+                input.Dispose();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                CultureInfo.DefaultThreadCurrentCulture = defaultCulture;
+            }
+        }
+
+        [Fact]
         public void WithoutAddressVerificationInTheLicenceNoVerificationBlockIsBuilt()
         {
             Registration.SetState("E", true, false, false, DateTime.Today.AddDays(30), "Test Company", false);
