@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using gardelio.Data;
 using gardelio.Data.DataTransformation;
 using gardelio.Licensing;
@@ -92,6 +93,35 @@ namespace VelviNex.Tests
                     found[result.GetColumnName(c)] = new[] { Convert.ToString(result.GetData(0, c)), Convert.ToString(result.GetData(1, c)) };
                 foreach (var column in expected)
                     Assert.Equal(column.Value, found[column.Key]);
+                result.Dispose();
+            }
+            list.Dispose();
+            input.Dispose();
+        }
+
+        [Fact]
+        public void ARegexOnAColumnTheTableNoLongerHasIsLeftOut()
+        {
+            var input = new OnDriveTable(_folder, "phones", FileAccess.ReadWrite, FileShare.Read, true, false);
+            input.AddField("Phone", typeof(string));
+            input.SetData("555-123-4567", 0, 0);
+            var list = new ColumnTransformationList(_folder);
+            foreach (var column in new[] { "Phone", "Fax" })
+            {
+                bool copied;
+                list.AddMapperRow(out copied);
+                list[list.Count - 1].FieldName = column;
+                list[list.Count - 1].RegExSettings.Expression = @"(?<" + column + @"Area>\d{3})-";
+            }
+
+            using (var generator = new DiagramGenerator(1, null, null, null, _folder))
+            {
+                ITable2CoordsMapper transformed = null;
+                generator.Build(input, ref transformed, list, new MergeBlocksStorage(), Path.Combine(_folder, "data"), Path.Combine(_folder, "uncompleted"));
+                var result = generator.RunTransformation();
+
+                Assert.Equal(1, result.RecordCount);
+                Assert.Contains(Enumerable.Range(0, result.ColumnCount), c => result.GetColumnName(c) == "PhoneArea" && Convert.ToString(result.GetData(0, c)) == "555");
                 result.Dispose();
             }
             list.Dispose();
