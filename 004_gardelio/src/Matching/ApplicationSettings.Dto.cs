@@ -474,9 +474,11 @@ namespace gardelio.Matching
             }
             if (AreValid)
             {
-                // CommonPath gets the folder before the company subfolder is appended to
-                // TempDataPath.
-                OnDriveTable.CommonPath = TempDataPath;
+                // CommonPath gets the folder before the company subfolder, also when the saved
+                // TempDataPath already ends with it.
+                OnDriveTable.CommonPath = TempDataPath.EndsWith(Registration.CompanyName, StringComparison.CurrentCultureIgnoreCase)
+                    ? Path.GetDirectoryName(TempDataPath)
+                    : TempDataPath;
                 // A folder ending in the company name is used as is; otherwise one is appended,
                 // e.g. "C:\Temp" becomes "C:\Temp\" plus the company name.
                 TempDataPath = GetSafeTempDataPath(TempDataPath);
