@@ -564,8 +564,11 @@ namespace gardelio.Matching
             // check.
             if (AreValid) // temp data path
             {
-                // CommonPath gets the temp path before the company name is appended to it below.
-                Data.OnDriveTable.CommonPath = TempDataPath;
+                // CommonPath gets the temp path before the company name, also when the saved path
+                // already ends with it.
+                Data.OnDriveTable.CommonPath = TempDataPath.EndsWith(Licensing.Registration.CompanyName, StringComparison.CurrentCultureIgnoreCase)
+                    ? Path.GetDirectoryName(TempDataPath)
+                    : TempDataPath;
 
                 // check if tmpData path ends with CompanyName
                 if (!TempDataPath.EndsWith(Licensing.Registration.CompanyName, StringComparison.CurrentCultureIgnoreCase))
