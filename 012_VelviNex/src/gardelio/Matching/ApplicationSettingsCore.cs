@@ -47,9 +47,11 @@ namespace gardelio.Matching
         {
             ApplicationSettings.Load2(fileName);
 
-            // This takes the temp path before the company-name folder is appended, so it keeps the
-            // value as read from the file.
-            OnDriveTable.CommonPath = ApplicationSettings.TempDataPath;
+            // This takes the temp path before the company-name folder, also when the path read
+            // from the file already ends with it.
+            OnDriveTable.CommonPath = ApplicationSettings.TempDataPath.ToLower().EndsWith(Registration.CompanyName.ToLower())
+                ? Path.GetDirectoryName(ApplicationSettings.TempDataPath)
+                : ApplicationSettings.TempDataPath;
 
             var companyName = Registration.CompanyName;
             // The comparison ignores case, so the company folder is appended only once across
