@@ -313,7 +313,7 @@ namespace gardelio.Matching.Project {
 
 					// Only a separate transformed table is renamed, so a shared table is not
 					// renamed twice.
-					if ( InputTable != TransformedValuesTable )
+					if ( TransformedValuesTable != null && InputTable != TransformedValuesTable )
 					{
 						TransformedValuesTable.Name = alias;
 					}
