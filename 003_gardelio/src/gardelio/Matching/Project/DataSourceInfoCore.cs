@@ -131,7 +131,7 @@ namespace gardelio.Matching.Project
 
                     // When the transformed table is the input table itself, renaming it once is
                     // enough.
-                    InputTable.Name = value; if (InputTable != TransformedValuesTable) { TransformedValuesTable.Name = value; }
+                    InputTable.Name = value; if (TransformedValuesTable != null && InputTable != TransformedValuesTable) { TransformedValuesTable.Name = value; }
                 }
 
                 // oldValue is never null here because the getter returns an empty string, so any
