@@ -77,9 +77,8 @@ namespace gardelio.XtraGridHelper
             {
                 for (int colIndex = 0; colIndex < mapper.ColumnCount; colIndex++)
                 {
-                    // Reads record 0 without checking RecordCount. An empty mapper therefore
-                    // relies on GetData's own handling of a missing row.
-                    object data = mapper.GetData(0, colIndex);
+                    // An empty mapper has no record 0, so its columns fall back to string.
+                    object data = mapper.RecordCount > 0 ? mapper.GetData(0, colIndex) : null;
                     if ((data == DBNull.Value) || (data == null))
                     {
                         createdColumns[colIndex] = new System.Data.DataColumn(mapper.GetColumnName(colIndex), typeof(System.String), "", System.Data.MappingType.Element);
