@@ -293,15 +293,13 @@ namespace gardelio.Profiler
             StringDataProfiler.Add(keyValue==null?null: keyValue.ToString(), rowIndex);
 
             // Dictionary keys cannot be null, so a null value is counted under DBNull.Value.
-            // TotalCount counts only non-null values.
+            // TotalCount counts every value, nulls included.
             if (keyValue == null)
             {
                 keyValue = DBNull.Value;
             }
-            else
-            {
-                TotalCount++;
-            }
+
+            TotalCount++;
             
             // Only the first row of each distinct non-null value goes to the distinct table, so
             // that table holds one row per value.
@@ -891,8 +889,8 @@ namespace gardelio.Profiler
         /// </summary>
         private void DetermineMedianAndMode()
         {
-            //Median cannot be determined if there are strings in the column
-            if (NumbersOnlyCount > 0)
+            //Median cannot be determined if there are no values in the column
+            if (_type == null)
                 return;
 
             var sortedDictionary = new SortedDictionary<object, int>();
@@ -910,17 +908,20 @@ namespace gardelio.Profiler
                 if (value == DBNull.Value || (!(value is IComparable)))
                     continue;
 
-                // Strings that do not parse as numbers are left out of median and mode.
-                if ((value is string) && (!double.TryParse(value as string, out _)))
+                // Strings that do not parse as numbers are left out of median and mode; the
+                // others are sorted by their number, not as text.
+                double parsed = 0;
+                if ((value is string) && (!double.TryParse(value as string, out parsed)))
                 {
                     continue;
                 }
 
+                object sortKey = value is string ? (object)parsed : value;
                 int count = valueCount;
 
-                if (!sortedDictionary.ContainsKey(value))
+                if (!sortedDictionary.ContainsKey(sortKey))
                 {
-                    sortedDictionary.Add(value, count);
+                    sortedDictionary.Add(sortKey, count);
                     
                     totalValueCount += count;
 
@@ -932,6 +933,11 @@ namespace gardelio.Profiler
                         
                         Mode = value;
                     }
+                }
+                else
+                {
+                    sortedDictionary[sortKey] += count;
+                    totalValueCount += count;
                 }
             }
 
