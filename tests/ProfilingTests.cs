@@ -89,5 +89,25 @@ namespace VelviNex.Tests
             }
             input.Dispose();
         }
+
+        [Fact]
+        public void NumericTextGetsItsNumericMedian()
+        {
+            var input = new OnDriveTable(_folder, "amounts", FileAccess.ReadWrite, FileShare.Read, true, false);
+            input.AddField("Amount", typeof(string));
+            string[] amounts = { "9", "10", "100" };
+            for (int i = 0; i < amounts.Length; i++)
+                input.SetData(amounts[i], i, 0);
+
+            using (var profiler = new gardelio.Profiler.Profiler(input, _folder, "amounts", false))
+            {
+                profiler.StringDataTypeDeterminator.InitValidators(new List<RegexTypeGuesser>());
+                profiler.Analyze(new List<int> { 0 }, true);
+
+                // 10 is the middle number; in text order "100" would be.
+                Assert.Equal(10.0, Convert.ToDouble(profiler[0].Median));
+            }
+            input.Dispose();
+        }
     }
 }
