@@ -122,9 +122,9 @@ namespace gardelio.Matching
                             normalizedSubGroupId++;
                         }
 
-                        // The offset uses BasicMatchCriteriaList.Count at this moment, which grows
-                        // during the loop. Gaps are padded with empty lists and removed below.
-                        var listId = BasicMatchCriteriaList.Count + normalizedSubGroupId;
+                        // The list is the group's own position, whatever the loop order. Gaps
+                        // are padded with empty lists and removed below.
+                        var listId = normalizedSubGroupId;
                         mcr.NormalizedCrossColumnGroupId = normalizedSubGroupId;
                         mcr.CrossColumnGroupOrdinal = groupOrdinal;
                         mcr.CrossColumnGroupIdCount = crossColumnSubGroupCounts[mcr.CrossColumnGroupId];
