@@ -74,6 +74,26 @@ namespace VelviNex.Tests
             // An empty first name as well weighs 150 of the 250.
             Assert.False(Score(list, out _, "", "Anna", "Lopez", "Lopez", "555-0101", ""));
         }
+
+        [Fact]
+        public void ACrossColumnGroupCountsItsBestMemberWhateverTheCriteriaOrder()
+        {
+            // A's first name against B's first name and against B's last name form one cross
+            // column group; the city between them is a plain member of the group.
+            var list = new MatchCriteriaList(0);
+            foreach (var (field, cross) in new[] { ("First", 1), ("City", -1), ("Last", 1) })
+            {
+                var criteria = new MatchCriteria { Fuzzy = true, Level = 0.9, Weight = 100, GroupId = 0, GroupLevel = 0.9, CrossColumnGroupId = cross };
+                criteria.MapField("a", field == "City" ? "City" : "First");
+                criteria.MapField("b", field);
+                list.Add(criteria);
+            }
+
+            list.Prepare();
+
+            // The first names agree, so the group matches although the first name differs from the last.
+            Assert.True(Score(list, out _, "Anna", "Anna", "Denver", "Denver", "Anna", "Lopez"));
+        }
     }
     /// <summary>
     /// The matching job as a project drives it: two tables, their field map and one match
