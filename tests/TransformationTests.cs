@@ -127,5 +127,37 @@ namespace VelviNex.Tests
             list.Dispose();
             input.Dispose();
         }
+
+        [Fact]
+        public void PatternOutputsSkipAGroupThatIsLeftOut()
+        {
+            var input = new OnDriveTable(_folder, "phones", FileAccess.ReadWrite, FileShare.Read, true, false);
+            input.AddField("Phone", typeof(string));
+            input.SetData("555-123-4567", 0, 0);
+
+            var list = new ColumnTransformationList(_folder);
+            list.AddMapperRow(out bool copied);
+            list[0].FieldName = "Phone";
+            var regex = list["Phone"].RegExSettings;
+            regex.Expression = @"(?<Area>\d{3})-(?<Number>\d{3}-\d{4})";
+            regex.UseAdvancedFunctionality = true;
+            regex.RegexpGroupItems[0].Include = false;
+
+            using (var generator = new DiagramGenerator(1, null, null, null, _folder))
+            {
+                ITable2CoordsMapper transformed = null;
+                generator.Build(input, ref transformed, list, new MergeBlocksStorage(), Path.Combine(_folder, "data"), Path.Combine(_folder, "uncompleted"));
+                var result = generator.RunTransformation();
+
+                int number = -1;
+                for (int c = 0; c < result.ColumnCount; c++)
+                    if (result.GetColumnName(c) == "Number")
+                        number = c;
+                Assert.Equal("123-4567", Convert.ToString(result.GetData(0, number)));
+                result.Dispose();
+            }
+            list.Dispose();
+            input.Dispose();
+        }
     }
 }
