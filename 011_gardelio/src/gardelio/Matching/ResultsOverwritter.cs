@@ -564,8 +564,8 @@ namespace gardelio.Matching
 
         /// <summary>
         /// Builds the names list indexed by data-source number, taking the name from the first row
-        /// seen for each source. The array is sized by the number of distinct sources, so any index
-        /// missing from 0..count-1 gets an empty name, and indexes beyond the count are dropped.
+        /// seen for each source. The array reaches the highest source number, so any index missing
+        /// from it gets an empty name.
         /// </summary>
         private List<string> InitDataSourceNames()
         {
@@ -583,7 +583,7 @@ namespace gardelio.Matching
                         setNames.Add(datasetIndex, datasetName);
                     }
                 }
-                var dataSetCount = setNames.Count;
+                var dataSetCount = setNames.Count == 0 ? 0 : Math.Max(setNames.Count, setNames.Keys.Max() + 1);
                 string[] names = new string[dataSetCount];
                 for (int datasetIndex = 0; datasetIndex < dataSetCount; datasetIndex++)
                 {
