@@ -327,5 +327,42 @@ namespace VelviNex.Tests
             Assert.Equal(60.0, stats.GetData(0, 5));
             Assert.Equal(3, stats.GetData(1, 2));
         }
+
+        [Fact]
+        public void TheMaxRulePicksEachGroupsMasterByNumberWithASourceIdMissing()
+        {
+            // Group 1: records of sources 0 and 2 (source 1 has none) with amounts 9 and 10;
+            // group 2, the last row, is a record of its own.
+            var table = new OnDriveTable(_dir, "groups", FileAccess.ReadWrite, FileShare.Read, true, false, OperationModes.Memory);
+            _disposables.Add(table);
+            foreach (VelviNex.Data.Enums.PreviewFinalResultsStaticFields field in Enum.GetValues(typeof(VelviNex.Data.Enums.PreviewFinalResultsStaticFields)))
+            {
+                Type type = field == VelviNex.Data.Enums.PreviewFinalResultsStaticFields.DataSourceName ? typeof(string)
+                    : field == VelviNex.Data.Enums.PreviewFinalResultsStaticFields.Master ? typeof(bool) : typeof(int);
+                table.AddField(field.ToString(), type, true);
+            }
+
+            int amount = table.ColumnCount;
+            table.AddField("Amount", typeof(int), true);
+            foreach (var (row, group, source, value) in new[] { (0, 1, 0, 9), (1, 1, 2, 10), (2, 2, 0, 5) })
+            {
+                table.SetData(group, row, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.GroupId);
+                table.SetData(source, row, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.DataSource);
+                table.SetData("people_" + source, row, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.DataSourceName);
+                table.SetData(false, row, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.Master);
+                table.SetData(value, row, amount);
+            }
+
+            var masterDeterminant = new ResultsOverwritter(table);
+            OverwriteFieldRules rule = masterDeterminant.OverwriteFieldRulesList.Single(r => r.Field.Name == "Amount");
+            rule.RuleToApply = OverwriteFieldRules.Rules.Max;
+            rule.Activated = true;
+            masterDeterminant.DetermineMasterRecord();
+
+            int master = (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.Master;
+            Assert.False((bool)table.GetData(0, master));
+            Assert.True((bool)table.GetData(1, master));
+            Assert.True((bool)table.GetData(2, master));
+        }
     }
 }
