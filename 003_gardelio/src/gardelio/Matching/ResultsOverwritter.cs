@@ -203,10 +203,13 @@ namespace gardelio.Matching
                             case OverwriteFieldRules.Rules.Longest:
                             case OverwriteFieldRules.Rules.Shortest:
                                 // Longest and Shortest compare string lengths, so "abc" and "xyz"
-                                // fall in the same bucket (3). The other rules compare text, so
-                                // Max and Min are ordinal string order, not numeric order: "9"
-                                // sorts above "10".
+                                // fall in the same bucket (3). Max and Min compare the value
+                                // itself, by its own type; the other rules compare text.
                                 obj = value.ToString().Length;
+                                break;
+                            case OverwriteFieldRules.Rules.Max:
+                            case OverwriteFieldRules.Rules.Min:
+                                obj = value;
                                 break;
                             default:
                                 obj = value.ToString();
@@ -706,17 +709,15 @@ namespace gardelio.Matching
         }
 
         /// <summary>
-        /// Sets every cell of the row by parsing its text as a bool, and text that fails to parse
-        /// becomes false. Cells must be strings or the cast throws. rowCopied is always false.
+        /// Sets every cell of the row as stored, so its type must match the column. rowCopied is
+        /// always false.
         /// </summary>
         public void AddMapperRow(DataRow dataRow, out bool rowCopied)
         {
             int index1 = dataRow.Table.Rows.IndexOf(dataRow);
             for (int index2 = 0; index2 < dataRow.Table.Columns.Count; ++index2)
             {
-                bool result;
-                bool.TryParse((string)dataRow[index2], out result);
-                SetData(result, index1, index2);
+                SetData(dataRow[index2], index1, index2);
             }
             rowCopied = false;
         }
