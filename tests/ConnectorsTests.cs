@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Text;
 using System.Threading;
 using gardelio.Data;
 using gardelio.Data.FixedWidth;
 using gardelio.Licensing;
+using VelviNex.Data.Import.Entities;
 using Xunit;
 
 namespace VelviNex.Tests
@@ -154,6 +156,73 @@ namespace VelviNex.Tests
             Assert.NotNull(issue);
         }
 
+        [Fact]
+        public void CsvExportQuotesEachValueOnce()
+        {
+            string file = Path.Combine(_folder, "quoted.csv");
+            IReader target = IReaderHelper.GetReader(SourceDb.CSV, string.Empty, file, "people");
+
+            Assert.True(IReaderHelper.Export(People(), target, string.Empty, "people", null, false));
+
+            string[] lines = File.ReadAllLines(file);
+            Assert.Equal("\"Ann O'Neil\",\"Boston, MA\",34", lines[1]);
+            Assert.Equal("\"Cy \"\"Junior\"\"\",,120", lines[3]);
+        }
+
+        [Fact]
+        public void FixedWidthFileWithFieldNamesReadsOnlyTheDataLines()
+        {
+            string file = Path.Combine(_folder, "people.txt");
+            File.WriteAllText(file, "Name|City\r\nAnn |Bost\r\nBob |Denv\r\n");
+            var source = new FixedWidthFile(file) { FirstLineContainsFieldNames = true };
+            ReaderConfiguration configuration = source.GetConfiguration();
+            source.Dispose();
+
+            OnDriveTable table = Import(configuration);
+
+            Assert.Equal(2, table.RecordCount);
+            Assert.Equal("Ann", Text(table, 0, 0));
+            Assert.Equal("Denv", Text(table, 1, 1));
+        }
+
+        [Fact]
+        public void CopiesKeepExactlyTheRowsAskedFor()
+        {
+            string file = Path.Combine(_folder, "rows.csv");
+            var lines = new StringBuilder("Id\r\n");
+            for (int i = 0; i < 150; i++) lines.Append(i).Append("\r\n");
+            File.WriteAllText(file, lines.ToString());
+            ReaderConfiguration configuration = new Text(file, true, ",", "#", Encoding.UTF8.EncodingName, true).GetConfiguration();
+            string error;
+
+            IReader reader = IReaderHelper.CreateReader(configuration, out error);
+            Assert.True(reader.ReadTable(configuration, true));
+            OnDriveTable table = new ReaderToVariableTableConvertor().Copy(reader, _folder, "rows", out error, CancellationToken.None, null, 9);
+            reader.Disconnect();
+            _tables.Add(table);
+            Assert.Equal(9, table.RecordCount);
+
+            reader = IReaderHelper.CreateReader(configuration, out error);
+            Assert.True(reader.ReadTable(configuration, true));
+            DataTable preview = ReaderToDataTableConverter.Copy(reader, ConversionType.FirstRows, out error);
+            reader.Disconnect();
+            Assert.Equal(ReaderToDataTableConverter.PreviewRowCount, preview.Rows.Count);
+        }
+
+        [Fact]
+        public void JsonExportOverAnExistingFileIsOneDocument()
+        {
+            string file = Path.Combine(_folder, "people.json");
+            File.WriteAllText(file, "{\"people\": [{\"Name\": \"Old\"}]}");
+            var target = new gardelio.Data.AdoNetClients.FileBased.JsonClient(new System.Data.CData.JSON.JSONConnectionStringBuilder("URI=" + file + ";JSON Path=/people"));
+
+            Assert.True(IReaderHelper.Export(People(), target, string.Empty, "people", null, false));
+
+            var people = (Newtonsoft.Json.Linq.JArray)Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(file))["people"];
+            Assert.Equal(3, people.Count);
+            Assert.Equal("Ann O'Neil", (string)people[0]["Name"]);
+        }
+
         internal static string PostgreSqlConnection =>
             Environment.GetEnvironmentVariable("VELVINEX_TEST_POSTGRESQL") ?? "Host=127.0.0.1;Port=5432;Database=velvinex_test;Username=velvinex;Password=velvinex";
 
@@ -212,6 +281,32 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void PostgreSqlExportKeepsTheTimeOfDay()
+        {
+            string table = "times_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var source = new OnDriveTable(_folder, "times_" + Guid.NewGuid().ToString("N"), FileAccess.ReadWrite, FileShare.Read, true, false);
+            _tables.Add(source);
+            source.AddField("Name", typeof(string));
+            source.AddField("Seen", typeof(DateTime));
+            source.SetData("Ann", 0, 0);
+            source.SetData(new DateTime(2021, 3, 4, 13, 45, 10), 0, 1);
+            ReaderConfiguration configuration = DatabaseTable(SourceDb.PostgreSql, PostgreSqlConnection, "public", table);
+            string error;
+            var target = (DbHelper)IReaderHelper.CreateReader(configuration, out error);
+            try
+            {
+                Assert.True(IReaderHelper.Export(source, target, "public", table, null, false));
+
+                OnDriveTable copy = Import(configuration);
+                Assert.Equal(new DateTime(2021, 3, 4, 13, 45, 10), Convert.ToDateTime(copy.GetData(0, 1)));
+            }
+            finally
+            {
+                if (target.TableExists("public", table)) target.DropTable(target.FullObjectName("public", table));
+            }
+        }
+
+        [Fact]
         public void OdbcReadsPostgreSqlTable()
         {
             string table = "odbc_" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -230,6 +325,30 @@ namespace VelviNex.Tests
             finally
             {
                 if (target.TableExists("public", table)) target.DropTable(target.FullObjectName("public", table));
+            }
+        }
+
+        [Fact]
+        public void TextLongerThanTheColumnIsCutBeforeItsQuotesAreDoubled()
+        {
+            string table = "notes_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ReaderConfiguration configuration = DatabaseTable(SourceDb.Mysql, MariaDbConnection, "", table);
+            string error;
+            var target = (DbHelper)IReaderHelper.CreateReader(configuration, out error);
+            var notes = new OnDriveTable(_folder, table, FileAccess.ReadWrite, FileShare.Read, true, false);
+            _tables.Add(notes);
+            notes.AddField("Note", typeof(string));
+            string note = new string('a', target.NcharLimit - 1) + "'s";
+            notes.SetData(note, 0, 0);
+            try
+            {
+                Assert.True(IReaderHelper.Export(notes, target, "", table, null, false));
+
+                Assert.Equal(note.Substring(0, target.NcharLimit), Import(configuration).GetData(0, 0));
+            }
+            finally
+            {
+                if (target.TableExists("", table)) target.DropTable(target.FullObjectName("", table));
             }
         }
     }

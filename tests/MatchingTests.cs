@@ -74,6 +74,26 @@ namespace VelviNex.Tests
             // An empty first name as well weighs 150 of the 250.
             Assert.False(Score(list, out _, "", "Anna", "Lopez", "Lopez", "555-0101", ""));
         }
+
+        [Fact]
+        public void ACrossColumnGroupCountsItsBestMemberWhateverTheCriteriaOrder()
+        {
+            // A's first name against B's first name and against B's last name form one cross
+            // column group; the city between them is a plain member of the group.
+            var list = new MatchCriteriaList(0);
+            foreach (var (field, cross) in new[] { ("First", 1), ("City", -1), ("Last", 1) })
+            {
+                var criteria = new MatchCriteria { Fuzzy = true, Level = 0.9, Weight = 100, GroupId = 0, GroupLevel = 0.9, CrossColumnGroupId = cross };
+                criteria.MapField("a", field == "City" ? "City" : "First");
+                criteria.MapField("b", field);
+                list.Add(criteria);
+            }
+
+            list.Prepare();
+
+            // The first names agree, so the group matches although the first name differs from the last.
+            Assert.True(Score(list, out _, "Anna", "Anna", "Denver", "Denver", "Anna", "Lopez"));
+        }
     }
     /// <summary>
     /// The matching job as a project drives it: two tables, their field map and one match
@@ -306,6 +326,43 @@ namespace VelviNex.Tests
             Assert.Equal(3, stats.GetData(0, 4));
             Assert.Equal(60.0, stats.GetData(0, 5));
             Assert.Equal(3, stats.GetData(1, 2));
+        }
+
+        [Fact]
+        public void TheMaxRulePicksEachGroupsMasterByNumberWithASourceIdMissing()
+        {
+            // Group 1: records of sources 0 and 2 (source 1 has none) with amounts 9 and 10;
+            // group 2, the last row, is a record of its own.
+            var table = new OnDriveTable(_dir, "groups", FileAccess.ReadWrite, FileShare.Read, true, false, OperationModes.Memory);
+            _disposables.Add(table);
+            foreach (VelviNex.Data.Enums.PreviewFinalResultsStaticFields field in Enum.GetValues(typeof(VelviNex.Data.Enums.PreviewFinalResultsStaticFields)))
+            {
+                Type type = field == VelviNex.Data.Enums.PreviewFinalResultsStaticFields.DataSourceName ? typeof(string)
+                    : field == VelviNex.Data.Enums.PreviewFinalResultsStaticFields.Master ? typeof(bool) : typeof(int);
+                table.AddField(field.ToString(), type, true);
+            }
+
+            int amount = table.ColumnCount;
+            table.AddField("Amount", typeof(int), true);
+            foreach (var (row, group, source, value) in new[] { (0, 1, 0, 9), (1, 1, 2, 10), (2, 2, 0, 5) })
+            {
+                table.SetData(group, row, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.GroupId);
+                table.SetData(source, row, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.DataSource);
+                table.SetData("people_" + source, row, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.DataSourceName);
+                table.SetData(false, row, (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.Master);
+                table.SetData(value, row, amount);
+            }
+
+            var masterDeterminant = new ResultsOverwritter(table);
+            OverwriteFieldRules rule = masterDeterminant.OverwriteFieldRulesList.Single(r => r.Field.Name == "Amount");
+            rule.RuleToApply = OverwriteFieldRules.Rules.Max;
+            rule.Activated = true;
+            masterDeterminant.DetermineMasterRecord();
+
+            int master = (int)VelviNex.Data.Enums.PreviewFinalResultsStaticFields.Master;
+            Assert.False((bool)table.GetData(0, master));
+            Assert.True((bool)table.GetData(1, master));
+            Assert.True((bool)table.GetData(2, master));
         }
     }
 }

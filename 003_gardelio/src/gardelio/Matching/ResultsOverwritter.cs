@@ -203,10 +203,13 @@ namespace gardelio.Matching
                             case OverwriteFieldRules.Rules.Longest:
                             case OverwriteFieldRules.Rules.Shortest:
                                 // Longest and Shortest compare string lengths, so "abc" and "xyz"
-                                // fall in the same bucket (3). The other rules compare text, so
-                                // Max and Min are ordinal string order, not numeric order: "9"
-                                // sorts above "10".
+                                // fall in the same bucket (3). Max and Min compare the value
+                                // itself, by its own type; the other rules compare text.
                                 obj = value.ToString().Length;
+                                break;
+                            case OverwriteFieldRules.Rules.Max:
+                            case OverwriteFieldRules.Rules.Min:
+                                obj = value;
                                 break;
                             default:
                                 obj = value.ToString();
@@ -388,6 +391,7 @@ namespace gardelio.Matching
                     // A MostPopular rule reads the previous slot, so it must not be the first
                     // active rule, or index-1 goes out of range.
                     object obj3 = record1[index - 1];
+                    object obj4 = record2[index - 1];
                     // Once one side was marked empty, the comparison reports 1.
                     if (record1MoreFilled || record2MoreFilled)
                         return 1;
@@ -398,11 +402,11 @@ namespace gardelio.Matching
                         case OverwriteFieldRules.Rules.Longest:
                         case OverwriteFieldRules.Rules.Shortest:
                             hashKey1 = obj3.ToString().Length;
-                            hashKey2 = obj3.ToString().Length;
+                            hashKey2 = obj4.ToString().Length;
                             break;
                         default:
                             hashKey1 = obj3.ToString();
-                            hashKey2 = obj3.ToString();
+                            hashKey2 = obj4.ToString();
                             break;
                     }
                     result = overwriteFieldRules.CompareToMostPopular(obj1, obj2, hashKey1, hashKey2);
@@ -517,7 +521,7 @@ namespace gardelio.Matching
                         source.Add(index1, str);
                     }
                 }
-                int count = source.Count;
+                int count = source.Count == 0 ? 0 : Math.Max(source.Count, source.Keys.Max() + 1);
                 string[] array = new string[count];
                 for (int key = 0; key < count; ++key)
                     array[key] = source.ContainsKey(key) ? source[key] : string.Empty;
@@ -705,17 +709,15 @@ namespace gardelio.Matching
         }
 
         /// <summary>
-        /// Sets every cell of the row by parsing its text as a bool, and text that fails to parse
-        /// becomes false. Cells must be strings or the cast throws. rowCopied is always false.
+        /// Sets every cell of the row as stored, so its type must match the column. rowCopied is
+        /// always false.
         /// </summary>
         public void AddMapperRow(DataRow dataRow, out bool rowCopied)
         {
             int index1 = dataRow.Table.Rows.IndexOf(dataRow);
             for (int index2 = 0; index2 < dataRow.Table.Columns.Count; ++index2)
             {
-                bool result;
-                bool.TryParse((string)dataRow[index2], out result);
-                SetData(result, index1, index2);
+                SetData(dataRow[index2], index1, index2);
             }
             rowCopied = false;
         }

@@ -52,8 +52,11 @@ namespace gardelio.Collections
                 allocate -= BigIntArray.BlockSize;
             }
 
-            // A zero length gives blocknum 0, and this index becomes -1.
-            this.data[blocknum - 1] = new int[allocate];
+            // A zero length gives blocknum 0, and there is no block to allocate.
+            if (blocknum > 0)
+            {
+                this.data[blocknum - 1] = new int[allocate];
+            }
         }
 
         public int this[int elementNumber]
@@ -97,7 +100,7 @@ namespace gardelio.Collections
         {
             for (int i = 0; i < length; i++)
             {
-                this[startIndex + i] = 0;
+                this[(long)startIndex + i] = 0;
             }
         }
 
@@ -117,17 +120,17 @@ namespace gardelio.Collections
         /// <summary>
         /// Searches each block touched by [index, index + length) in turn and stops at the first
         /// hit. The result is only meaningful if the whole range is sorted; a negative result is
-        /// the complement from the last block searched, not a global insertion point.
+        /// the complement of the insertion point in the whole array.
         /// </summary>
         public override int BinarySearch(int value, long index, long length)
         {
             long currentIndex, currentLength;
-            int res = default(int);
+            int res = ~(int)index;
 
             long firstBlock = index >> this.shift;
             long lastBlock = (index + length) >> this.shift;
 
-            for (currentIndex = firstBlock; currentIndex <= lastBlock; currentIndex++)
+            for (currentIndex = firstBlock; currentIndex <= lastBlock && currentIndex < this.data.Length; currentIndex++)
             {
                 currentLength = 0;
                 int blockStart = BigIntArray.BlockSize;
@@ -145,10 +148,17 @@ namespace gardelio.Collections
                     blockStart = (int)((index + length) & (BigIntArray.BlockSize - 1));
                 }
 
-                // A found index is an offset inside block currentIndex, not a position in the
-                // whole array.
+                // The result is converted from block currentIndex to the whole array.
+                int blockBase = (int)(currentIndex << this.shift);
                 res = Array.BinarySearch(this.data[currentIndex], (int)currentLength, blockStart, value);
                 if (res >= 0)
+                {
+                    res += blockBase;
+                    break;
+                }
+
+                res = ~(~res + blockBase);
+                if (~res - blockBase < currentLength + blockStart)
                 {
                     break;
                 }

@@ -190,7 +190,7 @@ namespace gardelio.Collections
             // working. The estimate counters are left as they were.
             for (int i = 0; i < blocks.Count; i++)
             {
-                blocks[i].Clear();
+                blocks[i]?.Clear();
             }
 
             blocks.Clear();
@@ -425,7 +425,7 @@ namespace gardelio.Collections
                 return false;
 
             // now compare the lists using the indexer
-            for (int idx = 0; idx < Count; idx++)
+            for (long idx = 0; idx < Count; idx++)
             {
                 long t1 = this[idx];
                 long t2 = test[idx];

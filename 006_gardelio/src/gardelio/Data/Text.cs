@@ -405,9 +405,8 @@ namespace gardelio.Data
             }
             else
             {
-                // The result is discarded, so a file whose headers no longer match the saved
-                // fields is still read without complaint.
-                isStructureSame();
+                // A file whose headers no longer match the saved fields is not read.
+                return isStructureSame();
             }
             return true;
         }
@@ -522,7 +521,7 @@ namespace gardelio.Data
 
                 // Line breaks are removed first so one record always stays on one output line.
                 string stringValue = gardelio.StringHelper.StringHelper.RemoveLineBreaks(value.ToString());
-                if (stringValue.Contains(Delimiter))
+                if (!UseQuotation && stringValue.Contains(Delimiter))
                 {
                     // A value holding the delimiter is wrapped in quotes with inner quotes
                     // doubled, unless it already starts and ends with the quote, in which case it
@@ -532,8 +531,8 @@ namespace gardelio.Data
                         stringValue = quote + stringValue.Replace(quote, quote + quote) + quote;
                     }
                 }
-                // With UseQuotation set, quotes are doubled again here, so a value already wrapped
-                // and doubled just above gets its quotes doubled a second time.
+                // With UseQuotation set, quotes are doubled here once, and the value is wrapped
+                // below.
                 if (UseQuotation)
                 {
                     stringValue = stringValue.Replace(quote, quote + quote);

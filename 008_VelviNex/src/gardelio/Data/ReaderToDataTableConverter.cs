@@ -65,9 +65,9 @@ namespace gardelio.Data
 
                     dataTable.Rows.Add(dataRow);
 
-                    // The row is added before this check, so the table can hold up to toRow + 2
-                    // rows when the loop stops here.
-                    if (rowIndex > toRow)
+                    // The row is added before this check, so the table holds toRow rows when the
+                    // loop stops here.
+                    if (rowIndex >= toRow - 1)
                         break;
 						
 					if (!Registration.Registered && !Registration.UnlimitedDemo)
@@ -126,6 +126,12 @@ namespace gardelio.Data
             }
             catch (DirectoryNotFoundException)
             {
+                if (dataTable != null)
+                {
+                    dataTable.Dispose();
+                    dataTable = null;
+                }
+
                 error = atHelper.kd(Cscript.z2594fm57);
             }
             catch (Exception ex)

@@ -41,7 +41,8 @@ namespace VelviNex.Collections.Arrays
             }
 
             // For 600000 bytes the last block gets 600000 - 2*262144 = 75712 bytes.
-            _data[blockNumber-1] = new byte[residue];
+            if (blockNumber > 0)
+                _data[blockNumber-1] = new byte[residue];
         }
 
         #region Array methods
@@ -99,14 +100,20 @@ namespace VelviNex.Collections.Arrays
 
         /// <summary>
         /// Searches block by block and stops at the first block that reports a hit. The result is
-        /// an offset within that block, not a global position.
+        /// a position in the whole array; a negative result is the complement of the insertion
+        /// point in the whole array.
         /// </summary>
         public override int BinarySearch(int value, long index, long length)
         {
-            int res = 0;
+            // Values outside the byte range cannot be present; the cast below would wrap them.
+            if (value < byte.MinValue)
+                return ~(int)index;
+            if (value > byte.MaxValue)
+                return ~(int)(index + length);
+            int res = ~(int)index;
             var minBlock = index >> blockShift;
             long residue,localIndex; 
-            var maxBlock = (index + length) >> blockShift;
+            var maxBlock = (index + length - 1) >> blockShift;
             for (var i = minBlock; i <= maxBlock; i++)
             {
                 localIndex = 0;
@@ -122,10 +129,17 @@ namespace VelviNex.Collections.Arrays
                 {
                     localIndex = 0;
                     // The last block is searched only up to the offset where the range ends.
-                    residue = (index + length) & (BlockSize - 1);
+                    residue = ((index + length - 1) & (BlockSize - 1)) + 1;
                 }
-                res = Array.BinarySearch(_data[i],(int)localIndex,(int)residue,value);
-                if (res >= 0) break;
+                var blockBase = (int)(i << blockShift);
+                res = Array.BinarySearch(_data[i],(int)localIndex,(int)residue,(byte)value);
+                if (res >= 0)
+                {
+                    res += blockBase;
+                    break;
+                }
+                res = ~(~res + blockBase);
+                if (~res - blockBase < localIndex + residue) break;
             }
             return res;
         }

@@ -36,9 +36,8 @@ namespace VelviNex.Collections.Sorting
             {
                 T temp = arr[i];
                 long j = i - 1;
-                // Only CompareTo returning exactly 1 counts as greater; types returning other
-                // positive values stay unmoved.
-                while (j >= lo && arr[j].CompareTo(temp) == 1)
+                // Any positive CompareTo result counts as greater.
+                while (j >= lo && arr[j].CompareTo(temp) > 0)
                 {
                     arr[j + 1] = arr[j];
                     j--;
@@ -88,10 +87,12 @@ namespace VelviNex.Collections.Sorting
             T pivotValue = objectArray[pivotIndex];
             Swap(objectArray, pivotIndex, right - 1);
             long storeIndex = left;
+            bool takeEqual = false;
             for (long i = left; i < right - 1; i++)
             {
-                // Items equal to the pivot go left, so many duplicates make the left side large.
-                if (objectArray[i].CompareTo(pivotValue) != 1)
+                // Items equal to the pivot alternate sides, so many duplicates still split evenly.
+                int comparison = objectArray[i].CompareTo(pivotValue);
+                if (comparison < 0 || (comparison == 0 && (takeEqual = !takeEqual)))
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;

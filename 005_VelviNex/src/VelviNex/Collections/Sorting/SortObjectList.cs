@@ -36,7 +36,7 @@ namespace VelviNex.Collections.Sorting
                 T temp = arr[i];
                 long j = i - 1;
                 // Range check comes first so arr[lo - 1] is never read.
-                while ((j >= lo) && arr[j].CompareTo(temp) == 1)
+                while ((j >= lo) && arr[j].CompareTo(temp) > 0)
                 {
                     arr[j + 1] = arr[j];
                     j--;
@@ -77,10 +77,13 @@ namespace VelviNex.Collections.Sorting
             T pivotValue = objectArray[pivotIndex];
             Swap(objectArray, pivotIndex, right - 1);
             long storeIndex = left;
+            bool takeEqual = false;
             for (long i = left; i < right - 1; i++)
             {
-                // Only a result of exactly 1 counts as greater.
-                if (objectArray[i].CompareTo(pivotValue) != 1)
+                // Any positive result counts as greater; items equal to the pivot alternate sides,
+                // so runs of equal items split evenly.
+                int comparison = objectArray[i].CompareTo(pivotValue);
+                if (comparison < 0 || (comparison == 0 && (takeEqual = !takeEqual)))
                 {
                     Swap(objectArray, storeIndex, i);
                     storeIndex++;

@@ -90,6 +90,10 @@ namespace gardelio.Data.FixedWidth
             bool autoDetermineFieldLenghts = false)
         {
             this.fileName = fileName;
+            if (dataFileStream != null && dataFileStream.IsValueCreated)
+            {
+                dataFileStream.Value.Dispose();
+            }
             FixedWidthFields = new FixedWidthFields(autoDetermineFieldLenghts);
 
             // Create truncates or creates the file. Open throws on first use if the file does not
@@ -181,6 +185,7 @@ namespace gardelio.Data.FixedWidth
                 {
                     noOfLinesToIgnore = value;
                     dataFileStream.Value.Position = 0;
+                    dataStreamReader.Value.DiscardBufferedData();
                     bool gg;
                     for (int i = 0; i < noOfLinesToIgnore; i++)
                     {
@@ -543,8 +548,8 @@ namespace gardelio.Data.FixedWidth
         public void Dispose()
         {
             // The writer is flushed and closed before the stream so buffered text reaches the
-            // file. Both wrappers are set to null, so a second call does nothing.
-            if (dataStreamWriter != null)
+            // file. Opened wrappers are set to null, so a second call does nothing.
+            if (dataStreamWriter != null && dataStreamWriter.IsValueCreated)
             {
                 dataStreamWriter.Value.Flush();
                 dataStreamWriter.Value.Close();
@@ -552,7 +557,7 @@ namespace gardelio.Data.FixedWidth
                 dataStreamWriter = null;
             }
 
-            if (dataFileStream != null)
+            if (dataFileStream != null && dataFileStream.IsValueCreated)
             {
                 dataFileStream.Value.Close();
                 dataFileStream.Value.Dispose();
@@ -751,9 +756,9 @@ namespace gardelio.Data.FixedWidth
         }
         public bool Read()
         {
-            // The first call rewinds through ReadRow(0); later calls read on sequentially.
-            // CurrentRecord advances even when nothing was read.
-            bool result = CurrentRecord == 0 ? ReadRow(0) : ReadNextRow();
+            // The first call rewinds and skips the ignored lines through ReadRow; later calls read
+            // on sequentially. CurrentRecord advances even when nothing was read.
+            bool result = CurrentRecord == 0 ? ReadRow(NoOfLinesToIgnore) : ReadNextRow();
             CurrentRecord++;
             return result;
         }
