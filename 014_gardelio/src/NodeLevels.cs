@@ -4,8 +4,8 @@ using System.Linq;
 using System.Text;
 
 /// <summary>
-/// Holds distinct points in the order added, plus two bucket lists sized from each point's dl and
-/// vd() values.
+/// Holds distinct points in the order added, plus two bucket lists sized from each point's Start and
+/// End() values.
 /// </summary>
 [System.Reflection.DefaultMember("Item")]
 internal sealed class NodeLevels {
@@ -19,23 +19,23 @@ internal sealed class NodeLevels {
     public Point GetNode(int index) { return nodes[index]; }
     public int Count() { return nodes.Count; }
     /// <summary>
-    /// Throws on an empty list; reads vd() of the most recently added point.
+    /// Throws on an empty list; reads End() of the most recently added point.
     /// </summary>
-    public int LastEnd() { return nodes[Count() - 1].vd(); }
-    public int FirstDepth() { return nodes[0].dl; }
+    public int LastEnd() { return nodes[Count() - 1].End(); }
+    public int FirstDepth() { return nodes[0].Start; }
     public bool Contains(Point point) { return nodes.Contains(point); }
 
     /// <summary>
-    /// Duplicates are ignored. Each bucket list is padded to at least dl+1 (or vd()+1) entries,
+    /// Duplicates are ignored. Each bucket list is padded to at least Start+1 (or End()+1) entries,
     /// then the point joins the last bucket.
     /// </summary>
     public void Add2(Point point) {
         if (!nodes.Contains(point)) {
             nodes.Add(point);
             int level;
-            for (level = levelsByStart.Count; level < point.dl + 1; level++) { levelsByStart.Add(new List<Point>()); }
+            for (level = levelsByStart.Count; level < point.Start + 1; level++) { levelsByStart.Add(new List<Point>()); }
             levelsByStart[levelsByStart.Count - 1].Add(point);
-            for (level = levelsByEnd.Count; level < point.vd() + 1; level++) { levelsByEnd.Add(new List<Point>()); }
+            for (level = levelsByEnd.Count; level < point.End() + 1; level++) { levelsByEnd.Add(new List<Point>()); }
             levelsByEnd[levelsByEnd.Count - 1].Add(point);
         }
     }

@@ -1,23 +1,23 @@
 /// <summary>
-/// A stretch of words, from word dl to word vd() (both included).
+/// A stretch of words, from word Start to word End() (both included).
 /// </summary>
 internal sealed class Point {
-    public readonly int dl;
+    public readonly int Start;
     private readonly int end;
 
     public Point(int start, int end) {
-        dl = start;
+        Start = start;
         this.end = end;
     }
 
-    public int vd() { return end; }
+    public int End() { return end; }
 
     public override bool Equals(object obj) {
         Point other = obj as Point;
-        return other != null && other.dl == dl && other.end == end;
+        return other != null && other.Start == Start && other.end == end;
     }
 
-    public override int GetHashCode() { return dl * 397 ^ end; }
+    public override int GetHashCode() { return Start * 397 ^ end; }
 
-    public override string ToString() { return dl + "-" + end; }
+    public override string ToString() { return Start + "-" + end; }
 }
