@@ -37,7 +37,7 @@ internal sealed class ChainOwner {
                 SetOpen(false);
                 StartChain();
             }
-            current.Add2(point);
+            current.AddDistinct(point);
         }
     }
 

@@ -22,14 +22,14 @@ internal sealed class NodeLevels {
     /// Throws on an empty list; reads End() of the most recently added point.
     /// </summary>
     public int LastEnd() { return nodes[Count() - 1].End(); }
-    public int FirstDepth() { return nodes[0].Start; }
+    public int FirstStart() { return nodes[0].Start; }
     public bool Contains(Point point) { return nodes.Contains(point); }
 
     /// <summary>
     /// Duplicates are ignored. Each bucket list is padded to at least Start+1 (or End()+1) entries,
     /// then the point joins the last bucket.
     /// </summary>
-    public void Add2(Point point) {
+    public void AddDistinct(Point point) {
         if (!nodes.Contains(point)) {
             nodes.Add(point);
             int level;
