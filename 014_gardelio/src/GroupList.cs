@@ -7,10 +7,10 @@ internal sealed class GroupList {
     public PatternCategory GetSegment(int index) { return segments[index]; }
 
     /// <summary>
-    /// Calls wc() on every segment in the order they were added.
+    /// Calls ResetRuns() on every segment in the order they were added.
     /// </summary>
     public void UpdateAll() {
-        for (int i = 0; i < segments.Count; i++) { segments[i].wc(); }
+        for (int i = 0; i < segments.Count; i++) { segments[i].ResetRuns(); }
     }
 
     public void AddSegment(PatternCategory segment) { segments.Add(segment); }

@@ -28,7 +28,7 @@ internal sealed class IndexRun {
     public void SetActive(bool value) {
         active = value;
         if (IsActive()) {
-            category.gl(this);
+            category.OnRunActivated(this);
         }
     }
 

@@ -90,7 +90,7 @@ internal sealed class Link {
     public bool NextOwnedBy(int owner) {
         bool result = false;
         if (Next() != null) {
-            if (Next().Owner.gl() == owner) {
+            if (Next().Owner.GetCurrentId() == owner) {
                 result = true;
             }
             else {
@@ -103,7 +103,7 @@ internal sealed class Link {
     public bool PreviousOwnedBy(int owner) {
         bool result = false;
         if (Previous() != null) {
-            if (Previous().Owner.gl() == owner) {
+            if (Previous().Owner.GetCurrentId() == owner) {
                 result = true;
             }
             else {
@@ -120,14 +120,14 @@ internal sealed class Link {
         if (Previous() == null) {
             return -1;
         }
-        return Previous().Owner.gl();
+        return Previous().Owner.GetCurrentId();
     }
 
     public int NextOwner() {
         if (Next() == null) {
             return -1;
         }
-        return Next().Owner.gl();
+        return Next().Owner.GetCurrentId();
     }
 
     public int Rank() {

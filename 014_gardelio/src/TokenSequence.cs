@@ -58,7 +58,7 @@ internal sealed class TokenSequence {
     /// becomes an undefined link, then all are ordered and chained.
     /// </summary>
     public void vt(int undefined) {
-        links.RemoveAll(l => l.Owner.gl() == undefined);
+        links.RemoveAll(l => l.Owner.GetCurrentId() == undefined);
         UpdateSelection();
 
         int i = 0;
@@ -91,7 +91,7 @@ internal sealed class TokenSequence {
             return !tokens.AnySelectedInRange(start, end);
         }
         foreach (Link link in links) {
-            if (link.Owner.gl() != undefinedId && link.Owner.gl() != owner.gl() && !link.IsMarked()
+            if (link.Owner.GetCurrentId() != undefinedId && link.Owner.GetCurrentId() != owner.GetCurrentId() && !link.IsMarked()
                 && link.Start <= end && link.End >= start) {
                 return false;
             }
@@ -141,7 +141,7 @@ internal sealed class TokenSequence {
     private void UpdateSelection() {
         for (int i = 0; i < tokens.Count(); i++) { tokens.GetToken(i).SetSelected(false); }
         foreach (Link link in links) {
-            if (link.Owner.gl() == undefinedId || link.IsMarked()) { continue; }
+            if (link.Owner.GetCurrentId() == undefinedId || link.IsMarked()) { continue; }
             for (int i = link.Start; i <= link.End; i++) { tokens.GetToken(i).SetSelected(true); }
         }
     }

@@ -1811,70 +1811,70 @@ namespace gardelio.Parsers
         protected override void initPatterns()
         {
             // Country pattern
-            countryPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Country }, countryPattern, typeof(RecognizedTypes)));
-            // Each category gets all of its IndexRun lists through gm before it is passed to
+            countryPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Country }, countryPattern, typeof(RecognizedTypes)));
+            // Each category gets all of its IndexRun lists through AddRun before it is passed to
             // PatternRegistry.gs.
             PatternRegistry.gs(countryPattern);
 
             // City pattern
-            cityPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.City }, cityPattern, typeof(RecognizedTypes)));
+            cityPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.City }, cityPattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(cityPattern);
 
             // Zip patterns
-            zipPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits }, zipPattern, typeof(RecognizedTypes)));
+            zipPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits }, zipPattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(zipPattern);
             // Two shapes, both under the ZipPattern id: a letter-digit-letter token followed by a
             // digit-letter-digit token, as in K1A 0B1, or a single six-character token, as in
             // K1A0B1.
-            canadianZipPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumericAlpha, (int)RecognizedTypes.NumericAlphaNumeric }, canadianZipPattern, typeof(RecognizedTypes)));
-            canadianZipPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.CanadianZip }, canadianZipPattern, typeof(RecognizedTypes)));
+            canadianZipPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumericAlpha, (int)RecognizedTypes.NumericAlphaNumeric }, canadianZipPattern, typeof(RecognizedTypes)));
+            canadianZipPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.CanadianZip }, canadianZipPattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(canadianZipPattern);
             // Three types in a row: Numeric5Digits, Hyphen and Numeric4Digits, as findCategories
             // types 12345, the hyphen string and 6789.
-            zip9Pattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric4Digits }, zip9Pattern, typeof(RecognizedTypes)));
+            zip9Pattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric4Digits }, zip9Pattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(zip9Pattern);
 
             // Direction pattern
-            geoDirectionPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.GeoDirection }, geoDirectionPattern, typeof(RecognizedTypes)));
+            geoDirectionPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.GeoDirection }, geoDirectionPattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(geoDirectionPattern);
 
             // State pattern
-            statePattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.State }, statePattern, typeof(RecognizedTypes)));
+            statePattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.State }, statePattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(statePattern);
 
             // Postal box patterns
-            postalBoxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.PoBoxPrefix, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
-            postalBoxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.PoBoxPrefix, (int)RecognizedTypes.AlphaNumeric }, postalBoxPattern, typeof(RecognizedTypes)));
+            postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.PoBoxPrefix, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
+            postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.PoBoxPrefix, (int)RecognizedTypes.AlphaNumeric }, postalBoxPattern, typeof(RecognizedTypes)));
             // A rural-route prefix, a number, a box word and then a number or an alphanumeric
             // token.
-            postalBoxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
-            postalBoxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, postalBoxPattern, typeof(RecognizedTypes)));
+            postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
+            postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, postalBoxPattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(postalBoxPattern);
 
             // Box patterns
-            boxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, boxPattern, typeof(RecognizedTypes)));
-            boxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, boxPattern, typeof(RecognizedTypes)));
+            boxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, boxPattern, typeof(RecognizedTypes)));
+            boxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, boxPattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(boxPattern);
 
             // Secondary unit patterns
-            secondaryDesignatorPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.Numeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
-            secondaryDesignatorPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.AlphaNumeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
+            secondaryDesignatorPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.Numeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
+            secondaryDesignatorPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.AlphaNumeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
             // UndefinedLetters lets a unit id made only of letters follow the designator.
-            secondaryDesignatorPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.UndefinedLetters }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
+            secondaryDesignatorPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.UndefinedLetters }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(secondaryDesignatorPattern);
 
             // Street suffix pattern
-            streetSuffixPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.StreetSuffix }, streetSuffixPattern, typeof(RecognizedTypes)));
+            streetSuffixPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.StreetSuffix }, streetSuffixPattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(streetSuffixPattern);
 
             // Street number patterns
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.UndefinedLetters, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.UndefinedLetters, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.NumberWord }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.UndefinedLetters, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.UndefinedLetters, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.NumberWord }, streetNumberPattern, typeof(RecognizedTypes)));
             PatternRegistry.gs(streetNumberPattern);
         }
 
@@ -2418,13 +2418,13 @@ namespace gardelio.Parsers
             // Only the link starting at position 0 can become the recipient, and only while it is
             // still undefined. The link before it must be a street number, a unit designator or
             // undefined.
-            if (this.recipientLink == null && link.Owner.gl() == (int)PatternIds.UndefinedPattern && link.Start == 0)
+            if (this.recipientLink == null && link.Owner.GetCurrentId() == (int)PatternIds.UndefinedPattern && link.Start == 0)
             {
                 if (link.PreviousOwner() == (int)PatternIds.StreetNumberPattern
                     || link.PreviousOwner() == (int)PatternIds.SecondaryDesignatorPattern
                     || link.PreviousOwner() == (int)PatternIds.UndefinedPattern)
                 {
-                    link.Owner.vy((int)PatternIds.RecipientPattern);
+                    link.Owner.SetCurrentId((int)PatternIds.RecipientPattern);
                     this.recipientLink = link;
                     result = true;
                 }
@@ -2451,9 +2451,9 @@ namespace gardelio.Parsers
                     || link.NextOwnedBy((int)PatternIds.PostalBoxPattern)
                     || link.NextOwnedBy((int)PatternIds.StreetSuffixPattern))
                 {
-                    if (link.Owner.gl() == (int)PatternIds.UndefinedPattern)
+                    if (link.Owner.GetCurrentId() == (int)PatternIds.UndefinedPattern)
                     {
-                        // A letter-free token before a suffix becomes the street without vy being
+                        // A letter-free token before a suffix becomes the street without SetCurrentId being
                         // called, so its owner id stays UndefinedPattern. A numbered street such
                         // as 42 before its suffix is the case this covers.
                         if (link.NextOwner() == (int)PatternIds.StreetSuffixPattern && isWithoutLetters(link.Text()))
@@ -2466,7 +2466,7 @@ namespace gardelio.Parsers
                         {
                             if (link.NextOwner() == (int)PatternIds.StreetNumberPattern)
                             {
-                                link.Owner.vy((int)PatternIds.StreetPattern);
+                                link.Owner.SetCurrentId((int)PatternIds.StreetPattern);
                                 this.streetLink = link;
                                 result = true;
                             }
@@ -2476,7 +2476,7 @@ namespace gardelio.Parsers
                             // the same call.
                             if (link.IsNextSameRank() && link.NextOwner() == (int)PatternIds.GeoDirectionPattern)
                             {
-                                link.Owner.vy((int)PatternIds.StreetPattern);
+                                link.Owner.SetCurrentId((int)PatternIds.StreetPattern);
                                 this.streetLink = link;
                                 this.preDirectionLink = link.Next();
                                 result = true;
@@ -2484,7 +2484,7 @@ namespace gardelio.Parsers
 
                             if (link.PreviousOwner() == (int)PatternIds.GeoDirectionPattern)
                             {
-                                link.Owner.vy((int)PatternIds.StreetPattern);
+                                link.Owner.SetCurrentId((int)PatternIds.StreetPattern);
                                 this.streetLink = link;
 
                                 this.postDirectionLink = link.Previous();
@@ -2499,7 +2499,7 @@ namespace gardelio.Parsers
                             }
                             else if (link.PreviousOwner() == (int)PatternIds.StreetSuffixPattern)
                             {
-                                link.Owner.vy((int)PatternIds.StreetPattern);
+                                link.Owner.SetCurrentId((int)PatternIds.StreetPattern);
                                 this.streetLink = link;
                                 result = true;
                             }
@@ -2521,12 +2521,12 @@ namespace gardelio.Parsers
             // direction is taken as a unit designator. The result goes into
             // secondaryUnitCompleteLink, which AssignParts splits into the unit and its number
             // after these rules.
-            if (this.suiteLink == null && this.secondaryUnitCompleteLink == null && link.Owner.gl() == (int)PatternIds.UndefinedPattern && link.IsNextSameRank())
+            if (this.suiteLink == null && this.secondaryUnitCompleteLink == null && link.Owner.GetCurrentId() == (int)PatternIds.UndefinedPattern && link.IsNextSameRank())
             {
                 if (link.NextOwner() == (int)PatternIds.StreetNumberPattern
                     || link.NextOwner() == (int)PatternIds.GeoDirectionPattern)
                 {
-                    link.Owner.vy((int)PatternIds.SecondaryDesignatorPattern);
+                    link.Owner.SetCurrentId((int)PatternIds.SecondaryDesignatorPattern);
                     this.suiteLink = link;
                     this.secondaryUnitCompleteLink = link;
                     result = true;
@@ -2544,10 +2544,10 @@ namespace gardelio.Parsers
 
             // A link at position 0 or 1 is never made the city here, and the link before it must
             // be owned by the state pattern.
-            if (this.cityLink == null && link.Owner.gl() == (int)PatternIds.UndefinedPattern
+            if (this.cityLink == null && link.Owner.GetCurrentId() == (int)PatternIds.UndefinedPattern
                 && link.Start >= 2 && link.PreviousOwner() == (int)PatternIds.StatePattern)
             {
-                link.Owner.vy((int)PatternIds.CityPattern);
+                link.Owner.SetCurrentId((int)PatternIds.CityPattern);
                 this.cityLink = link;
                 result = true;
             }
