@@ -5,7 +5,7 @@
 internal static class PatternRegistry {
     private static readonly ApTable patterns = new ApTable();
 
-    public static void gs(PatternCategory pattern) {
+    public static void Register(PatternCategory pattern) {
         lock (patterns) {
             patterns.GetOrAdd(pattern);
         }

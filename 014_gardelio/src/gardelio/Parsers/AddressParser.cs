@@ -1813,34 +1813,34 @@ namespace gardelio.Parsers
             // Country pattern
             countryPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Country }, countryPattern, typeof(RecognizedTypes)));
             // Each category gets all of its IndexRun lists through AddRun before it is passed to
-            // PatternRegistry.gs.
-            PatternRegistry.gs(countryPattern);
+            // PatternRegistry.Register.
+            PatternRegistry.Register(countryPattern);
 
             // City pattern
             cityPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.City }, cityPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(cityPattern);
+            PatternRegistry.Register(cityPattern);
 
             // Zip patterns
             zipPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits }, zipPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(zipPattern);
+            PatternRegistry.Register(zipPattern);
             // Two shapes, both under the ZipPattern id: a letter-digit-letter token followed by a
             // digit-letter-digit token, as in K1A 0B1, or a single six-character token, as in
             // K1A0B1.
             canadianZipPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumericAlpha, (int)RecognizedTypes.NumericAlphaNumeric }, canadianZipPattern, typeof(RecognizedTypes)));
             canadianZipPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.CanadianZip }, canadianZipPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(canadianZipPattern);
+            PatternRegistry.Register(canadianZipPattern);
             // Three types in a row: Numeric5Digits, Hyphen and Numeric4Digits, as findCategories
             // types 12345, the hyphen string and 6789.
             zip9Pattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric4Digits }, zip9Pattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(zip9Pattern);
+            PatternRegistry.Register(zip9Pattern);
 
             // Direction pattern
             geoDirectionPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.GeoDirection }, geoDirectionPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(geoDirectionPattern);
+            PatternRegistry.Register(geoDirectionPattern);
 
             // State pattern
             statePattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.State }, statePattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(statePattern);
+            PatternRegistry.Register(statePattern);
 
             // Postal box patterns
             postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.PoBoxPrefix, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
@@ -1849,23 +1849,23 @@ namespace gardelio.Parsers
             // token.
             postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
             postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, postalBoxPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(postalBoxPattern);
+            PatternRegistry.Register(postalBoxPattern);
 
             // Box patterns
             boxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, boxPattern, typeof(RecognizedTypes)));
             boxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, boxPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(boxPattern);
+            PatternRegistry.Register(boxPattern);
 
             // Secondary unit patterns
             secondaryDesignatorPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.Numeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
             secondaryDesignatorPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.AlphaNumeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
             // UndefinedLetters lets a unit id made only of letters follow the designator.
             secondaryDesignatorPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.UndefinedLetters }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(secondaryDesignatorPattern);
+            PatternRegistry.Register(secondaryDesignatorPattern);
 
             // Street suffix pattern
             streetSuffixPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.StreetSuffix }, streetSuffixPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(streetSuffixPattern);
+            PatternRegistry.Register(streetSuffixPattern);
 
             // Street number patterns
             streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.UndefinedLetters, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
@@ -1875,7 +1875,7 @@ namespace gardelio.Parsers
             streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
             streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
             streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.NumberWord }, streetNumberPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(streetNumberPattern);
+            PatternRegistry.Register(streetNumberPattern);
         }
 
         /// <summary>
