@@ -9,10 +9,10 @@ using log4net;
 
 // List of chain owners, keyed by the id of their owner
 [DefaultMember("Item")]
-internal sealed class ApTable {
+internal sealed class ChainOwnerTable {
     private Dictionary<int, ChainOwner> rulesByEachOriginalID = new Dictionary<int, ChainOwner>();
     private List<ChainOwner> ruleList = new List<ChainOwner>();
-    public ApTable() { }
+    public ChainOwnerTable() { }
 
     /// <summary>
     /// Returns the default value for an id never added.
@@ -59,7 +59,7 @@ internal sealed class ApTable {
         rulesByEachOriginalID.Clear();
         ruleList.Clear();
     }
-}  //ApTable
+}  //ChainOwnerTable
 
 
 internal sealed class SynonymCategory : TermCategory {

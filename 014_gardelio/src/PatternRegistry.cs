@@ -3,7 +3,7 @@
 /// registered under an id stands for it). Registration is safe from parallel parsers.
 /// </summary>
 internal static class PatternRegistry {
-    private static readonly ApTable patterns = new ApTable();
+    private static readonly ChainOwnerTable patterns = new ChainOwnerTable();
 
     public static void Register(PatternCategory pattern) {
         lock (patterns) {
