@@ -20,16 +20,16 @@ internal sealed class TokenSequence {
     }
 
     /// <summary>Number of links.</summary>
-    public int fy() { return links.Count; }
+    public int Count() { return links.Count; }
 
     /// <summary>The link at index.</summary>
-    public Link fy(int index) { return links[index]; }
+    public Link GetLink(int index) { return links[index]; }
 
     /// <summary>
     /// The link's words now serve another part, so this reference to it is dropped; the link and
     /// its words stay in the sequence.
     /// </summary>
-    public void fy(ref Link link, ref int removedCount) {
+    public void Forget(ref Link link, ref int removedCount) {
         link = null;
     }
 
@@ -37,7 +37,7 @@ internal sealed class TokenSequence {
     /// A city between the street number and the street suffix is part of the street name: it is
     /// released.
     /// </summary>
-    public void fy(ref Link city, Link streetNumber, Link streetSuffix, ref int removedCount) {
+    public void ReleaseCityInsideStreet(ref Link city, Link streetNumber, Link streetSuffix, ref int removedCount) {
         if (city != null && streetNumber != null && streetSuffix != null
             && city.Start > streetNumber.End && city.End < streetSuffix.Start) {
             Release(ref city, false, ref removedCount);
@@ -47,7 +47,7 @@ internal sealed class TokenSequence {
     /// <summary>
     /// A part that must come after another one but stands before it is released.
     /// </summary>
-    public void fz(ref Link link, Link other, ref int removedCount) {
+    public void ReleaseIfBefore(ref Link link, Link other, ref int removedCount) {
         if (link != null && other != null && !link.IsMarked() && !other.IsMarked() && link.Start < other.Start) {
             Release(ref link, false, ref removedCount);
         }
@@ -57,7 +57,7 @@ internal sealed class TokenSequence {
     /// Rebuilds the sequence: claimed links stay, every run of unclaimed words of one line
     /// becomes an undefined link, then all are ordered and chained.
     /// </summary>
-    public void vt(int undefined) {
+    public void Rebuild(int undefined) {
         links.RemoveAll(l => l.Owner.GetCurrentId() == undefined);
         UpdateSelection();
 
@@ -80,7 +80,7 @@ internal sealed class TokenSequence {
     }
 
     /// <summary>Rebuilds the sequence with the undefined id it was made with.</summary>
-    public void vv() { vt(undefinedId); }
+    public void Rebuild() { Rebuild(undefinedId); }
 
     /// <summary>
     /// True when the words from start to end can be taken by owner: none is claimed (AllFree),

@@ -2118,8 +2118,9 @@ namespace gardelio.Parsers
         private void AssignParts(int previousRemovedCount)
         {
             // Counts removals in this round only. It starts at zero on every call and is passed by
-            // reference to the sm, fy and fz calls and to the street and suite pass. At the end it
-            // is compared with previousRemovedCount to decide whether to go round again.
+            // reference to the sm, Forget, ReleaseCityInsideStreet and ReleaseIfBefore calls and to
+            // the street and suite pass. At the end it is compared with previousRemovedCount to
+            // decide whether to go round again.
             int removedCount = 0;
 
             // Each search below fills its link only while that link is still null. A recursive
@@ -2228,9 +2229,9 @@ namespace gardelio.Parsers
             this.SplitAtLastBlank(PoBoxComplete, ref this.poBox, ref this.poBoxNumber);
             this.SplitAtLastBlank(BoxComplete, ref this.box, ref this.boxNumber);
 
-            this.sj.vt((int)PatternIds.UndefinedPattern);
+            this.sj.Rebuild((int)PatternIds.UndefinedPattern);
             this.ApplyNeighbourRules(ref removedCount);
-            this.sj.vt((int)PatternIds.UndefinedPattern);
+            this.sj.Rebuild((int)PatternIds.UndefinedPattern);
 
             // The street and suite pass runs first and receives removedCount. The city and
             // recipient pass after it does not.
@@ -2238,11 +2239,11 @@ namespace gardelio.Parsers
             this.tryToDetermineUnrecognizedParts();
 
             // Fallback: when no street was assigned, the recipient link becomes the street, and
-            // recipientLink is then passed to sj.fy together with removedCount.
+            // recipientLink is then passed to sj.Forget together with removedCount.
             if (this.streetLink == null && string.IsNullOrEmpty(this.poBox) && this.recipientLink != null)
             {
                 this.streetLink = this.recipientLink;
-                this.sj.fy(ref this.recipientLink, ref removedCount);
+                this.sj.Forget(ref this.recipientLink, ref removedCount);
             }
 
             // The unit is split last because TryAssignSuite, which runs just above, can still
@@ -2346,12 +2347,12 @@ namespace gardelio.Parsers
         // Revises recognized parts in accordance with their neighbours.
         private void ApplyNeighbourRules(ref int removedCount)
         {
-            this.sj.fy(ref this.cityLink, this.streetNumberLink, this.streetSuffixLink, ref removedCount);
-            this.sj.fz(ref this.preDirectionLink, this.streetNumberLink, ref removedCount);
-            this.sj.fz(ref this.postDirectionLink, this.streetNumberLink, ref removedCount);
-            this.sj.fz(ref this.stateLink, this.poBoxCompleteLink, ref removedCount);
-            this.sj.fz(ref this.stateLink, this.streetNumberLink, ref removedCount);
-            this.sj.fz(ref this.stateLink, this.streetSuffixLink, ref removedCount);
+            this.sj.ReleaseCityInsideStreet(ref this.cityLink, this.streetNumberLink, this.streetSuffixLink, ref removedCount);
+            this.sj.ReleaseIfBefore(ref this.preDirectionLink, this.streetNumberLink, ref removedCount);
+            this.sj.ReleaseIfBefore(ref this.postDirectionLink, this.streetNumberLink, ref removedCount);
+            this.sj.ReleaseIfBefore(ref this.stateLink, this.poBoxCompleteLink, ref removedCount);
+            this.sj.ReleaseIfBefore(ref this.stateLink, this.streetNumberLink, ref removedCount);
+            this.sj.ReleaseIfBefore(ref this.stateLink, this.streetSuffixLink, ref removedCount);
         }
 
         // Tries to determine not recognized words in address 
@@ -2361,7 +2362,7 @@ namespace gardelio.Parsers
             bool cycle;
             do
             {
-                this.sj.vv();
+                this.sj.Rebuild();
                 cycle = false;
 
                 // Walks from the last index down to 0 and repeats the whole pass while anything
@@ -2369,9 +2370,9 @@ namespace gardelio.Parsers
                 // checks see. Each TryAssign here returns true only when its field was null and is
                 // now set, and nothing in the loop sets them back to null. So there are at most
                 // three passes: two that assign and one that finds nothing.
-                for (int i = this.sj.fy() - 1; i >= 0; i--)
+                for (int i = this.sj.Count() - 1; i >= 0; i--)
                 {
-                    var link = this.sj.fy(i);
+                    var link = this.sj.GetLink(i);
                     cycle |= this.TryAssignCity(link);
                     cycle |= this.TryAssignRecipient(link);
                 }
@@ -2386,14 +2387,14 @@ namespace gardelio.Parsers
             bool cycle;
             do
             {
-                this.sj.vv();
+                this.sj.Rebuild();
                 cycle = false;
 
                 // Walks backwards like the city and recipient pass and repeats while anything was
                 // assigned.
-                for (int i = this.sj.fy() - 1; i >= 0; i--)
+                for (int i = this.sj.Count() - 1; i >= 0; i--)
                 {
-                    var link = this.sj.fy(i);
+                    var link = this.sj.GetLink(i);
                     cycle |= this.TryAssignStreet(link);
                     cycle |= this.TryAssignSuite(link);
                 }
