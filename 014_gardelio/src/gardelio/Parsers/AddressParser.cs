@@ -180,7 +180,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(cityLink))
+                if (IsMissing(cityLink))
                 {
                     return string.Empty;
                 }
@@ -196,7 +196,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(recipientLink))
+                if (IsMissing(recipientLink))
                 {
                     return string.Empty;
                 }
@@ -213,7 +213,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                // This tests zipLink against null rather than through sm. The fallback takes the
+                // This tests zipLink against null rather than through IsMissing. The fallback takes the
                 // first five characters of Zip9Code, which hold the five-digit token that
                 // zip9Pattern starts with: 12345 followed by 6789 gives 12345.
                 if (zipLink != null)
@@ -236,7 +236,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(zip9Link))
+                if (IsMissing(zip9Link))
                 {
                     return string.Empty;
                 }
@@ -255,7 +255,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(stateLink))
+                if (!IsMissing(stateLink))
                 {
                     // Returns what StateDictionary.Lookup maps the matched text to, not the text
                     // as written. Country later feeds this value to GetAlias.
@@ -274,7 +274,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(streetLink))
+                if (!IsMissing(streetLink))
                 {
                     result = streetLink.Text();
                 }
@@ -291,7 +291,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(streetSuffixLink))
+                if (!IsMissing(streetSuffixLink))
                 {
                     // The suffix is normalised through streetSuffixes. LoadStreetSuffixes maps
                     // several variants to one value and that value to itself, so a variant and the
@@ -313,7 +313,7 @@ namespace gardelio.Parsers
                 var result = string.Empty;
                 // A street number link that IsMarked gives an empty result even though the link
                 // exists.
-                if (!sm(streetNumberLink) && !streetNumberLink.IsMarked())
+                if (!IsMissing(streetNumberLink) && !streetNumberLink.IsMarked())
                 {
                     // A number word comes back as its value from numberWords. Other tokens, such
                     // as 123 or 12B, are returned as written.
@@ -339,7 +339,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(suiteLink))
+                if (IsMissing(suiteLink))
                 {
                     return string.Empty;
                 }
@@ -356,7 +356,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(preDirectionLink))
+                if (!IsMissing(preDirectionLink))
                 {
                     // Directions come back in their geoDirections form, and LoadGeoDirections maps
                     // two different terms to one value.
@@ -375,7 +375,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(postDirectionLink))
+                if (!IsMissing(postDirectionLink))
                 {
                     result = geoDirections.Lookup(postDirectionLink.Text());
                 }
@@ -427,7 +427,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(poBoxCompleteLink))
+                if (IsMissing(poBoxCompleteLink))
                 {
                     return string.Empty;
                 }
@@ -443,7 +443,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(boxCompleteLink))
+                if (IsMissing(boxCompleteLink))
                 {
                     return string.Empty;
                 }
@@ -459,7 +459,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(secondaryUnitCompleteLink))
+                if (IsMissing(secondaryUnitCompleteLink))
                 {
                     return string.Empty;
                 }
@@ -583,7 +583,7 @@ namespace gardelio.Parsers
                 {
                     ans = this.countryValue;
                 }
-                else if (!sm(countryLink))
+                else if (!IsMissing(countryLink))
                 {
                     ans = countryLink.Text();
                 }
@@ -2100,7 +2100,7 @@ namespace gardelio.Parsers
             // A new TokenSequence is built for every parse, before base.Parse runs, so links from
             // the previous input are never reused. It is seeded with UndefinedPattern, the id the
             // TryAssign rules look for.
-            this.sj = new TokenSequence(sf, (int)PatternIds.UndefinedPattern);
+            this.sequence = new TokenSequence(tokens, (int)PatternIds.UndefinedPattern);
 
             for (int i = 0; i < newStringsList.Count; i++)
             {
@@ -2118,7 +2118,7 @@ namespace gardelio.Parsers
         private void AssignParts(int previousRemovedCount)
         {
             // Counts removals in this round only. It starts at zero on every call and is passed by
-            // reference to the sm, Forget, ReleaseCityInsideStreet and ReleaseIfBefore calls and to
+            // reference to the Release, Forget, ReleaseCityInsideStreet and ReleaseIfBefore calls and to
             // the street and suite pass. At the end it is compared with previousRemovedCount to
             // decide whether to go round again.
             int removedCount = 0;
@@ -2129,47 +2129,47 @@ namespace gardelio.Parsers
             // suffix, pre- and post-direction, ZIP+4, unit, street number, then ZIP.
             if (this.stateLink == null)
             {
-                this.stateLink = this.sm(statePattern, 3, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.stateLink = this.Claim(statePattern, 3, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.cityLink == null)
             {
-                this.cityLink = this.sm(cityPattern, 2, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.cityLink = this.Claim(cityPattern, 2, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
-            // A token taken by the city pattern that is also a country term is handed to sm with
+            // A token taken by the city pattern that is also a country term is handed to Release with
             // false, and this happens before the country search runs. If cityLink is null
             // afterwards, the second city search below tries again.
-            if (!this.sm(this.cityLink) && this.countries.IsMember(this.cityLink.Text()))
+            if (!this.IsMissing(this.cityLink) && this.countries.IsMember(this.cityLink.Text()))
             {
-                this.sm(ref this.cityLink, false, ref removedCount);
+                this.Release(ref this.cityLink, false, ref removedCount);
             }
 
             if (this.countryLink == null)
             {
-                this.countryLink = this.sm(countryPattern, 4, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.countryLink = this.Claim(countryPattern, 4, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             // This is a second city search after the country search. It runs only when cityLink is
             // null at this point.
             if (this.cityLink == null)
             {
-                this.cityLink = this.sm(cityPattern, 2, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.cityLink = this.Claim(cityPattern, 2, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.poBoxCompleteLink == null)
             {
-                this.poBoxCompleteLink = this.sm(postalBoxPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.poBoxCompleteLink = this.Claim(postalBoxPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.boxCompleteLink == null)
             {
-                this.boxCompleteLink = this.sm(boxPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.boxCompleteLink = this.Claim(boxPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.streetSuffixLink == null)
             {
-                this.streetSuffixLink = this.sm(streetSuffixPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.streetSuffixLink = this.Claim(streetSuffixPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.preDirectionLink == null)
@@ -2177,22 +2177,22 @@ namespace gardelio.Parsers
                 // Pre- and post-direction use the same pattern in Partial mode, searched from
                 // opposite ends, so both can land on one direction token. TryAssignStreet clears
                 // preDirectionLink when the two links share a start position.
-                this.preDirectionLink = this.sm(geoDirectionPattern, 0, int.MaxValue, SearchDirection.FromStart, MatchMode.Partial);
+                this.preDirectionLink = this.Claim(geoDirectionPattern, 0, int.MaxValue, SearchDirection.FromStart, MatchMode.Partial);
             }
 
             if (this.postDirectionLink == null)
             {
-                this.postDirectionLink = this.sm(geoDirectionPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.Partial);
+                this.postDirectionLink = this.Claim(geoDirectionPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.Partial);
             }
 
             if (this.zip9Link == null)
             {
-                this.zip9Link = this.sm(zip9Pattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.zip9Link = this.Claim(zip9Pattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.secondaryUnitCompleteLink == null)
             {
-                this.secondaryUnitCompleteLink = this.sm(secondaryDesignatorPattern, 0, int.MaxValue, SearchDirection.FromStart, MatchMode.AllFree);
+                this.secondaryUnitCompleteLink = this.Claim(secondaryDesignatorPattern, 0, int.MaxValue, SearchDirection.FromStart, MatchMode.AllFree);
             }
 
             if (this.streetNumberLink == null)
@@ -2200,7 +2200,7 @@ namespace gardelio.Parsers
                 // This is the only search bounded by 6 rather than int.MaxValue. It is one of
                 // three searches run from the start of the sequence; the others are the
                 // pre-direction and the unit designator.
-                this.streetNumberLink = this.sm(streetNumberPattern, 0, 6, SearchDirection.FromStart, MatchMode.AllFree);
+                this.streetNumberLink = this.Claim(streetNumberPattern, 0, 6, SearchDirection.FromStart, MatchMode.AllFree);
             }
 
             // The five-digit ZIP is tried first, and the Canadian search runs only when no
@@ -2208,15 +2208,15 @@ namespace gardelio.Parsers
             // form.
             if (this.zipLink == null)
             {
-                this.zipLink = this.sm(zipPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.zipLink = this.Claim(zipPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
                 if (this.zipLink == null)
                 {
-                    this.zipLink = this.sm(canadianZipPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                    this.zipLink = this.Claim(canadianZipPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
                     // A Canadian match fixes countryValue, which Country returns ahead of
                     // countryLink and the state's country. The string is the same one LoadStates
                     // uses as the country of its second block, so a postal code and a province
                     // from that block report the same country.
-                    if (!this.sm(this.zipLink))
+                    if (!this.IsMissing(this.zipLink))
                     {
                         this.countryValue = Messages.ed(1510864797);
                     }
@@ -2229,9 +2229,9 @@ namespace gardelio.Parsers
             this.SplitAtLastBlank(PoBoxComplete, ref this.poBox, ref this.poBoxNumber);
             this.SplitAtLastBlank(BoxComplete, ref this.box, ref this.boxNumber);
 
-            this.sj.Rebuild((int)PatternIds.UndefinedPattern);
+            this.sequence.Rebuild((int)PatternIds.UndefinedPattern);
             this.ApplyNeighbourRules(ref removedCount);
-            this.sj.Rebuild((int)PatternIds.UndefinedPattern);
+            this.sequence.Rebuild((int)PatternIds.UndefinedPattern);
 
             // The street and suite pass runs first and receives removedCount. The city and
             // recipient pass after it does not.
@@ -2239,11 +2239,11 @@ namespace gardelio.Parsers
             this.tryToDetermineUnrecognizedParts();
 
             // Fallback: when no street was assigned, the recipient link becomes the street, and
-            // recipientLink is then passed to sj.Forget together with removedCount.
+            // recipientLink is then passed to sequence.Forget together with removedCount.
             if (this.streetLink == null && string.IsNullOrEmpty(this.poBox) && this.recipientLink != null)
             {
                 this.streetLink = this.recipientLink;
-                this.sj.Forget(ref this.recipientLink, ref removedCount);
+                this.sequence.Forget(ref this.recipientLink, ref removedCount);
             }
 
             // The unit is split last because TryAssignSuite, which runs just above, can still
@@ -2347,12 +2347,12 @@ namespace gardelio.Parsers
         // Revises recognized parts in accordance with their neighbours.
         private void ApplyNeighbourRules(ref int removedCount)
         {
-            this.sj.ReleaseCityInsideStreet(ref this.cityLink, this.streetNumberLink, this.streetSuffixLink, ref removedCount);
-            this.sj.ReleaseIfBefore(ref this.preDirectionLink, this.streetNumberLink, ref removedCount);
-            this.sj.ReleaseIfBefore(ref this.postDirectionLink, this.streetNumberLink, ref removedCount);
-            this.sj.ReleaseIfBefore(ref this.stateLink, this.poBoxCompleteLink, ref removedCount);
-            this.sj.ReleaseIfBefore(ref this.stateLink, this.streetNumberLink, ref removedCount);
-            this.sj.ReleaseIfBefore(ref this.stateLink, this.streetSuffixLink, ref removedCount);
+            this.sequence.ReleaseCityInsideStreet(ref this.cityLink, this.streetNumberLink, this.streetSuffixLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.preDirectionLink, this.streetNumberLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.postDirectionLink, this.streetNumberLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.stateLink, this.poBoxCompleteLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.stateLink, this.streetNumberLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.stateLink, this.streetSuffixLink, ref removedCount);
         }
 
         // Tries to determine not recognized words in address 
@@ -2362,7 +2362,7 @@ namespace gardelio.Parsers
             bool cycle;
             do
             {
-                this.sj.Rebuild();
+                this.sequence.Rebuild();
                 cycle = false;
 
                 // Walks from the last index down to 0 and repeats the whole pass while anything
@@ -2370,9 +2370,9 @@ namespace gardelio.Parsers
                 // checks see. Each TryAssign here returns true only when its field was null and is
                 // now set, and nothing in the loop sets them back to null. So there are at most
                 // three passes: two that assign and one that finds nothing.
-                for (int i = this.sj.Count() - 1; i >= 0; i--)
+                for (int i = this.sequence.Count() - 1; i >= 0; i--)
                 {
-                    var link = this.sj.GetLink(i);
+                    var link = this.sequence.GetLink(i);
                     cycle |= this.TryAssignCity(link);
                     cycle |= this.TryAssignRecipient(link);
                 }
@@ -2387,24 +2387,24 @@ namespace gardelio.Parsers
             bool cycle;
             do
             {
-                this.sj.Rebuild();
+                this.sequence.Rebuild();
                 cycle = false;
 
                 // Walks backwards like the city and recipient pass and repeats while anything was
                 // assigned.
-                for (int i = this.sj.Count() - 1; i >= 0; i--)
+                for (int i = this.sequence.Count() - 1; i >= 0; i--)
                 {
-                    var link = this.sj.GetLink(i);
+                    var link = this.sequence.GetLink(i);
                     cycle |= this.TryAssignStreet(link);
                     cycle |= this.TryAssignSuite(link);
                 }
 
                 // Runs after every pass. While there is still no street but a street number
-                // exists, streetNumberLink is passed to sm with true, which also receives
+                // exists, streetNumberLink is passed to Release with true, which also receives
                 // removedCount.
                 if (this.streetLink == null && this.streetNumberLink != null)
                 {
-                    this.sm(ref this.streetNumberLink, true, ref removedCount);
+                    this.Release(ref this.streetNumberLink, true, ref removedCount);
                 }
             }
             while (cycle);

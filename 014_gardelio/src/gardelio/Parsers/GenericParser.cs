@@ -7,15 +7,15 @@ namespace gardelio.Parsers
     /// <summary>
     /// Base of the pattern parsers. Parse splits the input lines into words (a separator
     /// character is a word of its own), asks findCategories for the types of every stretch of up
-    /// to MaxWordsInCategory words of one line, and leaves the words in sf. A subclass then claims
-    /// parts with sm: the first stretch, from the start or from the end, whose words have the
-    /// types of one of the pattern's runs. Claimed parts and the unclaimed rest form the sequence
-    /// sj, which the subclass creates before each parse.
+    /// to MaxWordsInCategory words of one line, and leaves the words in tokens. A subclass then
+    /// claims parts with Claim: the first stretch, from the start or from the end, whose words
+    /// have the types of one of the pattern's runs. Claimed parts and the unclaimed rest form the
+    /// TokenSequence in the sequence field, which the subclass creates before each parse.
     /// </summary>
     public abstract class GenericParser
     {
-        internal TokenSequence sj;
-        internal readonly TokenList sf = new TokenList();
+        internal TokenSequence sequence;
+        internal readonly TokenList tokens = new TokenList();
 
         /// <summary>
         /// Types of each stretch of words, keyed by its first word and its word count.
@@ -40,7 +40,7 @@ namespace gardelio.Parsers
                 patternsInitialized = true;
             }
 
-            sf.Clear();
+            tokens.Clear();
             categories.Clear();
             for (int line = 0; line < inputStrings.Count; line++)
             {
@@ -64,13 +64,13 @@ namespace gardelio.Parsers
                 }
             }
 
-            for (int start = 0; start < sf.Count(); start++)
+            for (int start = 0; start < tokens.Count(); start++)
             {
                 var text = new StringBuilder();
-                for (int count = 1; count <= MaxWordsInCategory && start + count <= sf.Count(); count++)
+                for (int count = 1; count <= MaxWordsInCategory && start + count <= tokens.Count(); count++)
                 {
-                    Token last = sf.GetToken(start + count - 1);
-                    if (last.Position != sf.GetToken(start).Position)
+                    Token last = tokens.GetToken(start + count - 1);
+                    if (last.Position != tokens.GetToken(start).Position)
                     {
                         break;
                     }
@@ -131,7 +131,7 @@ namespace gardelio.Parsers
         /// <summary>
         /// True when the part was not found.
         /// </summary>
-        internal bool sm(Link link)
+        internal bool IsMissing(Link link)
         {
             return link == null;
         }
@@ -141,9 +141,9 @@ namespace gardelio.Parsers
         /// from minStart to maxStart, searching in the given direction; a longer match wins over a
         /// shorter one at the same word. Returns null when nothing matches.
         /// </summary>
-        internal Link sm(PatternCategory pattern, int minStart, int maxStart, SearchDirection direction, MatchMode mode)
+        internal Link Claim(PatternCategory pattern, int minStart, int maxStart, SearchDirection direction, MatchMode mode)
         {
-            int count = sf.Count();
+            int count = tokens.Count();
             int last = Math.Min(maxStart, count - 1);
             for (int step = 0; step <= last - minStart; step++)
             {
@@ -154,7 +154,7 @@ namespace gardelio.Parsers
                 {
                     IndexRun run = pattern.GetRun(r);
                     int end = MatchRun(run, 0, start);
-                    if (end > bestEnd && sj.IsFree(start, end, pattern, mode))
+                    if (end > bestEnd && sequence.IsFree(start, end, pattern, mode))
                     {
                         bestEnd = end;
                         bestRun = run;
@@ -163,7 +163,7 @@ namespace gardelio.Parsers
                 if (bestRun != null)
                 {
                     bestRun.SetActive(true);
-                    return sj.Claim(pattern, start, bestEnd);
+                    return sequence.Claim(pattern, start, bestEnd);
                 }
             }
             return null;
@@ -173,9 +173,9 @@ namespace gardelio.Parsers
         /// Gives a part's words back. With keepMarked the part stays known but marked, so it reads
         /// as empty; otherwise it is forgotten.
         /// </summary>
-        internal void sm(ref Link link, bool keepMarked, ref int removedCount)
+        internal void Release(ref Link link, bool keepMarked, ref int removedCount)
         {
-            sj.Release(ref link, keepMarked, ref removedCount);
+            sequence.Release(ref link, keepMarked, ref removedCount);
         }
 
         /// <summary>
@@ -189,9 +189,9 @@ namespace gardelio.Parsers
                 return start - 1;
             }
             int best = -1;
-            for (int count = 1; count <= MaxWordsInCategory && start + count <= sf.Count(); count++)
+            for (int count = 1; count <= MaxWordsInCategory && start + count <= tokens.Count(); count++)
             {
-                if (runIndex > 0 && sf.GetToken(start).Position != sf.GetToken(start - 1).Position)
+                if (runIndex > 0 && tokens.GetToken(start).Position != tokens.GetToken(start - 1).Position)
                 {
                     break;
                 }
@@ -205,9 +205,9 @@ namespace gardelio.Parsers
 
         private void AddWord(string word, int line, int maxWordsToParse)
         {
-            if (word.Length > 0 && sf.Count() < maxWordsToParse)
+            if (word.Length > 0 && tokens.Count() < maxWordsToParse)
             {
-                sf.AddToken(word, line);
+                tokens.AddToken(word, line);
             }
         }
 
