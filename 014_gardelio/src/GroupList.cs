@@ -9,7 +9,7 @@ internal sealed class GroupList {
     /// <summary>
     /// Calls ResetRuns() on every segment in the order they were added.
     /// </summary>
-    public void UpdateAll() {
+    public void ResetAll() {
         for (int i = 0; i < segments.Count; i++) { segments[i].ResetRuns(); }
     }
 
