@@ -16,15 +16,15 @@ internal class TermCategory : GenericCategory {
         return !string.IsNullOrEmpty(Lookup(value));
     }
     /// <summary>
-    /// Keys are stored trimmed and lower-case, and the first value for a key wins. With bIth, the
+    /// Keys are stored trimmed and lower-case, and the first value for a key wins. With bAddValueKeys, the
     /// lower-cased value and that value plus "!" also become keys, but only when sKey was new.
     /// </summary>
-    public void AddTerm(string sKey, string sValue, bool bIth) {
+    public void AddTerm(string sKey, string sValue, bool bAddValueKeys) {
         sKey = sKey.Trim().ToLower();
         if (!terms.ContainsKey(sKey)) {
             string sValueTrim = sValue.Trim();
             terms.Add(sKey, sValueTrim);
-            if (bIth) {
+            if (bAddValueKeys) {
                 string sKeyLow = sValueTrim.ToLower();
                 if (!terms.ContainsKey(sKeyLow)) {
                     terms.Add(sKeyLow, sValueTrim);
