@@ -10,54 +10,54 @@ using log4net;
 // List of chain owners, keyed by the id of their owner
 [DefaultMember("Item")]
 internal sealed class ChainOwnerTable {
-    private Dictionary<int, ChainOwner> rulesByEachOriginalID = new Dictionary<int, ChainOwner>();
-    private List<ChainOwner> ruleList = new List<ChainOwner>();
+    private Dictionary<int, ChainOwner> chainOwnersByOriginalId = new Dictionary<int, ChainOwner>();
+    private List<ChainOwner> chainOwnerList = new List<ChainOwner>();
     public ChainOwnerTable() { }
 
     /// <summary>
     /// Returns the default value for an id never added.
     /// </summary>
-    internal ChainOwner GetItem(int iTransRuleId) {
-        ChainOwner rule;
-        rulesByEachOriginalID.TryGetValue(iTransRuleId, out rule);
-        return rule;
+    internal ChainOwner GetItem(int iOriginalId) {
+        ChainOwner chainOwner;
+        chainOwnersByOriginalId.TryGetValue(iOriginalId, out chainOwner);
+        return chainOwner;
     } //GetItem
 
     public int GetCount() {
-        return ruleList.Count;
+        return chainOwnerList.Count;
     } // GetCount
 
     // Append an existing entry to the list, or merge its chains into the entry having the same id
-    public void AddOrMerge(ChainOwner rule) {
-        if (!rulesByEachOriginalID.ContainsKey(rule.Owner.GetId())) {
-            rulesByEachOriginalID.Add(rule.Owner.GetId(), rule);
-            ruleList.Add(rule);
+    public void AddOrMerge(ChainOwner chainOwner) {
+        if (!chainOwnersByOriginalId.ContainsKey(chainOwner.Owner.GetId())) {
+            chainOwnersByOriginalId.Add(chainOwner.Owner.GetId(), chainOwner);
+            chainOwnerList.Add(chainOwner);
         }
         else {
-            for (int i = 0; i < rule.ChainCount(); i++) {
-                rulesByEachOriginalID[rule.Owner.GetId()].AddChain(rule.GetChain(i));
+            for (int i = 0; i < chainOwner.ChainCount(); i++) {
+                chainOwnersByOriginalId[chainOwner.Owner.GetId()].AddChain(chainOwner.GetChain(i));
             }
         }
     } //AddOrMerge
 
     // Append a new entry to the list, or return the one having the same id
-    public ChainOwner GetOrAdd(PatternCategory tRule) {
+    public ChainOwner GetOrAdd(PatternCategory category) {
         // Built even when the id already exists, and then discarded.
-        ChainOwner newRule = new ChainOwner(tRule);
+        ChainOwner newChainOwner = new ChainOwner(category);
         
-        if (!rulesByEachOriginalID.ContainsKey(tRule.GetId())) {
-            rulesByEachOriginalID.Add(tRule.GetId(), newRule);
-            ruleList.Add(newRule);
+        if (!chainOwnersByOriginalId.ContainsKey(category.GetId())) {
+            chainOwnersByOriginalId.Add(category.GetId(), newChainOwner);
+            chainOwnerList.Add(newChainOwner);
         }
         else {
-            newRule = rulesByEachOriginalID[tRule.GetId()];
+            newChainOwner = chainOwnersByOriginalId[category.GetId()];
         }
-        return newRule;
+        return newChainOwner;
     } //GetOrAdd
 
     public void Clear() {
-        rulesByEachOriginalID.Clear();
-        ruleList.Clear();
+        chainOwnersByOriginalId.Clear();
+        chainOwnerList.Clear();
     }
 }  //ChainOwnerTable
 
