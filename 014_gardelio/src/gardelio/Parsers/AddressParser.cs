@@ -180,7 +180,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(cityLink))
+                if (IsMissing(cityLink))
                 {
                     return string.Empty;
                 }
@@ -196,7 +196,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(recipientLink))
+                if (IsMissing(recipientLink))
                 {
                     return string.Empty;
                 }
@@ -213,7 +213,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                // This tests zipLink against null rather than through sm. The fallback takes the
+                // This tests zipLink against null rather than through IsMissing. The fallback takes the
                 // first five characters of Zip9Code, which hold the five-digit token that
                 // zip9Pattern starts with: 12345 followed by 6789 gives 12345.
                 if (zipLink != null)
@@ -236,7 +236,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(zip9Link))
+                if (IsMissing(zip9Link))
                 {
                     return string.Empty;
                 }
@@ -255,7 +255,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(stateLink))
+                if (!IsMissing(stateLink))
                 {
                     // Returns what StateDictionary.Lookup maps the matched text to, not the text
                     // as written. Country later feeds this value to GetAlias.
@@ -274,7 +274,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(streetLink))
+                if (!IsMissing(streetLink))
                 {
                     result = streetLink.Text();
                 }
@@ -291,7 +291,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(streetSuffixLink))
+                if (!IsMissing(streetSuffixLink))
                 {
                     // The suffix is normalised through streetSuffixes. LoadStreetSuffixes maps
                     // several variants to one value and that value to itself, so a variant and the
@@ -313,7 +313,7 @@ namespace gardelio.Parsers
                 var result = string.Empty;
                 // A street number link that IsMarked gives an empty result even though the link
                 // exists.
-                if (!sm(streetNumberLink) && !streetNumberLink.IsMarked())
+                if (!IsMissing(streetNumberLink) && !streetNumberLink.IsMarked())
                 {
                     // A number word comes back as its value from numberWords. Other tokens, such
                     // as 123 or 12B, are returned as written.
@@ -339,7 +339,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(suiteLink))
+                if (IsMissing(suiteLink))
                 {
                     return string.Empty;
                 }
@@ -356,7 +356,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(preDirectionLink))
+                if (!IsMissing(preDirectionLink))
                 {
                     // Directions come back in their geoDirections form, and LoadGeoDirections maps
                     // two different terms to one value.
@@ -375,7 +375,7 @@ namespace gardelio.Parsers
             get
             {
                 var result = string.Empty;
-                if (!sm(postDirectionLink))
+                if (!IsMissing(postDirectionLink))
                 {
                     result = geoDirections.Lookup(postDirectionLink.Text());
                 }
@@ -427,7 +427,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(poBoxCompleteLink))
+                if (IsMissing(poBoxCompleteLink))
                 {
                     return string.Empty;
                 }
@@ -443,7 +443,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(boxCompleteLink))
+                if (IsMissing(boxCompleteLink))
                 {
                     return string.Empty;
                 }
@@ -459,7 +459,7 @@ namespace gardelio.Parsers
         {
             get
             {
-                if (sm(secondaryUnitCompleteLink))
+                if (IsMissing(secondaryUnitCompleteLink))
                 {
                     return string.Empty;
                 }
@@ -583,7 +583,7 @@ namespace gardelio.Parsers
                 {
                     ans = this.countryValue;
                 }
-                else if (!sm(countryLink))
+                else if (!IsMissing(countryLink))
                 {
                     ans = countryLink.Text();
                 }
@@ -1811,71 +1811,71 @@ namespace gardelio.Parsers
         protected override void initPatterns()
         {
             // Country pattern
-            countryPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Country }, countryPattern, typeof(RecognizedTypes)));
-            // Each category gets all of its IndexRun lists through gm before it is passed to
-            // PatternRegistry.gs.
-            PatternRegistry.gs(countryPattern);
+            countryPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Country }, countryPattern, typeof(RecognizedTypes)));
+            // Each category gets all of its IndexRun lists through AddRun before it is passed to
+            // PatternRegistry.Register.
+            PatternRegistry.Register(countryPattern);
 
             // City pattern
-            cityPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.City }, cityPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(cityPattern);
+            cityPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.City }, cityPattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(cityPattern);
 
             // Zip patterns
-            zipPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits }, zipPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(zipPattern);
+            zipPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits }, zipPattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(zipPattern);
             // Two shapes, both under the ZipPattern id: a letter-digit-letter token followed by a
             // digit-letter-digit token, as in K1A 0B1, or a single six-character token, as in
             // K1A0B1.
-            canadianZipPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumericAlpha, (int)RecognizedTypes.NumericAlphaNumeric }, canadianZipPattern, typeof(RecognizedTypes)));
-            canadianZipPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.CanadianZip }, canadianZipPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(canadianZipPattern);
+            canadianZipPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumericAlpha, (int)RecognizedTypes.NumericAlphaNumeric }, canadianZipPattern, typeof(RecognizedTypes)));
+            canadianZipPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.CanadianZip }, canadianZipPattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(canadianZipPattern);
             // Three types in a row: Numeric5Digits, Hyphen and Numeric4Digits, as findCategories
             // types 12345, the hyphen string and 6789.
-            zip9Pattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric4Digits }, zip9Pattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(zip9Pattern);
+            zip9Pattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric5Digits, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric4Digits }, zip9Pattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(zip9Pattern);
 
             // Direction pattern
-            geoDirectionPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.GeoDirection }, geoDirectionPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(geoDirectionPattern);
+            geoDirectionPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.GeoDirection }, geoDirectionPattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(geoDirectionPattern);
 
             // State pattern
-            statePattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.State }, statePattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(statePattern);
+            statePattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.State }, statePattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(statePattern);
 
             // Postal box patterns
-            postalBoxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.PoBoxPrefix, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
-            postalBoxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.PoBoxPrefix, (int)RecognizedTypes.AlphaNumeric }, postalBoxPattern, typeof(RecognizedTypes)));
+            postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.PoBoxPrefix, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
+            postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.PoBoxPrefix, (int)RecognizedTypes.AlphaNumeric }, postalBoxPattern, typeof(RecognizedTypes)));
             // A rural-route prefix, a number, a box word and then a number or an alphanumeric
             // token.
-            postalBoxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
-            postalBoxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, postalBoxPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(postalBoxPattern);
+            postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, postalBoxPattern, typeof(RecognizedTypes)));
+            postalBoxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.RuralRoutePrefix, (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, postalBoxPattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(postalBoxPattern);
 
             // Box patterns
-            boxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, boxPattern, typeof(RecognizedTypes)));
-            boxPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, boxPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(boxPattern);
+            boxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.Numeric }, boxPattern, typeof(RecognizedTypes)));
+            boxPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Box, (int)RecognizedTypes.AlphaNumeric }, boxPattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(boxPattern);
 
             // Secondary unit patterns
-            secondaryDesignatorPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.Numeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
-            secondaryDesignatorPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.AlphaNumeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
+            secondaryDesignatorPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.Numeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
+            secondaryDesignatorPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.AlphaNumeric }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
             // UndefinedLetters lets a unit id made only of letters follow the designator.
-            secondaryDesignatorPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.UndefinedLetters }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(secondaryDesignatorPattern);
+            secondaryDesignatorPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.SecondaryUnitDesignator, (int)RecognizedTypes.UndefinedLetters }, secondaryDesignatorPattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(secondaryDesignatorPattern);
 
             // Street suffix pattern
-            streetSuffixPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.StreetSuffix }, streetSuffixPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(streetSuffixPattern);
+            streetSuffixPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.StreetSuffix }, streetSuffixPattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(streetSuffixPattern);
 
             // Street number patterns
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.UndefinedLetters, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.UndefinedLetters, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
-            streetNumberPattern.gm(new IndexRun(new List<int> { (int)RecognizedTypes.NumberWord }, streetNumberPattern, typeof(RecognizedTypes)));
-            PatternRegistry.gs(streetNumberPattern);
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.UndefinedLetters, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.UndefinedLetters, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.Numeric, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.Numeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.AlphaNumeric, (int)RecognizedTypes.Hyphen, (int)RecognizedTypes.AlphaNumeric }, streetNumberPattern, typeof(RecognizedTypes)));
+            streetNumberPattern.AddRun(new IndexRun(new List<int> { (int)RecognizedTypes.NumberWord }, streetNumberPattern, typeof(RecognizedTypes)));
+            PatternRegistry.Register(streetNumberPattern);
         }
 
         /// <summary>
@@ -2100,7 +2100,7 @@ namespace gardelio.Parsers
             // A new TokenSequence is built for every parse, before base.Parse runs, so links from
             // the previous input are never reused. It is seeded with UndefinedPattern, the id the
             // TryAssign rules look for.
-            this.sj = new TokenSequence(sf, (int)PatternIds.UndefinedPattern);
+            this.sequence = new TokenSequence(tokens, (int)PatternIds.UndefinedPattern);
 
             for (int i = 0; i < newStringsList.Count; i++)
             {
@@ -2118,8 +2118,9 @@ namespace gardelio.Parsers
         private void AssignParts(int previousRemovedCount)
         {
             // Counts removals in this round only. It starts at zero on every call and is passed by
-            // reference to the sm, fy and fz calls and to the street and suite pass. At the end it
-            // is compared with previousRemovedCount to decide whether to go round again.
+            // reference to the Release, Forget, ReleaseCityInsideStreet and ReleaseIfBefore calls and to
+            // the street and suite pass. At the end it is compared with previousRemovedCount to
+            // decide whether to go round again.
             int removedCount = 0;
 
             // Each search below fills its link only while that link is still null. A recursive
@@ -2128,47 +2129,47 @@ namespace gardelio.Parsers
             // suffix, pre- and post-direction, ZIP+4, unit, street number, then ZIP.
             if (this.stateLink == null)
             {
-                this.stateLink = this.sm(statePattern, 3, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.stateLink = this.Claim(statePattern, 3, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.cityLink == null)
             {
-                this.cityLink = this.sm(cityPattern, 2, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.cityLink = this.Claim(cityPattern, 2, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
-            // A token taken by the city pattern that is also a country term is handed to sm with
+            // A token taken by the city pattern that is also a country term is handed to Release with
             // false, and this happens before the country search runs. If cityLink is null
             // afterwards, the second city search below tries again.
-            if (!this.sm(this.cityLink) && this.countries.IsMember(this.cityLink.Text()))
+            if (!this.IsMissing(this.cityLink) && this.countries.IsMember(this.cityLink.Text()))
             {
-                this.sm(ref this.cityLink, false, ref removedCount);
+                this.Release(ref this.cityLink, false, ref removedCount);
             }
 
             if (this.countryLink == null)
             {
-                this.countryLink = this.sm(countryPattern, 4, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.countryLink = this.Claim(countryPattern, 4, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             // This is a second city search after the country search. It runs only when cityLink is
             // null at this point.
             if (this.cityLink == null)
             {
-                this.cityLink = this.sm(cityPattern, 2, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.cityLink = this.Claim(cityPattern, 2, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.poBoxCompleteLink == null)
             {
-                this.poBoxCompleteLink = this.sm(postalBoxPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.poBoxCompleteLink = this.Claim(postalBoxPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.boxCompleteLink == null)
             {
-                this.boxCompleteLink = this.sm(boxPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.boxCompleteLink = this.Claim(boxPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.streetSuffixLink == null)
             {
-                this.streetSuffixLink = this.sm(streetSuffixPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.streetSuffixLink = this.Claim(streetSuffixPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.preDirectionLink == null)
@@ -2176,22 +2177,22 @@ namespace gardelio.Parsers
                 // Pre- and post-direction use the same pattern in Partial mode, searched from
                 // opposite ends, so both can land on one direction token. TryAssignStreet clears
                 // preDirectionLink when the two links share a start position.
-                this.preDirectionLink = this.sm(geoDirectionPattern, 0, int.MaxValue, SearchDirection.FromStart, MatchMode.Partial);
+                this.preDirectionLink = this.Claim(geoDirectionPattern, 0, int.MaxValue, SearchDirection.FromStart, MatchMode.Partial);
             }
 
             if (this.postDirectionLink == null)
             {
-                this.postDirectionLink = this.sm(geoDirectionPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.Partial);
+                this.postDirectionLink = this.Claim(geoDirectionPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.Partial);
             }
 
             if (this.zip9Link == null)
             {
-                this.zip9Link = this.sm(zip9Pattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.zip9Link = this.Claim(zip9Pattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
             }
 
             if (this.secondaryUnitCompleteLink == null)
             {
-                this.secondaryUnitCompleteLink = this.sm(secondaryDesignatorPattern, 0, int.MaxValue, SearchDirection.FromStart, MatchMode.AllFree);
+                this.secondaryUnitCompleteLink = this.Claim(secondaryDesignatorPattern, 0, int.MaxValue, SearchDirection.FromStart, MatchMode.AllFree);
             }
 
             if (this.streetNumberLink == null)
@@ -2199,7 +2200,7 @@ namespace gardelio.Parsers
                 // This is the only search bounded by 6 rather than int.MaxValue. It is one of
                 // three searches run from the start of the sequence; the others are the
                 // pre-direction and the unit designator.
-                this.streetNumberLink = this.sm(streetNumberPattern, 0, 6, SearchDirection.FromStart, MatchMode.AllFree);
+                this.streetNumberLink = this.Claim(streetNumberPattern, 0, 6, SearchDirection.FromStart, MatchMode.AllFree);
             }
 
             // The five-digit ZIP is tried first, and the Canadian search runs only when no
@@ -2207,15 +2208,15 @@ namespace gardelio.Parsers
             // form.
             if (this.zipLink == null)
             {
-                this.zipLink = this.sm(zipPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                this.zipLink = this.Claim(zipPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
                 if (this.zipLink == null)
                 {
-                    this.zipLink = this.sm(canadianZipPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
+                    this.zipLink = this.Claim(canadianZipPattern, 0, int.MaxValue, SearchDirection.FromEnd, MatchMode.AllFree);
                     // A Canadian match fixes countryValue, which Country returns ahead of
                     // countryLink and the state's country. The string is the same one LoadStates
                     // uses as the country of its second block, so a postal code and a province
                     // from that block report the same country.
-                    if (!this.sm(this.zipLink))
+                    if (!this.IsMissing(this.zipLink))
                     {
                         this.countryValue = Messages.ed(1510864797);
                     }
@@ -2228,9 +2229,9 @@ namespace gardelio.Parsers
             this.SplitAtLastBlank(PoBoxComplete, ref this.poBox, ref this.poBoxNumber);
             this.SplitAtLastBlank(BoxComplete, ref this.box, ref this.boxNumber);
 
-            this.sj.vt((int)PatternIds.UndefinedPattern);
+            this.sequence.Rebuild((int)PatternIds.UndefinedPattern);
             this.ApplyNeighbourRules(ref removedCount);
-            this.sj.vt((int)PatternIds.UndefinedPattern);
+            this.sequence.Rebuild((int)PatternIds.UndefinedPattern);
 
             // The street and suite pass runs first and receives removedCount. The city and
             // recipient pass after it does not.
@@ -2238,11 +2239,11 @@ namespace gardelio.Parsers
             this.tryToDetermineUnrecognizedParts();
 
             // Fallback: when no street was assigned, the recipient link becomes the street, and
-            // recipientLink is then passed to sj.fy together with removedCount.
+            // recipientLink is then passed to sequence.Forget together with removedCount.
             if (this.streetLink == null && string.IsNullOrEmpty(this.poBox) && this.recipientLink != null)
             {
                 this.streetLink = this.recipientLink;
-                this.sj.fy(ref this.recipientLink, ref removedCount);
+                this.sequence.Forget(ref this.recipientLink, ref removedCount);
             }
 
             // The unit is split last because TryAssignSuite, which runs just above, can still
@@ -2346,12 +2347,12 @@ namespace gardelio.Parsers
         // Revises recognized parts in accordance with their neighbours.
         private void ApplyNeighbourRules(ref int removedCount)
         {
-            this.sj.fy(ref this.cityLink, this.streetNumberLink, this.streetSuffixLink, ref removedCount);
-            this.sj.fz(ref this.preDirectionLink, this.streetNumberLink, ref removedCount);
-            this.sj.fz(ref this.postDirectionLink, this.streetNumberLink, ref removedCount);
-            this.sj.fz(ref this.stateLink, this.poBoxCompleteLink, ref removedCount);
-            this.sj.fz(ref this.stateLink, this.streetNumberLink, ref removedCount);
-            this.sj.fz(ref this.stateLink, this.streetSuffixLink, ref removedCount);
+            this.sequence.ReleaseCityInsideStreet(ref this.cityLink, this.streetNumberLink, this.streetSuffixLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.preDirectionLink, this.streetNumberLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.postDirectionLink, this.streetNumberLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.stateLink, this.poBoxCompleteLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.stateLink, this.streetNumberLink, ref removedCount);
+            this.sequence.ReleaseIfBefore(ref this.stateLink, this.streetSuffixLink, ref removedCount);
         }
 
         // Tries to determine not recognized words in address 
@@ -2361,7 +2362,7 @@ namespace gardelio.Parsers
             bool cycle;
             do
             {
-                this.sj.vv();
+                this.sequence.Rebuild();
                 cycle = false;
 
                 // Walks from the last index down to 0 and repeats the whole pass while anything
@@ -2369,9 +2370,9 @@ namespace gardelio.Parsers
                 // checks see. Each TryAssign here returns true only when its field was null and is
                 // now set, and nothing in the loop sets them back to null. So there are at most
                 // three passes: two that assign and one that finds nothing.
-                for (int i = this.sj.fy() - 1; i >= 0; i--)
+                for (int i = this.sequence.Count() - 1; i >= 0; i--)
                 {
-                    var link = this.sj.fy(i);
+                    var link = this.sequence.GetLink(i);
                     cycle |= this.TryAssignCity(link);
                     cycle |= this.TryAssignRecipient(link);
                 }
@@ -2386,24 +2387,24 @@ namespace gardelio.Parsers
             bool cycle;
             do
             {
-                this.sj.vv();
+                this.sequence.Rebuild();
                 cycle = false;
 
                 // Walks backwards like the city and recipient pass and repeats while anything was
                 // assigned.
-                for (int i = this.sj.fy() - 1; i >= 0; i--)
+                for (int i = this.sequence.Count() - 1; i >= 0; i--)
                 {
-                    var link = this.sj.fy(i);
+                    var link = this.sequence.GetLink(i);
                     cycle |= this.TryAssignStreet(link);
                     cycle |= this.TryAssignSuite(link);
                 }
 
                 // Runs after every pass. While there is still no street but a street number
-                // exists, streetNumberLink is passed to sm with true, which also receives
+                // exists, streetNumberLink is passed to Release with true, which also receives
                 // removedCount.
                 if (this.streetLink == null && this.streetNumberLink != null)
                 {
-                    this.sm(ref this.streetNumberLink, true, ref removedCount);
+                    this.Release(ref this.streetNumberLink, true, ref removedCount);
                 }
             }
             while (cycle);
@@ -2418,13 +2419,13 @@ namespace gardelio.Parsers
             // Only the link starting at position 0 can become the recipient, and only while it is
             // still undefined. The link before it must be a street number, a unit designator or
             // undefined.
-            if (this.recipientLink == null && link.Owner.gl() == (int)PatternIds.UndefinedPattern && link.Start == 0)
+            if (this.recipientLink == null && link.Owner.GetCurrentId() == (int)PatternIds.UndefinedPattern && link.Start == 0)
             {
                 if (link.PreviousOwner() == (int)PatternIds.StreetNumberPattern
                     || link.PreviousOwner() == (int)PatternIds.SecondaryDesignatorPattern
                     || link.PreviousOwner() == (int)PatternIds.UndefinedPattern)
                 {
-                    link.Owner.vy((int)PatternIds.RecipientPattern);
+                    link.Owner.SetCurrentId((int)PatternIds.RecipientPattern);
                     this.recipientLink = link;
                     result = true;
                 }
@@ -2451,9 +2452,9 @@ namespace gardelio.Parsers
                     || link.NextOwnedBy((int)PatternIds.PostalBoxPattern)
                     || link.NextOwnedBy((int)PatternIds.StreetSuffixPattern))
                 {
-                    if (link.Owner.gl() == (int)PatternIds.UndefinedPattern)
+                    if (link.Owner.GetCurrentId() == (int)PatternIds.UndefinedPattern)
                     {
-                        // A letter-free token before a suffix becomes the street without vy being
+                        // A letter-free token before a suffix becomes the street without SetCurrentId being
                         // called, so its owner id stays UndefinedPattern. A numbered street such
                         // as 42 before its suffix is the case this covers.
                         if (link.NextOwner() == (int)PatternIds.StreetSuffixPattern && isWithoutLetters(link.Text()))
@@ -2466,7 +2467,7 @@ namespace gardelio.Parsers
                         {
                             if (link.NextOwner() == (int)PatternIds.StreetNumberPattern)
                             {
-                                link.Owner.vy((int)PatternIds.StreetPattern);
+                                link.Owner.SetCurrentId((int)PatternIds.StreetPattern);
                                 this.streetLink = link;
                                 result = true;
                             }
@@ -2476,7 +2477,7 @@ namespace gardelio.Parsers
                             // the same call.
                             if (link.IsNextSameRank() && link.NextOwner() == (int)PatternIds.GeoDirectionPattern)
                             {
-                                link.Owner.vy((int)PatternIds.StreetPattern);
+                                link.Owner.SetCurrentId((int)PatternIds.StreetPattern);
                                 this.streetLink = link;
                                 this.preDirectionLink = link.Next();
                                 result = true;
@@ -2484,7 +2485,7 @@ namespace gardelio.Parsers
 
                             if (link.PreviousOwner() == (int)PatternIds.GeoDirectionPattern)
                             {
-                                link.Owner.vy((int)PatternIds.StreetPattern);
+                                link.Owner.SetCurrentId((int)PatternIds.StreetPattern);
                                 this.streetLink = link;
 
                                 this.postDirectionLink = link.Previous();
@@ -2499,7 +2500,7 @@ namespace gardelio.Parsers
                             }
                             else if (link.PreviousOwner() == (int)PatternIds.StreetSuffixPattern)
                             {
-                                link.Owner.vy((int)PatternIds.StreetPattern);
+                                link.Owner.SetCurrentId((int)PatternIds.StreetPattern);
                                 this.streetLink = link;
                                 result = true;
                             }
@@ -2521,12 +2522,12 @@ namespace gardelio.Parsers
             // direction is taken as a unit designator. The result goes into
             // secondaryUnitCompleteLink, which AssignParts splits into the unit and its number
             // after these rules.
-            if (this.suiteLink == null && this.secondaryUnitCompleteLink == null && link.Owner.gl() == (int)PatternIds.UndefinedPattern && link.IsNextSameRank())
+            if (this.suiteLink == null && this.secondaryUnitCompleteLink == null && link.Owner.GetCurrentId() == (int)PatternIds.UndefinedPattern && link.IsNextSameRank())
             {
                 if (link.NextOwner() == (int)PatternIds.StreetNumberPattern
                     || link.NextOwner() == (int)PatternIds.GeoDirectionPattern)
                 {
-                    link.Owner.vy((int)PatternIds.SecondaryDesignatorPattern);
+                    link.Owner.SetCurrentId((int)PatternIds.SecondaryDesignatorPattern);
                     this.suiteLink = link;
                     this.secondaryUnitCompleteLink = link;
                     result = true;
@@ -2544,10 +2545,10 @@ namespace gardelio.Parsers
 
             // A link at position 0 or 1 is never made the city here, and the link before it must
             // be owned by the state pattern.
-            if (this.cityLink == null && link.Owner.gl() == (int)PatternIds.UndefinedPattern
+            if (this.cityLink == null && link.Owner.GetCurrentId() == (int)PatternIds.UndefinedPattern
                 && link.Start >= 2 && link.PreviousOwner() == (int)PatternIds.StatePattern)
             {
-                link.Owner.vy((int)PatternIds.CityPattern);
+                link.Owner.SetCurrentId((int)PatternIds.CityPattern);
                 this.cityLink = link;
                 result = true;
             }
