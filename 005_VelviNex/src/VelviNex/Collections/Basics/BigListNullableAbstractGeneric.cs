@@ -91,10 +91,10 @@ namespace VelviNex.Collections.Basics
                 // Fast path for the first chunk, whose lists are the same objects as chunk 0.
                 if(index < blockSize)
                     return nulls[(int)index] ? values[(int)index] : NullValue;
-                var a2 = (int)(index >> blockShift);
+                var blockIndex = (int)(index >> blockShift);
                 // Example: with blockSize 1024, index 2050 is chunk 2, offset 2.
-                var a3 = (int) (index & BlockLastIndex);
-                return chunkListNulls[a2][a3] ? chunkListValues[a2][a3] : NullValue;
+                var offsetInBlock = (int) (index & BlockLastIndex);
+                return chunkListNulls[blockIndex][offsetInBlock] ? chunkListValues[blockIndex][offsetInBlock] : NullValue;
             }
             set
             {
@@ -107,10 +107,10 @@ namespace VelviNex.Collections.Basics
                     nulls[(int)index]  = value != null;
                     return;
                 }
-                var a2 = (int)(index >> blockShift);
-                var a3 = (int) (index & BlockLastIndex);
-                chunkListValues[a2][a3] = value ?? DefaultValue;
-                chunkListNulls[a2][a3]  = value != null;
+                var blockIndex = (int)(index >> blockShift);
+                var offsetInBlock = (int) (index & BlockLastIndex);
+                chunkListValues[blockIndex][offsetInBlock] = value ?? DefaultValue;
+                chunkListNulls[blockIndex][offsetInBlock]  = value != null;
             }
         }
 
@@ -143,9 +143,9 @@ namespace VelviNex.Collections.Basics
         {
             if(index < blockSize)
                 return nulls[(int)index] ? values[(int)index] : null;
-            var a2 = (int)(index >> blockShift);
-            var a3 = (int) (index & BlockLastIndex);
-            return chunkListNulls[a2][a3] ? chunkListValues[a2][a3] : null;
+            var blockIndex = (int)(index >> blockShift);
+            var offsetInBlock = (int) (index & BlockLastIndex);
+            return chunkListNulls[blockIndex][offsetInBlock] ? chunkListValues[blockIndex][offsetInBlock] : null;
         }
 
         /// <summary>
@@ -158,10 +158,10 @@ namespace VelviNex.Collections.Basics
                 hasValue = nulls[(int) index];
                 return hasValue ? values[(int) index] : DefaultValue;
             }
-            var a2 = (int)(index >> blockShift);
-            var a3 = (int) (index & BlockLastIndex);
-            hasValue = chunkListNulls[a2][a3];
-            return hasValue ? chunkListValues[a2][a3] : DefaultValue;
+            var blockIndex = (int)(index >> blockShift);
+            var offsetInBlock = (int) (index & BlockLastIndex);
+            hasValue = chunkListNulls[blockIndex][offsetInBlock];
+            return hasValue ? chunkListValues[blockIndex][offsetInBlock] : DefaultValue;
         }
 
         public override void SetItem(object obj, long index)
@@ -175,10 +175,10 @@ namespace VelviNex.Collections.Basics
                 nulls[(int) index]  = !flag;
                 return;
             }
-            var a2 = (int)(index >> blockShift);
-            var a3 = (int) (index & BlockLastIndex);
-            chunkListValues[a2][a3] = flag ? DefaultValue : (T) obj;
-            chunkListNulls[a2][a3]  = !flag;
+            var blockIndex = (int)(index >> blockShift);
+            var offsetInBlock = (int) (index & BlockLastIndex);
+            chunkListValues[blockIndex][offsetInBlock] = flag ? DefaultValue : (T) obj;
+            chunkListNulls[blockIndex][offsetInBlock]  = !flag;
         }
 
         private void InitializeValueArrays()
@@ -187,11 +187,11 @@ namespace VelviNex.Collections.Basics
             {
                 // Rows still expected beyond the capacity already reserved. Once the estimate is
                 // used up, new chunks fall back to full blockSize.
-                var l2 = blockEstimatedCount - accum;
+                var remainingEstimate = blockEstimatedCount - accum;
                 // Example: estimate 1500, blockSize 1024 gives a first chunk of capacity 1024 and
                 // a second of 476. These are only capacities, so a chunk can still grow to
                 // blockSize.
-                var num1 = l2 <= 0 ? blockSize : l2 > blockSize ? blockSize : (int)l2;
+                var num1 = remainingEstimate <= 0 ? blockSize : remainingEstimate > blockSize ? blockSize : (int)remainingEstimate;
                 accum += num1;
                 arrayValues = new List<T>(num1);
                 arrayNulls  = new List<bool>(num1);
@@ -248,20 +248,20 @@ namespace VelviNex.Collections.Basics
             if(chunkListValues != null)
                 for(var i = 0; i < chunkListValues.Count; i++)
                 {
-                    var l1 = chunkListValues[i];
-                    if(l1 != null)
+                    var valuesChunk = chunkListValues[i];
+                    if(valuesChunk != null)
                     {
-                        l1.Clear();
+                        valuesChunk.Clear();
                         chunkListValues[i] = null;
                     }
                 }
             if(chunkListNulls != null)
                 for(var i = 0; i < chunkListNulls.Count; i++)
                 {
-                    var l3 = chunkListNulls[i];
-                    if(l3 != null)
+                    var nullsChunk = chunkListNulls[i];
+                    if(nullsChunk != null)
                     {
-                        l3.Clear();
+                        nullsChunk.Clear();
                         chunkListNulls[i] = null;
                     }
                 }
