@@ -10,6 +10,6 @@ internal abstract class AbstractTrigramCollector : ParentTrigramCollector
 {
     public ParentTrigramCollector ParentTrigramCollector { get; internal set; }
     public abstract void SetActiveBuffer(int index);
-    internal abstract void InitCollector(Dictionary<MatchCriteria, СolumnMatchOptimizer> columnMatchOptimizerDictionary);
-    public abstract void CalculateCandidates(СolumnMatchOptimizer[] permutedCrossColumnMatchOptimizerArr);
+    internal abstract void InitCollector(Dictionary<MatchCriteria, ColumnMatchOptimizer> columnMatchOptimizerDictionary);
+    public abstract void CalculateCandidates(ColumnMatchOptimizer[] permutedCrossColumnMatchOptimizerArr);
 }

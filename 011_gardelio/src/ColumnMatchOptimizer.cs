@@ -1,12 +1,11 @@
 using gardelio.Matching;
 
 /// <summary>
-/// Candidate search state of one match criterion inside a criteria group; the first letter of the
-/// name is the Cyrillic "С" (U+0421), as its callers write it.
+/// Candidate search state of one match criterion inside a criteria group.
 /// </summary>
-internal class СolumnMatchOptimizer
+internal class ColumnMatchOptimizer
 {
-    public СolumnMatchOptimizer(MatchCriteria originalMatchCriteria)
+    public ColumnMatchOptimizer(MatchCriteria originalMatchCriteria)
     {
         OriginalMatchCriteria = originalMatchCriteria;
     }

@@ -58,7 +58,7 @@ internal class GroupTrigramCollertor : AbstractTrigramCollector
         _activeBuffer = _buffers[0];
         _intArrayWrapper = IntArrayHelper.CreateIntArrayWrapper(_bufferSize);
         ParentTrigramCollector = new TrigramCollector(_bufferSize, _offset);
-        _сolumnMatchOptimizer0 = new СolumnMatchOptimizer[_matchCriteriaGroup.MatchingColumnsCountInGroup];
+        _columnMatchOptimizers = new ColumnMatchOptimizer[_matchCriteriaGroup.MatchingColumnsCountInGroup];
     }
 
     public override int Count=> _count;
@@ -127,24 +127,24 @@ internal class GroupTrigramCollertor : AbstractTrigramCollector
     }
     private int _count;
     private MatchCriteriaGroup _matchCriteriaGroup;
-    private СolumnMatchOptimizer[] _сolumnMatchOptimizer0;
+    private ColumnMatchOptimizer[] _columnMatchOptimizers;
     /// <summary>
     /// Fills the first slots with basic criteria; CalculateCandidates puts cross-column optimizers
     /// after them.
     /// </summary>
-    internal override void InitCollector(Dictionary<MatchCriteria, СolumnMatchOptimizer> columnMatchOptimizerDictionary)
+    internal override void InitCollector(Dictionary<MatchCriteria, ColumnMatchOptimizer> columnMatchOptimizerDictionary)
     {
         Clear();
 
         for (int i = 0; i < _matchCriteriaGroup.BasicMatchCriteriaList.Count; i++)
         {
             MatchCriteria matchCriteria = _matchCriteriaGroup.BasicMatchCriteriaList[i];
-            _сolumnMatchOptimizer0[i] = columnMatchOptimizerDictionary[matchCriteria];
+            _columnMatchOptimizers[i] = columnMatchOptimizerDictionary[matchCriteria];
         }
     }
 
 
-    public override void CalculateCandidates(СolumnMatchOptimizer[] permutedCrossColumnMatchOptimizerArr)
+    public override void CalculateCandidates(ColumnMatchOptimizer[] permutedCrossColumnMatchOptimizerArr)
     {
         if (Count <= 0) return;
         // Takes the group's threshold from its first criterion.
@@ -156,16 +156,16 @@ internal class GroupTrigramCollertor : AbstractTrigramCollector
         {
             for (int i = 0; i < permutedCrossColumnMatchOptimizerArr.Length; i++)
             {
-                _сolumnMatchOptimizer0[i + p] = permutedCrossColumnMatchOptimizerArr[i];
+                _columnMatchOptimizers[i + p] = permutedCrossColumnMatchOptimizerArr[i];
             }
         }
 
         // Stores each criterion's share of the weight by its place in the group, e.g. weights 2
         // and 3 give 0.4 and 0.6.
-        var initialWeightOrder = new double[_сolumnMatchOptimizer0.Length];
-        for (int i = 0; i < _сolumnMatchOptimizer0.Length; i++)
+        var initialWeightOrder = new double[_columnMatchOptimizers.Length];
+        for (int i = 0; i < _columnMatchOptimizers.Length; i++)
         {
-            var m = _сolumnMatchOptimizer0[i];
+            var m = _columnMatchOptimizers[i];
             var ord = m.OriginalMatchCriteria.MatchingIndexInGroup;
             initialWeightOrder[ord] = (m.OriginalMatchCriteria.Weight / totalWeight);
         }
