@@ -774,20 +774,20 @@ namespace gardelio.Matching
         {
             bool common = false;
 
-            string tt;
+            string fieldName;
             foreach (var keyValuePair in _namesOfDatasourcesOnFields)
             {
-                tt = keyValuePair.Value;
-                var t = keyValuePair.Key;
+                fieldName = keyValuePair.Value;
+                var dataSourceName = keyValuePair.Key;
 
                 bool found;
-                var ss = matchDefinitionSingle.GetMappedFieldName(t, out found);
+                var otherFieldName = matchDefinitionSingle.GetMappedFieldName(dataSourceName, out found);
 
                 if (found)
                 {
                     // Field names are compared case-insensitively under the current culture. Only
                     // datasources mapped in both definitions are compared.
-                    if (string.Equals(tt, ss, StringComparison.CurrentCultureIgnoreCase))
+                    if (string.Equals(fieldName, otherFieldName, StringComparison.CurrentCultureIgnoreCase))
                     {
                         common = true;
                         break;
