@@ -2001,7 +2001,7 @@ namespace gardelio.Matching
             // Each definition's total score sits just before its threshold column. The first
             // definition with the highest score wins ties, and starting at double.MinValue lets
             // even negative scores win.
-            double num = double.MinValue;
+            double maxScore = double.MinValue;
             int matchDefIndex = 0;
             for (int i = 0; i < MultipleMatchDefinitionsManager.Count; i++)
             {
@@ -2014,11 +2014,11 @@ namespace gardelio.Matching
                 {
                     parentTableColOffset -= _groupsTableOnlyFieldsCount;
                 }
-                int num3 = parentTableColOffset - 1;
-                double num4 = (double) scoreTable.GetData(rowIndex, num3);
-                if (num4 > num)
+                int scoreColIndex = parentTableColOffset - 1;
+                double definitionScore = (double) scoreTable.GetData(rowIndex, scoreColIndex);
+                if (definitionScore > maxScore)
                 {
-                    num = num4;
+                    maxScore = definitionScore;
                     matchDefIndex = i;
                 }
             }
@@ -2041,7 +2041,7 @@ namespace gardelio.Matching
                 typesColOffset = 8 + _groupsTableOnlyFieldsCount;
             else
                typesColOffset = 8;
-            scoreTable.SetData(num, rowIndex, typesColOffset);
+            scoreTable.SetData(maxScore, rowIndex, typesColOffset);
 
             if (scoreTable == PairsScoresTable)
             {
