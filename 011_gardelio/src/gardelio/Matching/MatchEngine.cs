@@ -2177,7 +2177,7 @@ namespace gardelio.Matching
         /// <returns>Bool.</returns>
         private bool BothGroupsHaveCommonOneRecordPerGroupDataSource(int masterGroupId, int candidateGroupId)
         {
-            bool flag = false;
+            bool haveCommonSource = false;
 
             if (_groupToOneRecordDataSourcesDict.TryGetValue(masterGroupId, out var sourcesSet1) &&
                 _groupToOneRecordDataSourcesDict.TryGetValue(candidateGroupId, out var sourceSet2))
@@ -2187,13 +2187,13 @@ namespace gardelio.Matching
                     if (MultipleMatchDefinitionsManager.AvailableFields[sourceIndex].OneRecordPerGroup && 
                         sourceSet2.Contains(sourceIndex))
                     {
-                        flag = true;
+                        haveCommonSource = true;
                         break;
                     }
                 }
             }
 
-            return flag;
+            return haveCommonSource;
         }
 
         /// <summary>
