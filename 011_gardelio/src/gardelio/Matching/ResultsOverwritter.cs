@@ -778,8 +778,8 @@ namespace gardelio.Matching
             // construct columns
             for (int i = 0; i < ColumnCount; i++)
             {
-                Type aaType = GetColumnType(i);
-                var dc = new DataColumn(GetColumnName(i), aaType, "", MappingType.Element);
+                Type columnType = GetColumnType(i);
+                var dc = new DataColumn(GetColumnName(i), columnType, "", MappingType.Element);
                 t.Columns.Add(dc);
             }
             return t;
