@@ -27,7 +27,7 @@ namespace gardelio.Data
             get { return _chunkNumber; }
         }
         //----------------------------------------------
-        private SingleRow dd;
+        private SingleRow _singleRow;
         //--------------------------------------------------------------
         public int Compare(Object a, Object b)
         {
@@ -41,21 +41,21 @@ namespace gardelio.Data
                 // The helper row and its spare instance are made once and reused on later calls,
                 // so this comparer keeps state between calls and should not be shared across
                 // threads.
-                if (dd == null)
+                if (_singleRow == null)
                 {
-                    dd = new SingleRow();
-                    dd.Row = Activator.CreateInstance(GetType()) as SortableRow;
+                    _singleRow = new SingleRow();
+                    _singleRow.Row = Activator.CreateInstance(GetType()) as SortableRow;
                 }
-                dd.RowItems = (a as object[]);
+                _singleRow.RowItems = (a as object[]);
                 // The first row's data goes into this instance itself, so calling Compare
                 // overwrites the fields of the object the comparer lives on.
-                CopyDataFromRow(dd, this, 0); //copy data from CURRENT ROW in a to result object
-                dd.RowItems = (b as object[]);
+                CopyDataFromRow(_singleRow, this, 0); //copy data from CURRENT ROW in a to result object
+                _singleRow.RowItems = (b as object[]);
                 // The second row goes into the spare instance, which is made from the runtime type
                 // so the derived CopyDataFromRow and CompareTo apply to it.
-                CopyDataFromRow(dd, dd.Row, 0);
+                CopyDataFromRow(_singleRow, _singleRow.Row, 0);
                 sl_a1 = this;
-                sl_b1 = dd.Row;
+                sl_b1 = _singleRow.Row;
             }
             else
             {
