@@ -204,8 +204,8 @@ namespace VelviNex.Collections.Lists
                     var i = BitConverter.ToInt32(hdrArray, 0);
                     var subType = BitConverter.ToInt32(hdrArray, 4);
                     var counter = BitConverter.ToInt64(hdrArray, 8);
-                    var num2 = BitConverter.ToInt64(hdrArray, 16);
-                    long num3 = BitConverter.ToInt64(hdrArray, 24);
+                    var memory = BitConverter.ToInt64(hdrArray, 16);
+                    long estimatedCount = BitConverter.ToInt64(hdrArray, 24);
                     if (BitConverter.ToUInt32(hdrArray, 32) != SerializationKey)
                     {
                         return false;
@@ -288,8 +288,8 @@ namespace VelviNex.Collections.Lists
                     // The saved counters replace the ones Add produced, so Equals sees the values
                     // that were saved.
                     _count = counter;
-                    _memory = num2;
-                    _estimatedCount = num3;
+                    _memory = memory;
+                    _estimatedCount = estimatedCount;
                     return true;
                 }
             }
