@@ -167,18 +167,18 @@ namespace VelviNex.Collections.Basics
         public override void SetItem(object obj, long index)
         {
             // Both DBNull and null are stored as null.
-            var flag = obj == DBNull.Value || obj == null;
+            var isNull = obj == DBNull.Value || obj == null;
             if(index < blockSize)
             {
                 // A non-null object must be exactly T when unboxed, otherwise the cast throws.
-                values[(int) index] = flag ? DefaultValue : (T) obj;
-                nulls[(int) index]  = !flag;
+                values[(int) index] = isNull ? DefaultValue : (T) obj;
+                nulls[(int) index]  = !isNull;
                 return;
             }
             var blockIndex = (int)(index >> blockShift);
             var offsetInBlock = (int) (index & BlockLastIndex);
-            chunkListValues[blockIndex][offsetInBlock] = flag ? DefaultValue : (T) obj;
-            chunkListNulls[blockIndex][offsetInBlock]  = !flag;
+            chunkListValues[blockIndex][offsetInBlock] = isNull ? DefaultValue : (T) obj;
+            chunkListNulls[blockIndex][offsetInBlock]  = !isNull;
         }
 
         private void InitializeValueArrays()
@@ -291,9 +291,9 @@ namespace VelviNex.Collections.Basics
             if(arrayValues.Count == blockSize)
                 InitializeValueArrays();
             // DBNull and null both become a null row.
-            var flag = value != DBNull.Value && value != null;
-            arrayValues.Add(flag ? (T) value : DefaultValue);
-            arrayNulls.Add(flag);
+            var hasValue = value != DBNull.Value && value != null;
+            arrayValues.Add(hasValue ? (T) value : DefaultValue);
+            arrayNulls.Add(hasValue);
             estimatedCount++;
         }
 
