@@ -191,10 +191,10 @@ namespace VelviNex.Collections.Basics
                 // Example: estimate 1500, blockSize 1024 gives a first chunk of capacity 1024 and
                 // a second of 476. These are only capacities, so a chunk can still grow to
                 // blockSize.
-                var num1 = remainingEstimate <= 0 ? blockSize : remainingEstimate > blockSize ? blockSize : (int)remainingEstimate;
-                accum += num1;
-                arrayValues = new List<T>(num1);
-                arrayNulls  = new List<bool>(num1);
+                var chunkCapacity = remainingEstimate <= 0 ? blockSize : remainingEstimate > blockSize ? blockSize : (int)remainingEstimate;
+                accum += chunkCapacity;
+                arrayValues = new List<T>(chunkCapacity);
+                arrayNulls  = new List<bool>(chunkCapacity);
             }
             else
             {
