@@ -150,9 +150,9 @@ namespace gardelio.Data.FixedWidth
                 // leave it as it is.
                 if (string.IsNullOrEmpty(FullHeaderFileName))
                 {
-                    string fm = Path.GetFileNameWithoutExtension(fullFileName);
-                    string pp = Path.GetDirectoryName(fullFileName);
-                    FullHeaderFileName = Path.Combine(pp, fm + "." + FixedWidthFile.HeadersFileExtension);
+                    string baseName = Path.GetFileNameWithoutExtension(fullFileName);
+                    string folder = Path.GetDirectoryName(fullFileName);
+                    FullHeaderFileName = Path.Combine(folder, baseName + "." + FixedWidthFile.HeadersFileExtension);
                 }
             }
         }
@@ -186,18 +186,18 @@ namespace gardelio.Data.FixedWidth
                     noOfLinesToIgnore = value;
                     dataFileStream.Value.Position = 0;
                     dataStreamReader.Value.DiscardBufferedData();
-                    bool gg;
+                    bool eof;
                     for (int i = 0; i < noOfLinesToIgnore; i++)
                     {
                         //Need to progress the line pointer beyond the defined no of lines to ignore.
-                        ReadLine(out gg);
+                        ReadLine(out eof);
                         // Stop skipping once the reader reports end of stream, so nothing is read
                         // past the end.
-                        if (gg) break;
+                        if (eof) break;
                     }
 
                     OffsetPosition = (int)(dataFileStream.Value.Position);
-                    ReadLine(out gg);
+                    ReadLine(out eof);
                     FixedWidthFields.MeasuredRecordLength = (int)(dataFileStream.Value.Position) - OffsetPosition;
                     OnIgnoredLinesChanged?.Invoke();
                 }
