@@ -227,7 +227,7 @@ namespace System.Data.CData.JSON
                 foreach (JProperty property in item.Properties())
                 {
                     if (!table.Columns.Contains(property.Name)) table.Columns.Add(property.Name, typeof(object));
-                    row[property.Name] = property.Value is JValue value && value.Value != null ? value.Value : (object)property.Value.ToString();
+                    row[property.Name] = property.Value is JValue value && value.Value != null ? value.Value : property.Value.ToString();
                 }
                 table.Rows.Add(row);
             }

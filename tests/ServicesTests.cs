@@ -80,7 +80,7 @@ namespace VelviNex.Tests
                     Settings.Default["NotificationSmtpPort"] = server.ImplicitTlsPort;
                     gardelio.Matching.ApplicationSettings.Email = "analyst@example.org";
 
-                    IDmeMailer mailer = aegis ? (IDmeMailer)new DMEMailerAegisImplicitMail() : new MailerToOffice();
+                    IDmeMailer mailer = aegis ? new DMEMailerAegisImplicitMail() : new MailerToOffice();
                     await mailer.SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90), report);
                 }
                 finally

@@ -19,15 +19,15 @@ namespace AddressValidation.DataLayer
                 "INSERT INTO contacts (first_name, last_name, address1, address2, city, state, zip, phone, email, is_verified, is_suppressed) " +
                 "VALUES (@first_name, @last_name, @address1, @address2, @city, @state, @zip, @phone, @email, @is_verified, @is_suppressed)", connection))
             {
-                command.Parameters.AddWithValue("first_name", (object)contact.FirstName ?? "");
-                command.Parameters.AddWithValue("last_name", (object)contact.LastName ?? "");
-                command.Parameters.AddWithValue("address1", (object)contact.Address1 ?? "");
-                command.Parameters.AddWithValue("address2", (object)contact.Address2 ?? "");
-                command.Parameters.AddWithValue("city", (object)contact.City ?? "");
-                command.Parameters.AddWithValue("state", (object)contact.State ?? "");
-                command.Parameters.AddWithValue("zip", (object)contact.Zip ?? "");
-                command.Parameters.AddWithValue("phone", (object)contact.Phone ?? "");
-                command.Parameters.AddWithValue("email", (object)contact.Email ?? "");
+                command.Parameters.AddWithValue("first_name", contact.FirstName ?? "");
+                command.Parameters.AddWithValue("last_name", contact.LastName ?? "");
+                command.Parameters.AddWithValue("address1", contact.Address1 ?? "");
+                command.Parameters.AddWithValue("address2", contact.Address2 ?? "");
+                command.Parameters.AddWithValue("city", contact.City ?? "");
+                command.Parameters.AddWithValue("state", contact.State ?? "");
+                command.Parameters.AddWithValue("zip", contact.Zip ?? "");
+                command.Parameters.AddWithValue("phone", contact.Phone ?? "");
+                command.Parameters.AddWithValue("email", contact.Email ?? "");
                 command.Parameters.AddWithValue("is_verified", contact.IsVerified);
                 command.Parameters.AddWithValue("is_suppressed", contact.IsSuppressed);
                 command.ExecuteNonQuery();

@@ -33,7 +33,7 @@ namespace VelviNex.Data.Filters
 
         public FilterSettings FilterSettings { get; }
 
-        private IContainer2CoordsMapper Rows => (IContainer2CoordsMapper)RowsFilter ?? Table;
+        private IContainer2CoordsMapper Rows => RowsFilter ?? Table;
 
         private int TableColumn(int colIndex) => _columns?[colIndex] ?? colIndex;
 
