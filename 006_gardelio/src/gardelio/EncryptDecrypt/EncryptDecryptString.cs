@@ -25,7 +25,7 @@ namespace gardelio.EncryptDecrypt
             using (var derived = new Rfc2898DeriveBytes(PassPhrase, Salt, 1000))
             {
                 Key = derived.GetBytes(32);
-                IV = derived.GetBytes(16);
+                IV = derived.GetBytes(BlockSize);
             }
         }
 

@@ -35,7 +35,7 @@ namespace gardelio.ConnectorsGUI.Salesforce.Helpers
 
         public string ErrorLog => string.Empty;
 
-        public int RecordsForIncrementProgresBar => 20000;
+        public int RecordsForIncrementProgresBar => DbHelper.DefaultRecordsForIncrementProgresBar;
 
         public ReaderConfiguration GetConfiguration()
         {
