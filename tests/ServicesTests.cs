@@ -66,29 +66,13 @@ namespace VelviNex.Tests
         {
             using (var server = new LocalSmtpServer("notifier@notify.example", "mail pass"))
             {
-                var rfc = gardelio.Mailer.Encryptors.EncryptorFactory.CreateEncryptor();
                 var report = Path.Combine(server.Folder, "report.txt");
                 File.WriteAllText(report, "groups: 12");
-                var validation = ServicePointManager.ServerCertificateValidationCallback;
-                try
+                await Send(server, () =>
                 {
-                    ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
-                    Settings.Default["DlOf365Lgn"] = rfc.Encrypt("notifier@notify.example");
-                    Settings.Default["DlOf365Pwd"] = rfc.Encrypt("mail pass");
-                    Settings.Default["OfficeSmtpServer"] = Settings.Default["NotificationSmtpServer"] = "127.0.0.1";
-                    Settings.Default["OfficeSmtpPort"] = server.StartTlsPort;
-                    Settings.Default["NotificationSmtpPort"] = server.ImplicitTlsPort;
-                    gardelio.Matching.ApplicationSettings.Email = "analyst@example.org";
-
                     IDmeMailer mailer = aegis ? new DMEMailerAegisImplicitMail() : new MailerToOffice();
-                    await mailer.SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90), report);
-                }
-                finally
-                {
-                    ServicePointManager.ServerCertificateValidationCallback = validation;
-                    Settings.Default.Reload();
-                    gardelio.Matching.ApplicationSettings.Email = null;
-                }
+                    return mailer.SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90), report);
+                });
 
                 var message = server.Received();
                 Assert.Equal("analyst@example.org", message.To.Mailboxes.Single().Address);
@@ -110,33 +94,39 @@ namespace VelviNex.Tests
         {
             using (var server = new LocalSmtpServer("notifier@notify.example", "mail pass"))
             {
-                var rfc = gardelio.Mailer.Encryptors.EncryptorFactory.CreateEncryptor();
-                var validation = ServicePointManager.ServerCertificateValidationCallback;
-                try
-                {
-                    ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
-                    Settings.Default["DlOf365Lgn"] = rfc.Encrypt("notifier@notify.example");
-                    Settings.Default["DlOf365Pwd"] = rfc.Encrypt("mail pass");
-                    Settings.Default["NotificationSmtpServer"] = "127.0.0.1";
-                    Settings.Default["NotificationSmtpPort"] = server.ImplicitTlsPort;
-                    gardelio.Matching.ApplicationSettings.Email = "analyst@example.org";
-
-                    if (aegis)
-                        await new DMEMailerAegisImplicitMail().SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90));
-                    else
-                        await DMEMailer.SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90));
-                }
-                finally
-                {
-                    ServicePointManager.ServerCertificateValidationCallback = validation;
-                    Settings.Default.Reload();
-                    gardelio.Matching.ApplicationSettings.Email = null;
-                }
+                await Send(server, () => aegis
+                    ? new DMEMailerAegisImplicitMail().SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90))
+                    : DMEMailer.SendOnMatchNotification("Contacts", new DateTime(2024, 5, 1, 10, 0, 0), TimeSpan.FromMinutes(90)));
 
                 var message = server.Received();
                 Assert.Equal("analyst@example.org", message.To.Mailboxes.Single().Address);
                 Assert.Contains("Contacts", message.Subject);
                 Assert.Empty(message.Attachments);
+            }
+        }
+
+        // Points both mailers' settings at the local server for one send, then puts them back.
+        private static async Task Send(LocalSmtpServer server, Func<Task> send)
+        {
+            var rfc = gardelio.Mailer.Encryptors.EncryptorFactory.CreateEncryptor();
+            var validation = ServicePointManager.ServerCertificateValidationCallback;
+            try
+            {
+                ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
+                Settings.Default["DlOf365Lgn"] = rfc.Encrypt("notifier@notify.example");
+                Settings.Default["DlOf365Pwd"] = rfc.Encrypt("mail pass");
+                Settings.Default["OfficeSmtpServer"] = Settings.Default["NotificationSmtpServer"] = "127.0.0.1";
+                Settings.Default["OfficeSmtpPort"] = server.StartTlsPort;
+                Settings.Default["NotificationSmtpPort"] = server.ImplicitTlsPort;
+                gardelio.Matching.ApplicationSettings.Email = "analyst@example.org";
+
+                await send();
+            }
+            finally
+            {
+                ServicePointManager.ServerCertificateValidationCallback = validation;
+                Settings.Default.Reload();
+                gardelio.Matching.ApplicationSettings.Email = null;
             }
         }
 
