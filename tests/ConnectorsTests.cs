@@ -351,5 +351,28 @@ namespace VelviNex.Tests
                 if (target.TableExists("", table)) target.DropTable(target.FullObjectName("", table));
             }
         }
+
+        [Fact]
+        public void BinaryValueIsStoredAsItsBytes()
+        {
+            string table = "files_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string error;
+            var target = (DbHelper)IReaderHelper.CreateReader(DatabaseTable(SourceDb.Mysql, MariaDbConnection, "", table), out error);
+            var files = new OnDriveTable(_folder, table, FileAccess.ReadWrite, FileShare.Read, true, false);
+            _tables.Add(files);
+            files.AddField("Content", typeof(byte[]));
+            var content = new byte[] { 0, 39, 92, 255 };
+            files.SetData(content, 0, 0);
+            try
+            {
+                Assert.True(IReaderHelper.Export(files, target, "", table, null, false));
+
+                Assert.Equal(content, target.SelectData("SELECT Content FROM " + target.FullObjectName("", table)).Rows[0][0]);
+            }
+            finally
+            {
+                if (target.TableExists("", table)) target.DropTable(target.FullObjectName("", table));
+            }
+        }
     }
 }

@@ -804,7 +804,13 @@ namespace gardelio.Data
                     }
                     // Insert values
 
-                    if (field.Type == typeof(decimal) || field.Type == typeof(double) || field.Type == typeof(float))
+                    if (value is byte[] bytes)
+                    {
+                        // Binary goes in as a hex literal: 0x.. for SQL Server, HEXTORAW for Oracle, X'..' elsewhere
+                        string hex = BitConverter.ToString(bytes).Replace("-", "");
+                        sbInsert.Append(this is SqlDbHelper ? "0x" + hex : this is OracleDbHelper ? "HEXTORAW('" + hex + "')" : "X'" + hex + "'");
+                    }
+                    else if (field.Type == typeof(decimal) || field.Type == typeof(double) || field.Type == typeof(float))
                     {
                         str = str.Replace(',', '.');
                         sbInsert.Append(str);

@@ -1143,7 +1143,13 @@ namespace gardelio.Data
                         text = text.Replace("\\", "\\\\");
                     }
 
-                    if (field.Type == typeof(decimal) ||
+                    if (val is byte[] bytes)
+                    {
+                        // Binary goes in as a hex literal: 0x.. for SQL Server, HEXTORAW for Oracle, X'..' elsewhere
+                        string hex = BitConverter.ToString(bytes).Replace("-", "");
+                        builder.Append(this is SqlDbHelper ? "0x" + hex : this is OracleDbHelper ? "HEXTORAW('" + hex + "')" : "X'" + hex + "'");
+                    }
+                    else if (field.Type == typeof(decimal) ||
                         field.Type == typeof(double) ||
                         field.Type == typeof(float))
                     {
