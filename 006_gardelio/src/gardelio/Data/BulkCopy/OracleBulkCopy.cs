@@ -87,7 +87,6 @@ namespace gardelio.Data.BulkCopy
                 }
                 paramArray[columnIndex].Value = arr;
                 paramArray[columnIndex].ArrayBindStatus = bindStatus;
-                paramArray[columnIndex].Size = rowsCount;
                 cmd.Parameters.Add(paramArray[columnIndex]);
             }
             cmd.ExecuteNonQuery();
