@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using gardelio.Data;
 using gardelio.Data.FixedWidth;
 using gardelio.Licensing;
@@ -350,6 +351,17 @@ namespace VelviNex.Tests
             {
                 if (target.TableExists("", table)) target.DropTable(target.FullObjectName("", table));
             }
+        }
+
+        [Fact]
+        public async Task SqlBulkCopyAsyncWriteHandsBackItsFailure()
+        {
+            var copy = new gardelio.Data.BulkCopy.SqlBulkCopyWrapper("Data Source=127.0.0.1,1;Connect Timeout=2") { DestinationTableName = "people" };
+            var rows = new DataTable();
+            rows.Columns.Add("Name", typeof(string));
+            rows.Rows.Add("Ann");
+
+            await Assert.ThrowsAnyAsync<System.Data.SqlClient.SqlException>(() => copy.WriteToServerAsync(rows));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
+using System.Threading.Tasks;
 
 namespace gardelio.Data.BulkCopy
 {
@@ -34,9 +35,10 @@ namespace gardelio.Data.BulkCopy
         /// This is asynchronous bulk insert writing to server method.
         /// </summary>
         /// <param name="dt"></param>
-        public void WriteToServerAsync(DataTable dt)
+        /// <returns>The copy's task, to await before Close; it carries any error of the copy.</returns>
+        public Task WriteToServerAsync(DataTable dt)
         {
-            _sqlBulkCopy.WriteToServerAsync(dt);
+            return _sqlBulkCopy.WriteToServerAsync(dt);
         }
     }
 }
