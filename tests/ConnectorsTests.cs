@@ -186,6 +186,18 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void FixedWidthFileIgnoredLinesGiveTheOffsetAndLengthOfTheFirstRecord()
+        {
+            string file = Path.Combine(_folder, "offsets.txt");
+            File.WriteAllText(file, "Name|City\r\nAnn |Bost\r\nBob |Denv\r\n");
+            var source = new FixedWidthFile(file) { NoOfLinesToIgnore = 1 };
+
+            Assert.Equal(11, source.OffsetPosition);
+            Assert.Equal(11, source.FixedWidthFields.MeasuredRecordLength);
+            source.Dispose();
+        }
+
+        [Fact]
         public void CopiesKeepExactlyTheRowsAskedFor()
         {
             string file = Path.Combine(_folder, "rows.csv");

@@ -179,25 +179,25 @@ namespace gardelio.Data.FixedWidth
             {
                 // Only a real change triggers the reread and OnIgnoredLinesChanged. OffsetPosition
                 // and MeasuredRecordLength are then taken from FileStream positions around one
-                // more ReadLine. A file name must already be set, because with the parameterless
+                // more line. A file name must already be set, because with the parameterless
                 // constructor the stream wrapper is still null.
                 if (noOfLinesToIgnore != value)
                 {
                     noOfLinesToIgnore = value;
                     dataFileStream.Value.Position = 0;
                     dataStreamReader.Value.DiscardBufferedData();
-                    bool eof;
-                    for (int i = 0; i < noOfLinesToIgnore; i++)
+                    // Lines are stepped over on the FileStream byte by byte up to each line feed,
+                    // because the reader reads ahead and leaves the stream past the line end.
+                    int b = 0;
+                    for (int i = 0; i < noOfLinesToIgnore && b != -1; i++)
                     {
                         //Need to progress the line pointer beyond the defined no of lines to ignore.
-                        ReadLine(out eof);
-                        // Stop skipping once the reader reports end of stream, so nothing is read
-                        // past the end.
-                        if (eof) break;
+                        // Stop skipping at the end of the stream, so nothing is read past the end.
+                        while ((b = dataFileStream.Value.ReadByte()) != -1 && b != '\n') { }
                     }
 
                     OffsetPosition = (int)(dataFileStream.Value.Position);
-                    ReadLine(out eof);
+                    while ((b = dataFileStream.Value.ReadByte()) != -1 && b != '\n') { }
                     FixedWidthFields.MeasuredRecordLength = (int)(dataFileStream.Value.Position) - OffsetPosition;
                     OnIgnoredLinesChanged?.Invoke();
                 }

@@ -171,21 +171,22 @@ namespace gardelio.Data.FixedWidth
                     myNoOfLinesToIgnore = value;
 
                     // Skipping restarts at the beginning of the file. The loop ends early when the
-                    // file has fewer lines than requested.
+                    // file has fewer lines than requested. Lines are stepped over on the FileStream
+                    // byte by byte up to each line feed, because the reader reads ahead and leaves
+                    // the stream past the line end.
                     myFs.Value.Position = 0;
                     myRs.Value.DiscardBufferedData();
-                    bool eof;
-                    for (int i = 0; i < myNoOfLinesToIgnore; i++)
+                    int b = 0;
+                    for (int i = 0; i < myNoOfLinesToIgnore && b != -1; i++)
                     {
-                        ReadLine(out eof);
-                        if (eof) break;
+                        while ((b = myFs.Value.ReadByte()) != -1 && b != '\n') { }
                     }
 
                     // OffsetPosition is read from the shared FileStream position, and GoRow uses
                     // it as the start of row 0.
                     OffsetPosition = (int)myFs.Value.Position;
 
-                    ReadLine(out eof);
+                    while ((b = myFs.Value.ReadByte()) != -1 && b != '\n') { }
                     // For example, if the skip ends at position 120 and one more line moves it to
                     // 172, MeasuredRecordLength is 52.
                     this.FixedWidthFields.MeasuredRecordLength = (int)myFs.Value.Position - OffsetPosition;
