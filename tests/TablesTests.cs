@@ -291,6 +291,21 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void FieldNamesMadeUniqueReadBackUnchanged()
+        {
+            var fields = new Fields();
+            fields.Add(new Field { Name = "Address" });
+            fields.Add(new Field { Name = "Street", NewName = "Address" });
+            fields.Add(new Field { Name = "Code_1" });
+
+            var loaded = new Fields();
+            loaded.LoadColumnsSettings(fields.SaveColumnsSettings());
+
+            Assert.Equal(new[] { "Address_1", "Address_1", "Code_1_1" }, new[] { fields[0].Name, fields[1].Name, fields[2].Name });
+            Assert.Equal(new[] { "Address_1", "Address_1", "Code_1_1" }, new[] { loaded[0].Name, loaded[1].Name, loaded[2].Name });
+        }
+
+        [Fact]
         public void DefragmentingKeepsTheRowsInPlace()
         {
             using (var table = CreatePeople(_folder))

@@ -65,7 +65,10 @@ namespace gardelio.Data
                 }
 
                 string alteredFieldName;
-                if (FieldHelper.IsFieldNameReserved(_newName, out alteredFieldName))
+                // A name that already is a reserved name with the suffix the check adds, as a
+                // stored new name is, is kept, so it reads back unchanged.
+                if (FieldHelper.IsFieldNameReserved(_newName, out alteredFieldName)
+                    && !(_newName.EndsWith("_1") && FieldHelper.IsFieldNameReserved(_newName.Substring(0, _newName.Length - 2), out _)))
                 {
                     _newName = alteredFieldName;
                 }

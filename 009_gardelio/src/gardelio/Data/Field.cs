@@ -79,8 +79,14 @@ namespace gardelio.Data
         {
             get { return _newName; }
             // The value is stripped of fragments first, then the result is checked against
-            // reserved names.
+            // reserved names. A name that already is a reserved name with the suffix the check
+            // adds, as a stored new name is, is kept as it is, so its suffix is not stripped.
             set {
+                if (value.EndsWith("_1") && FieldHelper.IsFieldNameReserved(value.Substring(0, value.Length - 2), out _))
+                {
+                    _newName = value;
+                    return;
+                }
                 string sterilizedName;
                 _newName = sterilizeReserved(value, out sterilizedName) ? sterilizedName : value;
 
