@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Threading;
@@ -135,6 +136,32 @@ namespace VelviNex.Tests
             Assert.Equal(34, Convert.ToInt32(table.GetData(0, 2)));
             Assert.Equal("Cy \"Junior\"", Text(table, 2, 0));
             Assert.Equal(120, Convert.ToInt32(table.GetData(2, 2)));
+        }
+
+        [Fact]
+        public void XlsxExportWritesDatesWithAPointUnderACommaDecimalCulture()
+        {
+            string file = Path.Combine(_folder, "times.xlsx");
+            var source = new OnDriveTable(_folder, "times_" + Guid.NewGuid().ToString("N"), FileAccess.ReadWrite, FileShare.Read, true, false);
+            _tables.Add(source);
+            source.AddField("Seen", typeof(DateTime));
+            source.SetData(new DateTime(2021, 3, 4, 12, 0, 0), 0, 0);
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.True(IReaderHelper.Export(source, new Excel2007(file), string.Empty, "times", null, false));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+
+            using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(file))
+            using (var sheet = new StreamReader(zip.GetInputStream(zip.GetEntry("xl/worksheets/sheet1.xml"))))
+            {
+                Assert.Contains("<v>44259.5</v>", sheet.ReadToEnd());
+            }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System.IO;
 using System;
+using System.Globalization;
 
 namespace VelviNex.Data.Data.Excel2007Plus
 {
@@ -22,7 +23,7 @@ namespace VelviNex.Data.Data.Excel2007Plus
         public static void WriteDateTime(StreamWriter writer, int rowId, int colId, DateTime value, int formatId)
         {
             writer.Write("<c r=\"{0}\" s=\"{1}\"><v>{2}</v></c>",
-                                XlsxCellHelper.GetAddress(rowId, colId), formatId, value.ToOADate());
+                                XlsxCellHelper.GetAddress(rowId, colId), formatId, value.ToOADate().ToString(CultureInfo.InvariantCulture));
         }
 
         /// <summary>
