@@ -225,6 +225,23 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void FixedWidthPreviewKeepsTheWidthsWhenOneIsSetAgain()
+        {
+            string file = Path.Combine(_folder, "widths.txt");
+            File.WriteAllText(file, "Ann |Bost\r\nBob |Denv\r\n");
+            var source = new FixedWidthFile(file);
+            source.FixedWidthFields.ColumnsDelimiter = "|";
+            source.FixedWidthFields.Add("Name", typeof(string), 4);
+            source.FixedWidthFields.Add("City", typeof(string), 4);
+
+            Assert.Equal(2, new TopRowsPreview(source, 2).RecordCount);
+            source.FixedWidthFields[0].Width = 4;
+
+            Assert.Equal(new[] { 4, 4 }, new[] { source.FixedWidthFields[0].Width, source.FixedWidthFields[1].Width });
+            source.Dispose();
+        }
+
+        [Fact]
         public void CopiesKeepExactlyTheRowsAskedFor()
         {
             string file = Path.Combine(_folder, "rows.csv");

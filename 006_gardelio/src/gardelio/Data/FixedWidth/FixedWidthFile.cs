@@ -475,9 +475,9 @@ namespace gardelio.Data.FixedWidth
         {
             long pos = dataFileStream.Value.Position;
             string s = ReadFirstLine(out bool eof);
-            // Length in characters of the first physical line, without its line break; an empty
-            // file gives 0.
-            FixedWidthFields.MeasuredRecordLength = (s ?? "").Length;
+            // Length in characters of the first physical line with the record delimiter, as
+            // CalculatedRecordLength counts it; an empty file gives 0.
+            FixedWidthFields.MeasuredRecordLength = s == null ? 0 : s.Length + FixedWidthFields.RecordDelimiter.Length;
             dataFileStream.Value.Position = pos;
         }
 

@@ -445,13 +445,13 @@ namespace gardelio.Data.FixedWidth
 
         internal void ObtainMeasuredRecordLength()
         {
-            // This measures the first physical line in characters, without its line break and even
-            // if it is an ignored line. The NoOfLinesToIgnore setter measures with stream
-            // positions instead.
+            // This measures the first physical line in characters with the record delimiter, as
+            // CalculatedRecordLength counts it, even if it is an ignored line. The
+            // NoOfLinesToIgnore setter measures with stream positions instead.
             long currentPosition = myFs.Value.Position;
             bool eof;
             string line = ReadFirstLine(out eof);
-            this.FixedWidthFields.MeasuredRecordLength = (line ?? string.Empty).Length;
+            this.FixedWidthFields.MeasuredRecordLength = line == null ? 0 : line.Length + this.FixedWidthFields.RecordDelimiter.Length;
             myFs.Value.Position = currentPosition;
 
 
