@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Threading;
@@ -139,6 +140,32 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void XlsxExportWritesDatesWithAPointUnderACommaDecimalCulture()
+        {
+            string file = Path.Combine(_folder, "times.xlsx");
+            var source = new OnDriveTable(_folder, "times_" + Guid.NewGuid().ToString("N"), FileAccess.ReadWrite, FileShare.Read, true, false);
+            _tables.Add(source);
+            source.AddField("Seen", typeof(DateTime));
+            source.SetData(new DateTime(2021, 3, 4, 12, 0, 0), 0, 0);
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.True(IReaderHelper.Export(source, new Excel2007(file), string.Empty, "times", null, false));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+
+            using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(file))
+            using (var sheet = new StreamReader(zip.GetInputStream(zip.GetEntry("xl/worksheets/sheet1.xml"))))
+            {
+                Assert.Contains("<v>44259.5</v>", sheet.ReadToEnd());
+            }
+        }
+
+        [Fact]
         public void DemoRowLimitStopsTheCopy()
         {
             // Not registered: an API trial keeps the demo limit of 1000 rows.
@@ -184,6 +211,35 @@ namespace VelviNex.Tests
             Assert.Equal(2, table.RecordCount);
             Assert.Equal("Ann", Text(table, 0, 0));
             Assert.Equal("Denv", Text(table, 1, 1));
+        }
+
+        [Fact]
+        public void FixedWidthFileIgnoredLinesGiveTheOffsetAndLengthOfTheFirstRecord()
+        {
+            string file = Path.Combine(_folder, "offsets.txt");
+            File.WriteAllText(file, "Name|City\r\nAnn |Bost\r\nBob |Denv\r\n");
+            var source = new FixedWidthFile(file) { NoOfLinesToIgnore = 1 };
+
+            Assert.Equal(11, source.OffsetPosition);
+            Assert.Equal(11, source.FixedWidthFields.MeasuredRecordLength);
+            source.Dispose();
+        }
+
+        [Fact]
+        public void FixedWidthPreviewKeepsTheWidthsWhenOneIsSetAgain()
+        {
+            string file = Path.Combine(_folder, "widths.txt");
+            File.WriteAllText(file, "Ann |Bost\r\nBob |Denv\r\n");
+            var source = new FixedWidthFile(file);
+            source.FixedWidthFields.ColumnsDelimiter = "|";
+            source.FixedWidthFields.Add("Name", typeof(string), 4);
+            source.FixedWidthFields.Add("City", typeof(string), 4);
+
+            Assert.Equal(2, new TopRowsPreview(source, 2).RecordCount);
+            source.FixedWidthFields[0].Width = 4;
+
+            Assert.Equal(new[] { 4, 4 }, new[] { source.FixedWidthFields[0].Width, source.FixedWidthFields[1].Width });
+            source.Dispose();
         }
 
         [Fact]

@@ -171,21 +171,22 @@ namespace gardelio.Data.FixedWidth
                     myNoOfLinesToIgnore = value;
 
                     // Skipping restarts at the beginning of the file. The loop ends early when the
-                    // file has fewer lines than requested.
+                    // file has fewer lines than requested. Lines are stepped over on the FileStream
+                    // byte by byte up to each line feed, because the reader reads ahead and leaves
+                    // the stream past the line end.
                     myFs.Value.Position = 0;
                     myRs.Value.DiscardBufferedData();
-                    bool eof;
-                    for (int i = 0; i < myNoOfLinesToIgnore; i++)
+                    int b = 0;
+                    for (int i = 0; i < myNoOfLinesToIgnore && b != -1; i++)
                     {
-                        ReadLine(out eof);
-                        if (eof) break;
+                        while ((b = myFs.Value.ReadByte()) != -1 && b != '\n') { }
                     }
 
                     // OffsetPosition is read from the shared FileStream position, and GoRow uses
                     // it as the start of row 0.
                     OffsetPosition = (int)myFs.Value.Position;
 
-                    ReadLine(out eof);
+                    while ((b = myFs.Value.ReadByte()) != -1 && b != '\n') { }
                     // For example, if the skip ends at position 120 and one more line moves it to
                     // 172, MeasuredRecordLength is 52.
                     this.FixedWidthFields.MeasuredRecordLength = (int)myFs.Value.Position - OffsetPosition;
@@ -444,13 +445,13 @@ namespace gardelio.Data.FixedWidth
 
         internal void ObtainMeasuredRecordLength()
         {
-            // This measures the first physical line in characters, without its line break and even
-            // if it is an ignored line. The NoOfLinesToIgnore setter measures with stream
-            // positions instead.
+            // This measures the first physical line in characters with the record delimiter, as
+            // CalculatedRecordLength counts it, even if it is an ignored line. The
+            // NoOfLinesToIgnore setter measures with stream positions instead.
             long currentPosition = myFs.Value.Position;
             bool eof;
             string line = ReadFirstLine(out eof);
-            this.FixedWidthFields.MeasuredRecordLength = (line ?? string.Empty).Length;
+            this.FixedWidthFields.MeasuredRecordLength = line == null ? 0 : line.Length + this.FixedWidthFields.RecordDelimiter.Length;
             myFs.Value.Position = currentPosition;
 
 
