@@ -265,6 +265,23 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void MultipleOnDriveTableOpensItsPartFilesInPartOrder()
+        {
+            using (var parts = new MultipleOnDriveTable(_folder, "people", Names.Length, FileAccess.ReadWrite, FileShare.None, true))
+            {
+                parts.AddField("name", typeof(string));
+                for (int i = 0; i < Names.Length; i++)
+                    parts[i].SetData(Names[i], 0, 0);
+                parts.SaveHeaders();
+            }
+
+            using (var reopened = new MultipleOnDriveTable(_folder, "people", 0, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Equal(Names, Column(reopened, 0));
+            }
+        }
+
+        [Fact]
         public void RecordsFilterOfChosenRowsIsSortedIntoTheGivenOrder()
         {
             using (var table = CreatePeople(_folder))

@@ -86,6 +86,8 @@ namespace gardelio.Data
                 // The pattern matches every header file that starts with the base name, so files
                 // whose names merely begin with the same base are counted as parts too.
                 files = Directory.GetFiles(path, fileNameBase + "*_header.data");
+                // Parts are read in part index order, whatever order the directory lists them in.
+                Array.Sort(files, StringComparer.Ordinal);
                 if (files.Length > 0 && !toDeleteExisting)
                 {
                     // Take file parts count from scan.
