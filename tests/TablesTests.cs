@@ -282,6 +282,24 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void MultipleOnDriveTableOpenedFromFilesReadsPastItsEmptyParts()
+        {
+            using (var parts = new MultipleOnDriveTable(_folder, "people", 4, FileAccess.ReadWrite, FileShare.None, true))
+            {
+                parts.AddField("name", typeof(string));
+                parts[1].SetData("Carol", 0, 0);
+                parts[3].SetData("alice", 0, 0);
+                parts[3].SetData("Bob", 1, 0);
+                parts.SaveHeaders();
+            }
+
+            using (var reopened = new MultipleOnDriveTable(_folder, "people", 0, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Equal(new[] { "Carol", "alice", "Bob" }, Column(reopened, 0));
+            }
+        }
+
+        [Fact]
         public void RecordsFilterOfChosenRowsIsSortedIntoTheGivenOrder()
         {
             using (var table = CreatePeople(_folder))

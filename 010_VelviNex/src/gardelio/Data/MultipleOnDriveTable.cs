@@ -576,18 +576,9 @@ namespace gardelio.Data
             {
                 RecordCount += _tableArray[i].RecordCount;
                 // Each entry is the last global row index of its part. For example, parts with 3,
-                // 2 and 4 rows give 2, 4 and 8.
-                _lastTableIndexArray[i] = Math.Max(RecordCount - 1, 0);  // Protect against empty tables.
-
-                // Protect and compensate against duplicate empty tables for big number of forks cases
-                if (i > 0 && _lastTableIndexArray[i] == _lastTableIndexArray[i - 1])
-                {
-                    for (int j = i; j < _tableArray.Length; j++)
-                    {
-                        _lastTableIndexArray[j] = _lastTableIndexArray[j - 1] + 1;
-                    }
-                    break;
-                }
+                // 2 and 4 rows give 2, 4 and 8. An empty part repeats the entry before it (-1 before
+                // any rows), and SeekRow passes over it.
+                _lastTableIndexArray[i] = RecordCount - 1;
             }
             // Checked after the loop, since with no parts there is no first part to take
             // ColumnCount from.
@@ -620,6 +611,11 @@ namespace gardelio.Data
                 // A negative result is the bitwise complement of the first larger entry, meaning
                 // the row falls in that part. An exact match is that part's last row.
                 _rowCoords.TableIndex = index < 0 ? ~index : index;  // Workaround thru double complement (~).
+                // Of parts sharing the entry, the first holds the row; the others are empty.
+                while (_rowCoords.TableIndex > 0 && _rowCoords.TableIndex < _tableArray.Length && _lastTableIndexArray[_rowCoords.TableIndex - 1] == _lastTableIndexArray[_rowCoords.TableIndex])
+                {
+                    _rowCoords.TableIndex--;
+                }
                 // Indexes past the last entry are clamped to the final part.
                 if (_rowCoords.TableIndex >= _tableArray.Length)
                 {
