@@ -49,7 +49,7 @@ namespace VelviNex.Tests
             return table;
         }
 
-        private static TableFilterRowsComparator ByAgeThenName(OnDriveTable table)
+        private static TableFilterRowsComparator ByAgeThenName(gardelio.XtraGridHelper.IContainer2CoordsMapper table)
         {
             return new TableFilterRowsComparator(table, new List<SortParams>
             {
@@ -296,6 +296,31 @@ namespace VelviNex.Tests
             using (var reopened = new MultipleOnDriveTable(_folder, "people", 0, FileAccess.Read, FileShare.Read))
             {
                 Assert.Equal(new[] { "Carol", "alice", "Bob" }, Column(reopened, 0));
+            }
+        }
+
+        [Fact]
+        public void MultipleOnDriveTableSortedInMemoryIsEditedAtTheSortedRow()
+        {
+            var all = new MultipleOnDriveTable();
+            using (var first = CreatePeople(_folder, "part 1"))
+            using (var second = new OnDriveTable(_folder, "part 2", FileAccess.ReadWrite, FileShare.Read, true, false))
+            {
+                second.AddField("name", typeof(string));
+                second.AddField("age", typeof(int));
+                second.SetData("Frank", 0, 0);
+                second.SetData(50, 0, 1);
+                first.SwitchMode(OperationModes.Memory);
+                second.SwitchMode(OperationModes.Memory);
+                all.AddTable(first);
+                all.AddTable(second);
+                all.PrepareForReading();
+
+                Assert.Same(all, all.Sort("sorted", ByAgeThenName(all), true, true));
+                all.SetData(26, 0, 1);
+
+                Assert.Equal(new[] { "Bob", "Eve", "alice", "dave", "Carol", "Frank" }, Column(all, 0));
+                Assert.Equal(new[] { "26", "30", "30", "35", "40", "50" }, Column(all, 1));
             }
         }
 

@@ -243,7 +243,7 @@ namespace gardelio.Data
         public object GetData(int rowIndex, int colIndex)
         {
             // When sorted, the requested row is a position in sort order and is first mapped to
-            // the stored global row. SetData does no such mapping.
+            // the stored global row. SetData maps it the same way.
             if (_isSorted)
             {
                 rowIndex = _sortedIntArraySequential[rowIndex];
@@ -254,6 +254,10 @@ namespace gardelio.Data
 
         public void SetData(object obj, int rowIndex, int colIndex)
         {
+            if (_isSorted)
+            {
+                rowIndex = _sortedIntArraySequential[rowIndex];
+            }
             SeekRow(rowIndex);
             _tableArray[_rowCoords.TableIndex].SetData(obj, _rowCoords.RowIndex, colIndex);
         }
