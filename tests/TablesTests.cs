@@ -136,6 +136,21 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void OnDriveTableTakesAnUntypedFieldAfterANumberWithoutNulls()
+        {
+            using (var table = new OnDriveTable(_folder, "people", FileAccess.ReadWrite, FileShare.Read, true, false))
+            {
+                table.AddField("age", typeof(int), false);
+                table.AddField("name");
+                table.SetData(40, 0, 0);
+                table.SetData("Carol", 0, 1);
+
+                Assert.Equal(40, table.GetData(0, 0));
+                Assert.Equal("Carol", table.GetData(0, 1));
+            }
+        }
+
+        [Fact]
         public void TableFilterShowsTheFilteredRowsSortedWithTheChosenColumns()
         {
             using (var table = CreatePeople(_folder))

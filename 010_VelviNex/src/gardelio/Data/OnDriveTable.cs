@@ -716,11 +716,11 @@ namespace gardelio.Data
 
             OnDriveField field = new VariableTypeField(fieldName, _fieldList.Count);
 
-            CalculateFieldsWidthesInBytes(field);
-
             _fieldList.Add(field);
 
             ColumnCount = _fieldList.Count;
+
+            CalculateFieldsWidthesInBytes(field);
             Fields.Add(fieldName.ToLower(), field);
 
             AddFieldInMemoryTable(fieldName, StorageDataType.Other);
