@@ -297,6 +297,28 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void MultipleOnDriveTableOpensNoOtherTableAsAPart()
+        {
+            using (var parts = new MultipleOnDriveTable(_folder, "people", 2, FileAccess.ReadWrite, FileShare.None, true))
+            {
+                parts.AddField("name", typeof(string));
+                parts[0].SetData("Carol", 0, 0);
+                parts[1].SetData("alice", 0, 0);
+                parts.SaveHeaders();
+            }
+            using (var other = CreatePeople(_folder, "people more"))
+            {
+                other.SaveHeaderFile();
+            }
+
+            using (var reopened = new MultipleOnDriveTable(_folder, "people", 0, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Equal(2, reopened.Count);
+                Assert.Equal(new[] { "Carol", "alice" }, Column(reopened, 0));
+            }
+        }
+
+        [Fact]
         public void MultipleOnDriveTableOpenedFromFilesReadsPastItsEmptyParts()
         {
             using (var parts = new MultipleOnDriveTable(_folder, "people", 4, FileAccess.ReadWrite, FileShare.None, true))

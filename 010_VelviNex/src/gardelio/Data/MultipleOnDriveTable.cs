@@ -83,9 +83,10 @@ namespace gardelio.Data
 
             if (!OnDriveTable.AllInMemory)
             {
-                // The pattern matches every header file that starts with the base name, so files
-                // whose names merely begin with the same base are counted as parts too.
-                files = Directory.GetFiles(path, fileNameBase + "*_header.data");
+                // The pattern matches only part header files, the base name, a dash and a five
+                // digit part index, so other tables whose names begin with the same base are not
+                // counted as parts.
+                files = Directory.GetFiles(path, fileNameBase + PartFileNameSuffixDashIndexSeparator + "?????_header.data");
                 // Parts are read in part index order, whatever order the directory lists them in.
                 Array.Sort(files, StringComparer.Ordinal);
                 if (files.Length > 0 && !toDeleteExisting)
