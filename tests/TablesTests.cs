@@ -98,6 +98,22 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void OnDriveTableMovedBeforeItsHeaderIsSavedKeepsItsFilesTogether()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            using (var table = CreatePeople(_folder))
+            {
+                Assert.True(table.Move(moved));
+                table.SaveHeaderFile();
+            }
+
+            using (var again = new OnDriveTable(moved, "people", FileAccess.ReadWrite, FileShare.Read, false, true))
+            {
+                Assert.Equal(Names, Column(again, 0));
+            }
+        }
+
+        [Fact]
         public void OnDriveTableSwitchesBetweenDiskAndMemory()
         {
             using (var table = CreatePeople(_folder))

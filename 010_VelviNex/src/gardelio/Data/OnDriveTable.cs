@@ -641,6 +641,11 @@ namespace gardelio.Data
                 _isReadonlyShareable = false;
             }
 
+            if (result)
+            {
+                FilesPath = newPath;
+            }
+
             return result;
         }
 
