@@ -132,6 +132,28 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void TableMadeInMemoryWithoutAPathIsWrittenToTheCommonFolder()
+        {
+            OnDriveTable.CommonPath = _folder;
+            try
+            {
+                using (var table = new OnDriveTable(null, "people", FileAccess.ReadWrite, FileShare.Read, true, false, OperationModes.Memory))
+                {
+                    table.AddField("name", typeof(string));
+                    table.SetData("Carol", 0, 0);
+                    table.SwitchMode(OperationModes.Disk);
+
+                    Assert.Equal("Carol", table.GetData(0, 0));
+                    Assert.True(File.Exists(Path.Combine(_folder, "people" + OnDriveTable.DataFileExtension)));
+                }
+            }
+            finally
+            {
+                OnDriveTable.CommonPath = string.Empty;
+            }
+        }
+
+        [Fact]
         public void CompactTableSwitchedToMemoryKeepsEveryColumn()
         {
             using (var table = new OnDriveTable(_folder, "people", FileAccess.ReadWrite, FileShare.Read, true, false, OperationModes.Disk, true, OnDriveTable.PrioritiesForMemory.Normal, 0))

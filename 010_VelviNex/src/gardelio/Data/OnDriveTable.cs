@@ -131,7 +131,6 @@ namespace gardelio.Data
                 InMemoryTable.OnReservedMemoryReached = SwitchModeToDisk;
             }
 
-            _path = path;
             _fileNameBase = fileNameBase;
             _fileAccess = fileAccess;
             _fileShare = fileShare;
@@ -145,6 +144,7 @@ namespace gardelio.Data
                 path = CommonPath;
             }
 
+            _path = path;
             PriorityForMemory = priorityForMemory;
 
             OpenHeaderDataIndexFiles(path, fileNameBase, fileAccess, fileShare, toDeleteExisting, operationMode);
