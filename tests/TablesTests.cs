@@ -114,6 +114,31 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void OnDriveTableMovedOrCopiedUnderANewNameSavesItsHeaderUnderThatName()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            string copied = Path.Combine(_folder, "copied");
+            using (var table = CreatePeople(_folder))
+            {
+                Assert.True(table.Move(moved, "staff"));
+                table.SaveHeaderFile();
+            }
+            using (var table = CreatePeople(_folder))
+            {
+                Assert.True(table.Copy(copied, "staff"));
+                table.SaveHeaderFile();
+            }
+
+            foreach (var folder in new[] { moved, copied })
+            {
+                using (var again = new OnDriveTable(folder, "staff", FileAccess.ReadWrite, FileShare.Read, false, true))
+                {
+                    Assert.Equal(Names, Column(again, 0));
+                }
+            }
+        }
+
+        [Fact]
         public void OnDriveTableSwitchesBetweenDiskAndMemory()
         {
             using (var table = CreatePeople(_folder))

@@ -579,6 +579,7 @@ namespace gardelio.Data
                     if (!string.IsNullOrEmpty(newFileNameBase))
                     {
                         Name = newFileNameBase;
+                        _fileNameBase = newFileNameBase;
                     }
                 }
             }
@@ -678,6 +679,7 @@ namespace gardelio.Data
                     if (!string.IsNullOrEmpty(newFileNameBase))
                     {
                         Name = newFileNameBase;
+                        _fileNameBase = newFileNameBase;
                     }
                 }
             }
