@@ -382,6 +382,33 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void MultipleOnDriveTableMovedOrCopiedUnderANewNameKeepsEveryPart()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            string copied = Path.Combine(_folder, "copied");
+            using (var parts = new MultipleOnDriveTable(_folder, "people", 2, FileAccess.ReadWrite, FileShare.None, true))
+            {
+                parts.AddField("name", typeof(string));
+                parts[0].SetData("Carol", 0, 0);
+                parts[1].SetData("alice", 0, 0);
+                parts.SaveHeaders();
+                Assert.True(parts.Copy(copied, "staff"));
+            }
+            using (var parts = new MultipleOnDriveTable(_folder, "people", 0, FileAccess.ReadWrite, FileShare.None))
+            {
+                Assert.True(parts.Move(moved, "staff"));
+            }
+
+            foreach (var folder in new[] { moved, copied })
+            {
+                using (var reopened = new MultipleOnDriveTable(folder, "staff", 0, FileAccess.Read, FileShare.Read))
+                {
+                    Assert.Equal(new[] { "Carol", "alice" }, Column(reopened, 0));
+                }
+            }
+        }
+
+        [Fact]
         public void MultipleOnDriveTableOpenedFromFilesReadsPastItsEmptyParts()
         {
             using (var parts = new MultipleOnDriveTable(_folder, "people", 4, FileAccess.ReadWrite, FileShare.None, true))

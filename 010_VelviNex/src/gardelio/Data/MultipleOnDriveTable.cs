@@ -686,12 +686,13 @@ namespace gardelio.Data
 
         public bool Move(string newPath, string newFileNameBase)
         {
-            return _tableArray.All(t => t.Move(newPath, newFileNameBase));
+            // Under a new base name each part takes its own part name, as the constructor builds it.
+            return _tableArray.Select((t, i) => t.Move(newPath, string.IsNullOrEmpty(newFileNameBase) ? newFileNameBase : BuildTableFileNameBase(newFileNameBase, i))).All(moved => moved);
         }
 
         public bool Copy(string newPath, string newFileNameBase = "", DataEvents.ProgressDelegate onCopyProgress = null, DataEvents.DriveSpaceCheckDelegate onMinSpaceReached = null)
         {
-            return _tableArray.All(t => t.Copy(newPath, newFileNameBase, onCopyProgress, onMinSpaceReached));
+            return _tableArray.Select((t, i) => t.Copy(newPath, string.IsNullOrEmpty(newFileNameBase) ? newFileNameBase : BuildTableFileNameBase(newFileNameBase, i), onCopyProgress, onMinSpaceReached)).All(copied => copied);
         }
 
         //////////////////////////////////////////////////////////////////
