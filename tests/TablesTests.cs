@@ -139,6 +139,22 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void OnDriveTableMovedWithoutANewNameKeepsItsHeaderName()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            using (var table = CreatePeople(_folder))
+            {
+                table.SaveHeaderFile();
+                Assert.True(table.Move(moved, string.Empty));
+            }
+
+            using (var again = new OnDriveTable(moved, "people", FileAccess.ReadWrite, FileShare.Read, false, true))
+            {
+                Assert.Equal(Names, Column(again, 0));
+            }
+        }
+
+        [Fact]
         public void OnDriveTableSwitchesBetweenDiskAndMemory()
         {
             using (var table = CreatePeople(_folder))

@@ -666,7 +666,7 @@ namespace gardelio.Data
                     {
                         _headerTable = new OnDriveTable(FilesPath, HeaderFileBase, FileAccess.Read, FileShare.None);
 
-                        result = _headerTable.Move(newPath, AddToFileNameHeaderExtension(newFileNameBase));
+                        result = _headerTable.Move(newPath, string.IsNullOrEmpty(newFileNameBase) ? string.Empty : AddToFileNameHeaderExtension(newFileNameBase));
                         _headerTable.Dispose();
                         _headerTable = null;
 
