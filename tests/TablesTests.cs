@@ -155,6 +155,25 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void OnDriveTableMovesToAFolderOfTheSameNameElsewhere()
+        {
+            string from = Path.Combine(_folder, "a", "data");
+            string to = Path.Combine(_folder, "b", "data");
+            Directory.CreateDirectory(from);
+            using (var table = CreatePeople(from))
+            {
+                table.SaveHeaderFile();
+                Assert.True(table.Move(to));
+            }
+
+            Assert.False(OnDriveTableHelper.Exists(from, "people", false));
+            using (var again = new OnDriveTable(to, "people", FileAccess.ReadWrite, FileShare.Read, false, true))
+            {
+                Assert.Equal(Names, Column(again, 0));
+            }
+        }
+
+        [Fact]
         public void OnDriveTableSwitchesBetweenDiskAndMemory()
         {
             using (var table = CreatePeople(_folder))

@@ -601,7 +601,7 @@ namespace gardelio.Data
                 var dirInfo1 = new DirectoryInfo(path);
                 var dirInfo2 = new DirectoryInfo(newPath);
 
-                if (string.Compare(dirInfo1.Name, dirInfo2.Name, StringComparison.Ordinal) == 0)
+                if (string.Compare(dirInfo1.FullName.TrimEnd(Path.DirectorySeparatorChar), dirInfo2.FullName.TrimEnd(Path.DirectorySeparatorChar), StringComparison.Ordinal) == 0)
                 {
                     result = true;
                 }
