@@ -174,6 +174,25 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void OnDriveTableNotMovedOntoAnotherTablesFilesKeepsItsOwn()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            Directory.CreateDirectory(moved);
+            using (var other = new OnDriveTable(moved, "staff", FileAccess.ReadWrite, FileShare.Read, true, false))
+            {
+                other.AddField("name", typeof(string));
+                other.SetData("Zoe", 0, 0);
+                other.SaveHeaderFile();
+            }
+
+            using (var table = CreatePeople(_folder))
+            {
+                Assert.False(table.Move(moved, "staff"));
+                Assert.Equal(Names, Column(table, 0));
+            }
+        }
+
+        [Fact]
         public void OnDriveTableSwitchesBetweenDiskAndMemory()
         {
             using (var table = CreatePeople(_folder))

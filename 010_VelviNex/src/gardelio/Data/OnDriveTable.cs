@@ -522,16 +522,17 @@ namespace gardelio.Data
                 }
                 else if (IOHelper.CreateDirectoryIfNotExist(path))
                 {
+                    var moved = false;
                     try
                     {
                         stream.Close();
                         stream.Dispose();
-                        IOHelper.MoveFileWithDelayIfStillUsed(fileName, newFile);
-                        stream = FileStreamAdvanced.CreateFileStream(newFile, FileMode.Open, _fileAccess, _fileShare);
+                        moved = IOHelper.MoveFileWithDelayIfStillUsed(fileName, newFile);
+                        stream = FileStreamAdvanced.CreateFileStream(moved ? newFile : fileName, FileMode.Open, _fileAccess, _fileShare);
                     }
                     finally
                     {
-                        result = true;
+                        result = moved;
                     }
                 }
             }
