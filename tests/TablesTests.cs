@@ -49,7 +49,7 @@ namespace VelviNex.Tests
             return table;
         }
 
-        private static TableFilterRowsComparator ByAgeThenName(OnDriveTable table)
+        private static TableFilterRowsComparator ByAgeThenName(gardelio.XtraGridHelper.IContainer2CoordsMapper table)
         {
             return new TableFilterRowsComparator(table, new List<SortParams>
             {
@@ -98,6 +98,101 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void OnDriveTableMovedBeforeItsHeaderIsSavedKeepsItsFilesTogether()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            using (var table = CreatePeople(_folder))
+            {
+                Assert.True(table.Move(moved));
+                table.SaveHeaderFile();
+            }
+
+            using (var again = new OnDriveTable(moved, "people", FileAccess.ReadWrite, FileShare.Read, false, true))
+            {
+                Assert.Equal(Names, Column(again, 0));
+            }
+        }
+
+        [Fact]
+        public void OnDriveTableMovedOrCopiedUnderANewNameSavesItsHeaderUnderThatName()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            string copied = Path.Combine(_folder, "copied");
+            using (var table = CreatePeople(_folder))
+            {
+                Assert.True(table.Move(moved, "staff"));
+                table.SaveHeaderFile();
+            }
+            using (var table = CreatePeople(_folder))
+            {
+                Assert.True(table.Copy(copied, "staff"));
+                table.SaveHeaderFile();
+            }
+
+            foreach (var folder in new[] { moved, copied })
+            {
+                using (var again = new OnDriveTable(folder, "staff", FileAccess.ReadWrite, FileShare.Read, false, true))
+                {
+                    Assert.Equal(Names, Column(again, 0));
+                }
+            }
+        }
+
+        [Fact]
+        public void OnDriveTableMovedWithoutANewNameKeepsItsHeaderName()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            using (var table = CreatePeople(_folder))
+            {
+                table.SaveHeaderFile();
+                Assert.True(table.Move(moved, string.Empty));
+            }
+
+            using (var again = new OnDriveTable(moved, "people", FileAccess.ReadWrite, FileShare.Read, false, true))
+            {
+                Assert.Equal(Names, Column(again, 0));
+            }
+        }
+
+        [Fact]
+        public void OnDriveTableMovesToAFolderOfTheSameNameElsewhere()
+        {
+            string from = Path.Combine(_folder, "a", "data");
+            string to = Path.Combine(_folder, "b", "data");
+            Directory.CreateDirectory(from);
+            using (var table = CreatePeople(from))
+            {
+                table.SaveHeaderFile();
+                Assert.True(table.Move(to));
+            }
+
+            Assert.False(OnDriveTableHelper.Exists(from, "people", false));
+            using (var again = new OnDriveTable(to, "people", FileAccess.ReadWrite, FileShare.Read, false, true))
+            {
+                Assert.Equal(Names, Column(again, 0));
+            }
+        }
+
+        [Fact]
+        public void OnDriveTableNotMovedOntoAnotherTablesFilesKeepsItsOwn()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            Directory.CreateDirectory(moved);
+            using (var other = new OnDriveTable(moved, "staff", FileAccess.ReadWrite, FileShare.Read, true, false))
+            {
+                other.AddField("name", typeof(string));
+                other.SetData("Zoe", 0, 0);
+                other.SaveHeaderFile();
+            }
+
+            using (var table = CreatePeople(_folder))
+            {
+                Assert.False(table.Move(moved, "staff"));
+                Assert.Equal(Names, Column(table, 0));
+            }
+        }
+
+        [Fact]
         public void OnDriveTableSwitchesBetweenDiskAndMemory()
         {
             using (var table = CreatePeople(_folder))
@@ -112,6 +207,28 @@ namespace VelviNex.Tests
                 Assert.Equal(OperationModes.Disk, table.OperationMode);
                 Assert.Equal(new[] { "Carol", "alice", "Bob", "dave", "Eve", "Frank" }, Column(table, 0));
                 Assert.Equal(50, table.GetData(5, 1));
+            }
+        }
+
+        [Fact]
+        public void TableMadeInMemoryWithoutAPathIsWrittenToTheCommonFolder()
+        {
+            OnDriveTable.CommonPath = _folder;
+            try
+            {
+                using (var table = new OnDriveTable(null, "people", FileAccess.ReadWrite, FileShare.Read, true, false, OperationModes.Memory))
+                {
+                    table.AddField("name", typeof(string));
+                    table.SetData("Carol", 0, 0);
+                    table.SwitchMode(OperationModes.Disk);
+
+                    Assert.Equal("Carol", table.GetData(0, 0));
+                    Assert.True(File.Exists(Path.Combine(_folder, "people" + OnDriveTable.DataFileExtension)));
+                }
+            }
+            finally
+            {
+                OnDriveTable.CommonPath = string.Empty;
             }
         }
 
@@ -132,6 +249,21 @@ namespace VelviNex.Tests
                 Assert.Equal(OperationModes.Memory, table.OperationMode);
                 Assert.Equal(Names, Column(table, 0));
                 Assert.Equal(new[] { "40", "30", "25", "35", "30" }, Column(table, 1));
+            }
+        }
+
+        [Fact]
+        public void OnDriveTableTakesAnUntypedFieldAfterANumberWithoutNulls()
+        {
+            using (var table = new OnDriveTable(_folder, "people", FileAccess.ReadWrite, FileShare.Read, true, false))
+            {
+                table.AddField("age", typeof(int), false);
+                table.AddField("name");
+                table.SetData(40, 0, 0);
+                table.SetData("Carol", 0, 1);
+
+                Assert.Equal(40, table.GetData(0, 0));
+                Assert.Equal("Carol", table.GetData(0, 1));
             }
         }
 
@@ -261,6 +393,115 @@ namespace VelviNex.Tests
                 Assert.Equal(2, all.ColumnCount);
                 Assert.Equal(new[] { "Carol", "alice", "Bob", "dave", "Eve", "Frank", "Grace" }, Column(all, 0));
                 Assert.Equal(OperationModes.Disk, all.OperationMode);
+            }
+        }
+
+        [Fact]
+        public void MultipleOnDriveTableOpensItsPartFilesInPartOrder()
+        {
+            using (var parts = new MultipleOnDriveTable(_folder, "people", Names.Length, FileAccess.ReadWrite, FileShare.None, true))
+            {
+                parts.AddField("name", typeof(string));
+                for (int i = 0; i < Names.Length; i++)
+                    parts[i].SetData(Names[i], 0, 0);
+                parts.SaveHeaders();
+            }
+
+            using (var reopened = new MultipleOnDriveTable(_folder, "people", 0, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Equal(Names, Column(reopened, 0));
+            }
+        }
+
+        [Fact]
+        public void MultipleOnDriveTableOpensNoOtherTableAsAPart()
+        {
+            using (var parts = new MultipleOnDriveTable(_folder, "people", 2, FileAccess.ReadWrite, FileShare.None, true))
+            {
+                parts.AddField("name", typeof(string));
+                parts[0].SetData("Carol", 0, 0);
+                parts[1].SetData("alice", 0, 0);
+                parts.SaveHeaders();
+            }
+            using (var other = CreatePeople(_folder, "people more"))
+            {
+                other.SaveHeaderFile();
+            }
+
+            using (var reopened = new MultipleOnDriveTable(_folder, "people", 0, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Equal(2, reopened.Count);
+                Assert.Equal(new[] { "Carol", "alice" }, Column(reopened, 0));
+            }
+        }
+
+        [Fact]
+        public void MultipleOnDriveTableMovedOrCopiedUnderANewNameKeepsEveryPart()
+        {
+            string moved = Path.Combine(_folder, "moved");
+            string copied = Path.Combine(_folder, "copied");
+            using (var parts = new MultipleOnDriveTable(_folder, "people", 2, FileAccess.ReadWrite, FileShare.None, true))
+            {
+                parts.AddField("name", typeof(string));
+                parts[0].SetData("Carol", 0, 0);
+                parts[1].SetData("alice", 0, 0);
+                parts.SaveHeaders();
+                Assert.True(parts.Copy(copied, "staff"));
+            }
+            using (var parts = new MultipleOnDriveTable(_folder, "people", 0, FileAccess.ReadWrite, FileShare.None))
+            {
+                Assert.True(parts.Move(moved, "staff"));
+            }
+
+            foreach (var folder in new[] { moved, copied })
+            {
+                using (var reopened = new MultipleOnDriveTable(folder, "staff", 0, FileAccess.Read, FileShare.Read))
+                {
+                    Assert.Equal(new[] { "Carol", "alice" }, Column(reopened, 0));
+                }
+            }
+        }
+
+        [Fact]
+        public void MultipleOnDriveTableOpenedFromFilesReadsPastItsEmptyParts()
+        {
+            using (var parts = new MultipleOnDriveTable(_folder, "people", 4, FileAccess.ReadWrite, FileShare.None, true))
+            {
+                parts.AddField("name", typeof(string));
+                parts[1].SetData("Carol", 0, 0);
+                parts[3].SetData("alice", 0, 0);
+                parts[3].SetData("Bob", 1, 0);
+                parts.SaveHeaders();
+            }
+
+            using (var reopened = new MultipleOnDriveTable(_folder, "people", 0, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Equal(new[] { "Carol", "alice", "Bob" }, Column(reopened, 0));
+            }
+        }
+
+        [Fact]
+        public void MultipleOnDriveTableSortedInMemoryIsEditedAtTheSortedRow()
+        {
+            var all = new MultipleOnDriveTable();
+            using (var first = CreatePeople(_folder, "part 1"))
+            using (var second = new OnDriveTable(_folder, "part 2", FileAccess.ReadWrite, FileShare.Read, true, false))
+            {
+                second.AddField("name", typeof(string));
+                second.AddField("age", typeof(int));
+                second.SetData("Frank", 0, 0);
+                second.SetData(50, 0, 1);
+                first.SwitchMode(OperationModes.Memory);
+                second.SwitchMode(OperationModes.Memory);
+                all.AddTable(first);
+                all.AddTable(second);
+                all.PrepareForReading();
+
+                Assert.Same(all, all.Sort("sorted", ByAgeThenName(all), true, true));
+                all.SetData(26, 0, 1);
+
+                Assert.Equal(new[] { "Bob", "Eve", "alice", "dave", "Carol", "Frank" }, Column(all, 0));
+                Assert.Equal(new[] { "26", "30", "30", "35", "40", "50" }, Column(all, 1));
             }
         }
 

@@ -83,9 +83,12 @@ namespace gardelio.Data
 
             if (!OnDriveTable.AllInMemory)
             {
-                // The pattern matches every header file that starts with the base name, so files
-                // whose names merely begin with the same base are counted as parts too.
-                files = Directory.GetFiles(path, fileNameBase + "*_header.data");
+                // The pattern matches only part header files, the base name, a dash and a five
+                // digit part index, so other tables whose names begin with the same base are not
+                // counted as parts.
+                files = Directory.GetFiles(path, fileNameBase + PartFileNameSuffixDashIndexSeparator + "?????_header.data");
+                // Parts are read in part index order, whatever order the directory lists them in.
+                Array.Sort(files, StringComparer.Ordinal);
                 if (files.Length > 0 && !toDeleteExisting)
                 {
                     // Take file parts count from scan.
@@ -241,7 +244,7 @@ namespace gardelio.Data
         public object GetData(int rowIndex, int colIndex)
         {
             // When sorted, the requested row is a position in sort order and is first mapped to
-            // the stored global row. SetData does no such mapping.
+            // the stored global row. SetData maps it the same way.
             if (_isSorted)
             {
                 rowIndex = _sortedIntArraySequential[rowIndex];
@@ -252,6 +255,10 @@ namespace gardelio.Data
 
         public void SetData(object obj, int rowIndex, int colIndex)
         {
+            if (_isSorted)
+            {
+                rowIndex = _sortedIntArraySequential[rowIndex];
+            }
             SeekRow(rowIndex);
             _tableArray[_rowCoords.TableIndex].SetData(obj, _rowCoords.RowIndex, colIndex);
         }
@@ -574,18 +581,9 @@ namespace gardelio.Data
             {
                 RecordCount += _tableArray[i].RecordCount;
                 // Each entry is the last global row index of its part. For example, parts with 3,
-                // 2 and 4 rows give 2, 4 and 8.
-                _lastTableIndexArray[i] = Math.Max(RecordCount - 1, 0);  // Protect against empty tables.
-
-                // Protect and compensate against duplicate empty tables for big number of forks cases
-                if (i > 0 && _lastTableIndexArray[i] == _lastTableIndexArray[i - 1])
-                {
-                    for (int j = i; j < _tableArray.Length; j++)
-                    {
-                        _lastTableIndexArray[j] = _lastTableIndexArray[j - 1] + 1;
-                    }
-                    break;
-                }
+                // 2 and 4 rows give 2, 4 and 8. An empty part repeats the entry before it (-1 before
+                // any rows), and SeekRow passes over it.
+                _lastTableIndexArray[i] = RecordCount - 1;
             }
             // Checked after the loop, since with no parts there is no first part to take
             // ColumnCount from.
@@ -618,6 +616,11 @@ namespace gardelio.Data
                 // A negative result is the bitwise complement of the first larger entry, meaning
                 // the row falls in that part. An exact match is that part's last row.
                 _rowCoords.TableIndex = index < 0 ? ~index : index;  // Workaround thru double complement (~).
+                // Of parts sharing the entry, the first holds the row; the others are empty.
+                while (_rowCoords.TableIndex > 0 && _rowCoords.TableIndex < _tableArray.Length && _lastTableIndexArray[_rowCoords.TableIndex - 1] == _lastTableIndexArray[_rowCoords.TableIndex])
+                {
+                    _rowCoords.TableIndex--;
+                }
                 // Indexes past the last entry are clamped to the final part.
                 if (_rowCoords.TableIndex >= _tableArray.Length)
                 {
@@ -683,12 +686,13 @@ namespace gardelio.Data
 
         public bool Move(string newPath, string newFileNameBase)
         {
-            return _tableArray.All(t => t.Move(newPath, newFileNameBase));
+            // Under a new base name each part takes its own part name, as the constructor builds it.
+            return _tableArray.Select((t, i) => t.Move(newPath, string.IsNullOrEmpty(newFileNameBase) ? newFileNameBase : BuildTableFileNameBase(newFileNameBase, i))).All(moved => moved);
         }
 
         public bool Copy(string newPath, string newFileNameBase = "", DataEvents.ProgressDelegate onCopyProgress = null, DataEvents.DriveSpaceCheckDelegate onMinSpaceReached = null)
         {
-            return _tableArray.All(t => t.Copy(newPath, newFileNameBase, onCopyProgress, onMinSpaceReached));
+            return _tableArray.Select((t, i) => t.Copy(newPath, string.IsNullOrEmpty(newFileNameBase) ? newFileNameBase : BuildTableFileNameBase(newFileNameBase, i), onCopyProgress, onMinSpaceReached)).All(copied => copied);
         }
 
         //////////////////////////////////////////////////////////////////

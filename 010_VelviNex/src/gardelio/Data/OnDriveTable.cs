@@ -131,7 +131,6 @@ namespace gardelio.Data
                 InMemoryTable.OnReservedMemoryReached = SwitchModeToDisk;
             }
 
-            _path = path;
             _fileNameBase = fileNameBase;
             _fileAccess = fileAccess;
             _fileShare = fileShare;
@@ -145,6 +144,7 @@ namespace gardelio.Data
                 path = CommonPath;
             }
 
+            _path = path;
             PriorityForMemory = priorityForMemory;
 
             OpenHeaderDataIndexFiles(path, fileNameBase, fileAccess, fileShare, toDeleteExisting, operationMode);
@@ -522,16 +522,17 @@ namespace gardelio.Data
                 }
                 else if (IOHelper.CreateDirectoryIfNotExist(path))
                 {
+                    var moved = false;
                     try
                     {
                         stream.Close();
                         stream.Dispose();
-                        IOHelper.MoveFileWithDelayIfStillUsed(fileName, newFile);
-                        stream = FileStreamAdvanced.CreateFileStream(newFile, FileMode.Open, _fileAccess, _fileShare);
+                        moved = IOHelper.MoveFileWithDelayIfStillUsed(fileName, newFile);
+                        stream = FileStreamAdvanced.CreateFileStream(moved ? newFile : fileName, FileMode.Open, _fileAccess, _fileShare);
                     }
                     finally
                     {
-                        result = true;
+                        result = moved;
                     }
                 }
             }
@@ -579,6 +580,7 @@ namespace gardelio.Data
                     if (!string.IsNullOrEmpty(newFileNameBase))
                     {
                         Name = newFileNameBase;
+                        _fileNameBase = newFileNameBase;
                     }
                 }
             }
@@ -600,7 +602,7 @@ namespace gardelio.Data
                 var dirInfo1 = new DirectoryInfo(path);
                 var dirInfo2 = new DirectoryInfo(newPath);
 
-                if (string.Compare(dirInfo1.Name, dirInfo2.Name, StringComparison.Ordinal) == 0)
+                if (string.Compare(dirInfo1.FullName.TrimEnd(Path.DirectorySeparatorChar), dirInfo2.FullName.TrimEnd(Path.DirectorySeparatorChar), StringComparison.Ordinal) == 0)
                 {
                     result = true;
                 }
@@ -641,6 +643,11 @@ namespace gardelio.Data
                 _isReadonlyShareable = false;
             }
 
+            if (result)
+            {
+                FilesPath = newPath;
+            }
+
             return result;
         }
 
@@ -660,7 +667,7 @@ namespace gardelio.Data
                     {
                         _headerTable = new OnDriveTable(FilesPath, HeaderFileBase, FileAccess.Read, FileShare.None);
 
-                        result = _headerTable.Move(newPath, AddToFileNameHeaderExtension(newFileNameBase));
+                        result = _headerTable.Move(newPath, string.IsNullOrEmpty(newFileNameBase) ? string.Empty : AddToFileNameHeaderExtension(newFileNameBase));
                         _headerTable.Dispose();
                         _headerTable = null;
 
@@ -673,6 +680,7 @@ namespace gardelio.Data
                     if (!string.IsNullOrEmpty(newFileNameBase))
                     {
                         Name = newFileNameBase;
+                        _fileNameBase = newFileNameBase;
                     }
                 }
             }
@@ -716,11 +724,11 @@ namespace gardelio.Data
 
             OnDriveField field = new VariableTypeField(fieldName, _fieldList.Count);
 
-            CalculateFieldsWidthesInBytes(field);
-
             _fieldList.Add(field);
 
             ColumnCount = _fieldList.Count;
+
+            CalculateFieldsWidthesInBytes(field);
             Fields.Add(fieldName.ToLower(), field);
 
             AddFieldInMemoryTable(fieldName, StorageDataType.Other);
