@@ -159,5 +159,21 @@ namespace VelviNex.Tests
             list.Dispose();
             input.Dispose();
         }
+
+        [Fact]
+        public void AnInvalidPatternWithoutAnErrorHandlerIsGivenInTheErrorOutput()
+        {
+            var block = new RegexBlock("(?<Area>", null, 2);
+            block.Inputs[0] = new DataFlow("Phone") { Value = "555-123-4567" };
+            block.Process();
+            Assert.Equal(RegexBlock.RegexErrorOutputName + 2, block.Outputs[0].Name);
+            Assert.NotEmpty(Convert.ToString(block.Outputs[0].Value));
+
+            var native = new VelviNex.Transformation.Blocks.RegexBlock.RegexBlockNative("(?<Area>", null, 0);
+            native.Inputs[0] = new DataFlow("Phone") { Value = "555-123-4567" };
+            native.Process();
+            Assert.Equal("Regex error_0", native.Outputs[0].Name);
+            Assert.NotEmpty(Convert.ToString(native.Outputs[0].Value));
+        }
     }
 }

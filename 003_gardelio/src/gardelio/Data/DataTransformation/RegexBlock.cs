@@ -40,10 +40,9 @@ namespace gardelio.Data.DataTransformation
                 if (OnError != null)
                 {
                     OnError(ex.Message);
-                    regexError = ex.Message;
-                    // The error output is added only when an error handler is attached.
-                    addOutput(@"Regex error_" + regexOrdinal);
                 }
+                regexError = ex.Message;
+                addOutput(@"Regex error_" + regexOrdinal);
             }
         }
 

@@ -72,14 +72,13 @@ namespace gardelio.Data.DataTransformation
                 if (OnError != null)
                 {
                     // The handler runs before error is set and before the placeholder is added; if
-                    // it throws, the block is left with no outputs. With no handler attached,
-                    // error stays empty and Process goes on to use a null regex.
+                    // it throws, the block is left with no outputs.
                     OnError(ex.Message);
-                    error = ex.Message;
-
-                    // error placeholder
-                    AddOutput(RegexErrorOutputName + regexOrdinal);
                 }
+                error = ex.Message;
+
+                // error placeholder
+                AddOutput(RegexErrorOutputName + regexOrdinal);
             }
         }
 

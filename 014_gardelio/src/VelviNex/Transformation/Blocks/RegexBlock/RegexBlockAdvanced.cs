@@ -41,10 +41,10 @@ namespace VelviNex.Transformation.Blocks.RegexBlock
                 if (OnError != null)
                 {
                     OnError(ex.Message);
-                    RegexError = ex.Message;
-
-                    AddOutput($"{RegexErrorOutputName}_{regexOrdinal}");
                 }
+                RegexError = ex.Message;
+
+                AddOutput($"{RegexErrorOutputName}_{regexOrdinal}");
             }
         }
 
