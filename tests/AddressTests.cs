@@ -56,6 +56,17 @@ namespace VelviNex.Tests
                 Assert.Equal("", manager.ValidateAddress(new AddressRequest { Address1 = "99 Nowhere Rd", City = "Salem" }).Zip);
             }
         }
+
+        [Fact]
+        public void NewOutputSettingsCarryTheirColumnNamesAndSortOnAnEqualOrder()
+        {
+            var settings = new AddressVerificationSettings().OutputColumnSettings;
+            Assert.Equal(AddressVerificationSettings.GetColumnName(settings[1].CassOutputPart), settings[1].FieldName);
+
+            settings[1].Order = settings[0].Order;
+            settings.Sort();
+            Assert.True(string.Compare(settings[0].FieldName, settings[1].FieldName) < 0);
+        }
     }
 
     /// <summary>

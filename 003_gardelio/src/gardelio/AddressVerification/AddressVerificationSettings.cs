@@ -44,7 +44,7 @@ namespace gardelio.AddressVerification
             // Every enum value gets a setting that starts excluded, with Order following
             // declaration order (0, 1, 2, ...). The captured counter advances once per element as
             // ToList enumerates.
-            outputColumnSettings = Enum.GetValues(typeof(AccuZipOutputParts)).Cast<AccuZipOutputParts>().Select(e => new AddressVerificationOutputColumnSetting() { AccuZipOutputPart = e, Include = false, Order = order++ }).ToList();
+            outputColumnSettings = Enum.GetValues(typeof(AccuZipOutputParts)).Cast<AccuZipOutputParts>().Select(e => new AddressVerificationOutputColumnSetting() { AccuZipOutputPart = e, FieldName = GetColumnName(e), Include = false, Order = order++ }).ToList();
             // Sets the baseline so a new instance reports no change.
             CachedHash(GenerateSettingsHash());
         }

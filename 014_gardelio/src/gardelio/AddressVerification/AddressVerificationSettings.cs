@@ -54,6 +54,7 @@ namespace gardelio.AddressVerification
                                       select new AddressVerificationOutputColumnSetting
                                       {
                                           CassOutputPart = s, 
+                                          FieldName = GetColumnName(s),
                                           Include = false, 
                                           Order = counter++
                                       }).ToList();
