@@ -109,5 +109,18 @@ namespace VelviNex.Tests
             }
             input.Dispose();
         }
+
+        [Fact]
+        public void DatesSpanningMoreDecadesThanRangesAllFallInARange()
+        {
+            var dates = new List<DateTime>();
+            for (int year = 2000; year >= 1950; year--)
+                dates.Add(new DateTime(year, 6, 1));
+
+            var ranges = new gardelio.DataProfile.RangeProviders.DateTimeRangeProvider().GetRanges(dates, 5);
+
+            Assert.InRange(ranges.Count, 1, 5);
+            Assert.All(dates, date => Assert.Contains(ranges, range => range.Contains(date)));
+        }
     }
 }

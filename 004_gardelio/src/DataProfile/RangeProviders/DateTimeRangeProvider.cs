@@ -18,7 +18,7 @@ namespace gardelio.DataProfile.RangeProviders
             var minDateTime = Enumerable.Min(dateTimeSet);
             var totalWidth = maxDateTime - minDateTime;
 
-            // The distinct query is deferred and is enumerated again by Count, ToList and Take, so
+            // The distinct query is deferred and is enumerated again by Count and ToList, so
             // a lazy source is read several times.
             var distinctDateTimes = dateTimeSet.Distinct();
             var distinctValueCount = distinctDateTimes.Count();
@@ -183,12 +183,17 @@ namespace gardelio.DataProfile.RangeProviders
             }
             else
             {
-                var rangeValues = distinctDateTimes.Take(maxRangeCount).ToList();
-                foreach (var dateTime in rangeValues)
-                {
-                    result.Add(new DistinctValueRange<DateTime>(dateTime));
-                }
+                // Wider spans get ranges of several whole decades each, so every value falls in
+                // one of at most maxRangeCount ranges.
+                var lowerRange = new DecadeRange(minDateTime);
+                var decades = (maxDateTime.Year / 10 - minDateTime.Year / 10) / maxRangeCount + 1;
 
+                var period = lowerRange.LowerBound;
+                do
+                {
+                    result.Add(new Range<DateTime>(period, period.AddYears(10 * decades)));
+                    period = period.AddYears(10 * decades);
+                } while (period <= maxDateTime);
             }
 
             return result;
