@@ -122,5 +122,18 @@ namespace VelviNex.Tests
             Assert.InRange(ranges.Count, 1, 5);
             Assert.All(dates, date => Assert.Contains(ranges, range => range.Contains(date)));
         }
+
+        [Fact]
+        public void PredefinedPatternsCarryTheTypeOfWhatTheyMatch()
+        {
+            var patterns = new PatternOptionItems();
+            patterns.FillInWithPredefinedPatterns();
+
+            Assert.Equal(RegexTypeGuesser.Types.TimeZone, patterns["TimeZone"].Type);
+            Assert.Equal(RegexTypeGuesser.Types.General, patterns["StreetAddress"].Type);
+            Assert.Equal(RegexTypeGuesser.Types.General, patterns["Year"].Type);
+            Assert.Equal(RegexTypeGuesser.Types.Month, patterns["Month 3-char name"].Type);
+            Assert.Equal(RegexTypeGuesser.Types.General, patterns["Omit all"].Type);
+        }
     }
 }

@@ -100,19 +100,19 @@ namespace gardelio.DataProfile
             AddItem(false, "IPV4Address", RegexTypeGuesser.Types.IPv4, RegexTypeGuesser.IpV4Pattern);
             AddItem(true, "Time", RegexTypeGuesser.Types.Time, RegexTypeGuesser.TimePattern);
             AddItem(true, "TimeZone", RegexTypeGuesser.Types.TimeZone, RegexTypeGuesser.TimeZonePattern);
-            AddItem(true, "StreetAddress", RegexTypeGuesser.Types.TimeZone, RegexTypeGuesser.StreetAddressPattern);
-            AddItem(true, "Year", RegexTypeGuesser.Types.TimeZone, RegexTypeGuesser.YearPattern);
+            AddItem(true, "StreetAddress", RegexTypeGuesser.Types.General, RegexTypeGuesser.StreetAddressPattern);
+            AddItem(true, "Year", RegexTypeGuesser.Types.General, RegexTypeGuesser.YearPattern);
             AddItem(true, "Month", RegexTypeGuesser.Types.Month, RegexTypeGuesser.MonthPattern);
             AddItem(true, "Day", RegexTypeGuesser.Types.Day, RegexTypeGuesser.DayPattern);
-            AddItem(true, DateTimeDescription, RegexTypeGuesser.Types.Day, RegexTypeGuesser.DatePattern);
+            AddItem(true, DateTimeDescription, RegexTypeGuesser.Types.General, RegexTypeGuesser.DatePattern);
             AddItem(true, "Month with 2 digits", RegexTypeGuesser.Types.Month2, RegexTypeGuesser.Month2Pattern);
             AddItem(false, "Month 2-char name", RegexTypeGuesser.Types.Month2, RegexTypeGuesser.MonthName2Pattern);
-            AddItem(false, "Month 3-char name", RegexTypeGuesser.Types.TimeZone, RegexTypeGuesser.MonthName3Pattern);
-            AddItem(false, "Month 4-char name", RegexTypeGuesser.Types.IPv4, RegexTypeGuesser.MonthName4Pattern);
-            AddItem(true, "Capital started words", RegexTypeGuesser.Types.IPv4, RegexTypeGuesser.NameLettersPattern);
-            AddItem(true, "Letters and undderscore", RegexTypeGuesser.Types.IPv4, RegexTypeGuesser.LetterUnderscorePattern);
-            AddItem(false, "Parentheses only", RegexTypeGuesser.Types.IPv4, RegexTypeGuesser.ParenthesesPattern);
-            AddItem(false, "Omit all", RegexTypeGuesser.Types.IPv4, RegexTypeGuesser.AnyCharsPattern);
+            AddItem(false, "Month 3-char name", RegexTypeGuesser.Types.Month, RegexTypeGuesser.MonthName3Pattern);
+            AddItem(false, "Month 4-char name", RegexTypeGuesser.Types.Month, RegexTypeGuesser.MonthName4Pattern);
+            AddItem(true, "Capital started words", RegexTypeGuesser.Types.General, RegexTypeGuesser.NameLettersPattern);
+            AddItem(true, "Letters and undderscore", RegexTypeGuesser.Types.General, RegexTypeGuesser.LetterUnderscorePattern);
+            AddItem(false, "Parentheses only", RegexTypeGuesser.Types.General, RegexTypeGuesser.ParenthesesPattern);
+            AddItem(false, "Omit all", RegexTypeGuesser.Types.General, RegexTypeGuesser.AnyCharsPattern);
             
         }
 
