@@ -109,5 +109,31 @@ namespace VelviNex.Tests
             }
             input.Dispose();
         }
+
+        [Fact]
+        public void DatesSpanningMoreDecadesThanRangesAllFallInARange()
+        {
+            var dates = new List<DateTime>();
+            for (int year = 2000; year >= 1950; year--)
+                dates.Add(new DateTime(year, 6, 1));
+
+            var ranges = new gardelio.DataProfile.RangeProviders.DateTimeRangeProvider().GetRanges(dates, 5);
+
+            Assert.InRange(ranges.Count, 1, 5);
+            Assert.All(dates, date => Assert.Contains(ranges, range => range.Contains(date)));
+        }
+
+        [Fact]
+        public void PredefinedPatternsCarryTheTypeOfWhatTheyMatch()
+        {
+            var patterns = new PatternOptionItems();
+            patterns.FillInWithPredefinedPatterns();
+
+            Assert.Equal(RegexTypeGuesser.Types.TimeZone, patterns["TimeZone"].Type);
+            Assert.Equal(RegexTypeGuesser.Types.General, patterns["StreetAddress"].Type);
+            Assert.Equal(RegexTypeGuesser.Types.General, patterns["Year"].Type);
+            Assert.Equal(RegexTypeGuesser.Types.Month, patterns["Month 3-char name"].Type);
+            Assert.Equal(RegexTypeGuesser.Types.General, patterns["Omit all"].Type);
+        }
     }
 }
