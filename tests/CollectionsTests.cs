@@ -136,5 +136,19 @@ namespace VelviNex.Tests
                 Assert.True(list[i - 1].Value <= list[i].Value, $"list out of order at {i}");
             }
         }
+
+        [Fact]
+        public void ObjectArraySortFollowsTheGivenComparer()
+        {
+            const int count = 1000;
+            var array = new LongObjectArray<Rank>(count);
+            for (int i = 0; i < count; i++)
+                array[i] = new Rank(i * 7 % count);
+
+            array.Sort(System.Collections.Generic.Comparer<Rank>.Create((a, b) => b.Value - a.Value));
+
+            for (long i = 1; i < count; i++)
+                Assert.True(array[i - 1].Value >= array[i].Value, $"not descending at {i}");
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using gardelio.Collections;
@@ -12,14 +13,14 @@ namespace ParallelSort
 		/// primitives.
 		/// </summary>
 		public static Int32 Threshold = 32;
-		internal static void InsertionSort<T>(LongObjectArray<T> wrapper, Int64 lowPtr, Int64 highPtr) where T : IComparable
+		internal static void InsertionSort<T>(LongObjectArray<T> wrapper, Int64 lowPtr, Int64 highPtr, IComparer<T> comparer = null) where T : IComparable
 		{
 			for (Int64 i = lowPtr + 1; i < highPtr; i++)
 			{
 				T current = wrapper[i];
 				Int64 j = i - 1;
 				// The strict test keeps equal items in their original order within the range.
-				while (j >= lowPtr && wrapper[j].CompareTo(current) > 0)
+				while (j >= lowPtr && (comparer != null ? comparer.Compare(wrapper[j], current) : wrapper[j].CompareTo(current)) > 0)
 				{
 					wrapper[j + 1] = wrapper[j];
 					j -= 1;
@@ -33,7 +34,7 @@ namespace ParallelSort
 			wrapper[a] = wrapper[b];
 			wrapper[b] = aItem;
 		}
-		private static Int64 Partition<T>(LongObjectArray<T> wrapper, Int64 lowPtr, Int64 highPtr, Int64 pivot) where T : IComparable
+		private static Int64 Partition<T>(LongObjectArray<T> wrapper, Int64 lowPtr, Int64 highPtr, Int64 pivot, IComparer<T> comparer = null) where T : IComparable
 		{
 			var pivotValue = wrapper[pivot];
 			// The pivot is parked at the end and returned to its final index after the scan.
@@ -44,7 +45,7 @@ namespace ParallelSort
 			for (var i = lowPtr; i < highPtr - 1; i++)
 			{
 				// Items equal to the pivot alternate sides, so many duplicates still split evenly.
-				var cmp = wrapper[i].CompareTo(pivotValue);
+				var cmp = comparer != null ? comparer.Compare(wrapper[i], pivotValue) : wrapper[i].CompareTo(pivotValue);
 				if (cmp < 0 || (cmp == 0 && (placeEqualLeft = !placeEqualLeft)))
 				{
 					Swap(wrapper, currentPivot, i);
@@ -79,34 +80,34 @@ namespace ParallelSort
 		/// <summary>
 		/// Sorts only the range [low, high).
 		/// </summary>
-		internal static void ParallelQuickSort<T>(LongObjectArray<T> wrapper, Int64 low, Int64 high) where T : IComparable
+		internal static void ParallelQuickSort<T>(LongObjectArray<T> wrapper, Int64 low, Int64 high, IComparer<T> comparer = null) where T : IComparable
 		{
-			ParallelQuickSort(wrapper, low, high, Environment.ProcessorCount);
+			ParallelQuickSort(wrapper, low, high, Environment.ProcessorCount, comparer);
 		}
-		private static void ParallelQuickSort<T>(LongObjectArray<T> wrapper, Int64 low, Int64 high, Int32 maxThreadDepth) where T : IComparable
+		private static void ParallelQuickSort<T>(LongObjectArray<T> wrapper, Int64 low, Int64 high, Int32 maxThreadDepth, IComparer<T> comparer = null) where T : IComparable
 		{
 			if (high - low <= Threshold)
 			{
-				InsertionSort(wrapper, low, high);
+				InsertionSort(wrapper, low, high, comparer);
 				return;
 			}
 			var pivotPointIndex = low + ((high - low) / 2);
-			pivotPointIndex = Partition(wrapper, low, high, pivotPointIndex);
+			pivotPointIndex = Partition(wrapper, low, high, pivotPointIndex, comparer);
 			//sort after partition, run in parallel
 			if (maxThreadDepth > 0)
 			{
 				// Both halves run as tasks over separate ranges, and the call blocks until both
 				// complete.
 				Parallel.Invoke(
-					() => ParallelQuickSort(wrapper, low, pivotPointIndex, maxThreadDepth-1),
-					() => ParallelQuickSort(wrapper, pivotPointIndex + 1, high, maxThreadDepth - 1)
+					() => ParallelQuickSort(wrapper, low, pivotPointIndex, maxThreadDepth-1, comparer),
+					() => ParallelQuickSort(wrapper, pivotPointIndex + 1, high, maxThreadDepth - 1, comparer)
 				);
 			}
 			else //to avoid stack overflow
 			{
 				// Depth 0 makes the rest of this subtree run sequentially on this thread.
-				ParallelQuickSort(wrapper, low, pivotPointIndex, 0);
-				ParallelQuickSort(wrapper, pivotPointIndex + 1, high, 0);
+				ParallelQuickSort(wrapper, low, pivotPointIndex, 0, comparer);
+				ParallelQuickSort(wrapper, pivotPointIndex + 1, high, 0, comparer);
 			}
 		}
 	}

@@ -103,8 +103,8 @@ namespace gardelio.Collections
 
         public void Sort(long count, IComparer<T> comparer = null)
         {
-            // The comparer argument is not passed on.
-            ParallelSort.SortObjectArr.Sort(this, 0, count);
+            // Without a comparer, ordering comes from T's IComparable.
+            ParallelSort.SortObjectArr.ParallelQuickSort(this, 0, count, comparer);
         }
 
         internal void BigLongObjectArray(string filename)

@@ -72,8 +72,8 @@ namespace VelviNex.Collections.Basics
 
         public void Sort(long count, IComparer<T> comparer = null)
         {
-            // The comparer argument is not passed on; ordering comes from T's IComparable.
-            SortObjectArray.ParallelSortRange(this, 0, count);
+            // Without a comparer, ordering comes from T's IComparable.
+            SortObjectArray.ParallelSortRange(this, 0, count, comparer);
         }
 
         internal void SaveToFile(string file)

@@ -1,6 +1,7 @@
 using VelviNex.Collections.Lists;
 using VelviNex.Collections.Basics;
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 
 namespace VelviNex.Collections.Sorting
@@ -29,7 +30,8 @@ namespace VelviNex.Collections.Sorting
         /// </summary>
         internal static void InsertionSortRange<T>(LongObjectArray<T> arr,
                                                  long lo,
-                                                 long hi)
+                                                 long hi,
+                                                 IComparer<T> comparer = null)
                                                                               where T : IComparable
         {
             for (long i = lo + 1; i < hi; i++)
@@ -37,7 +39,7 @@ namespace VelviNex.Collections.Sorting
                 T temp = arr[i];
                 long j = i - 1;
                 // Any positive CompareTo result counts as greater.
-                while (j >= lo && arr[j].CompareTo(temp) > 0)
+                while (j >= lo && (comparer != null ? comparer.Compare(arr[j], temp) : arr[j].CompareTo(temp)) > 0)
                 {
                     arr[j + 1] = arr[j];
                     j--;
@@ -60,11 +62,12 @@ namespace VelviNex.Collections.Sorting
 
         internal static void ParallelSortRange<T>(LongObjectArray<T> arr,
                                                           long lo,
-                                                          long hi)
+                                                          long hi,
+                                                          IComparer<T> comparer = null)
                                                                               where T : IComparable
         {
             // Depth ProcessorCount here, unlike the log2-based depth used by the list sorts.
-            SortObjectArray.ParallelSort(arr, lo, hi, Environment.ProcessorCount);
+            SortObjectArray.ParallelSort(arr, lo, hi, Environment.ProcessorCount, comparer);
         }
 
         private static void Swap<T>(LongObjectArray<T> objectArray,
@@ -80,7 +83,8 @@ namespace VelviNex.Collections.Sorting
         private static long Partition<T>(LongObjectArray<T> objectArray,
                                                 long left,
                                                 long right,
-                                                long pivotIndex)
+                                                long pivotIndex,
+                                                IComparer<T> comparer = null)
                                                  where T : IComparable
         {
             // The pivot value is copied before the swap, since its slot moves to right - 1.
@@ -91,7 +95,7 @@ namespace VelviNex.Collections.Sorting
             for (long i = left; i < right - 1; i++)
             {
                 // Items equal to the pivot alternate sides, so many duplicates still split evenly.
-                int comparison = objectArray[i].CompareTo(pivotValue);
+                int comparison = comparer != null ? comparer.Compare(objectArray[i], pivotValue) : objectArray[i].CompareTo(pivotValue);
                 if (comparison < 0 || (comparison == 0 && (takeEqual = !takeEqual)))
                 {
                     Swap(objectArray, storeIndex, i);
@@ -128,29 +132,30 @@ namespace VelviNex.Collections.Sorting
         private static void ParallelSort<T>(LongObjectArray<T> arr,
                                                       long lo,
                                                       long hi,
-                                                      int threadDepth) where T : IComparable
+                                                      int threadDepth,
+                                                      IComparer<T> comparer = null) where T : IComparable
         {
             if (hi - lo <= Threshold)
             {
-                InsertionSortRange<T>(arr, lo, hi);
+                InsertionSortRange<T>(arr, lo, hi, comparer);
             }
             else
             {
                 long pivot = lo + ((hi - lo) / 2);
-                long num = Partition(arr, lo, hi, pivot);
+                long num = Partition(arr, lo, hi, pivot, comparer);
 
                 if (threadDepth > 0)
                 {
                     // Forked tasks write disjoint ranges of the same array, so the container must
                     // tolerate concurrent writes to separate indices.
-                    Parallel.Invoke(() => ParallelSort(arr, lo, num, threadDepth - 1),
-                                    () => ParallelSort(arr, num + 1, hi, threadDepth - 1)
+                    Parallel.Invoke(() => ParallelSort(arr, lo, num, threadDepth - 1, comparer),
+                                    () => ParallelSort(arr, num + 1, hi, threadDepth - 1, comparer)
                                     );
                 }
                 else
                 {
-                    ParallelSort(arr, lo, num, 0);
-                    ParallelSort(arr, num + 1, hi, 0);
+                    ParallelSort(arr, lo, num, 0, comparer);
+                    ParallelSort(arr, num + 1, hi, 0, comparer);
                 }
             }
         }
