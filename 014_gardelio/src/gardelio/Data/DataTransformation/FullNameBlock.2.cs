@@ -9,7 +9,7 @@ namespace gardelio.Data.DataTransformation
 {
 	/// <summary>
 	/// Joins its inputs and splits them into prefix, first, middle, last and suffix. An inner
-	/// FirstNameBlock, fed from the First output, supplies the first-first name and the gender.
+	/// FirstNameBlock, fed from the FirstName output, supplies the common name and the gender.
 	/// </summary>
 	public class FullNameBlock : TransformationBlock
 	{
@@ -27,10 +27,10 @@ namespace gardelio.Data.DataTransformation
 				AddOutput( name );
 			}
 			_FirstNameBlock = new FirstNameBlock();
-			// The inner block reads this output flow directly. Process must therefore set First
+			// The inner block reads this output flow directly. Process must therefore set FirstName
 			// before it calls _FirstNameBlock.Process.
-			_FirstNameBlock.AddInput( Outputs[ (int) FullNameOutputParts.First ] );
-			Outputs[ (int) FullNameOutputParts.First ].InDiagramOutput = true;
+			_FirstNameBlock.AddInput( Outputs[ (int) FullNameOutputParts.FirstName ] );
+			Outputs[ (int) FullNameOutputParts.FirstName ].InDiagramOutput = true;
 		}
 
 		private FullNameParser FullNameParser
@@ -69,12 +69,12 @@ namespace gardelio.Data.DataTransformation
 			{
                 FullNameParser.Parse(nameToParse, 5);
                 Outputs[(int) FullNameOutputParts.Prefix].Value = FullNameParser.Prefix;
-                Outputs[(int) FullNameOutputParts.First].Value = FullNameParser.FirstName;
-                Outputs[(int) FullNameOutputParts.Middle].Value = FullNameParser.MiddleName;
-                Outputs[(int) FullNameOutputParts.Last].Value = FullNameParser.LastName;
+                Outputs[(int) FullNameOutputParts.FirstName].Value = FullNameParser.FirstName;
+                Outputs[(int) FullNameOutputParts.MiddleName].Value = FullNameParser.MiddleName;
+                Outputs[(int) FullNameOutputParts.LastName].Value = FullNameParser.LastName;
                 Outputs[(int) FullNameOutputParts.Suffix].Value = FullNameParser.Suffix;
                 _FirstNameBlock.Process();
-                Outputs[(int) FullNameOutputParts.FirstFirst].Value = _FirstNameBlock.Outputs[(int) FirstNameOutputParts.First].Value;
+                Outputs[(int) FullNameOutputParts.CommonName].Value = _FirstNameBlock.Outputs[(int) FirstNameOutputParts.CommonName].Value;
                 string sGender = _FirstNameBlock.Outputs[(int) FirstNameOutputParts.Gender].Value.ToString();
                 // When the first name gives no gender, the parser's gender for the prefix is used
                 // instead.
