@@ -82,11 +82,11 @@ namespace gardelio.Data.DataTransformation
                 Outputs[(int) FullNameOutputParts.LastName].Value = fullNameParser.LastName;
                 Outputs[(int) FullNameOutputParts.Suffix].Value = fullNameParser.Suffix;
                 string genderfirstNameBlock = Gender.Undefined;
-                Outputs[(int) FullNameOutputParts.FormOf].Value = null;
+                Outputs[(int) FullNameOutputParts.CommonName].Value = null;
                 if (fullNameParser.FirstName != null)
                 {
                     firstNameBlock.Process();
-                    Outputs[(int) FullNameOutputParts.FormOf].Value = firstNameBlock.Outputs[0].Value;
+                    Outputs[(int) FullNameOutputParts.CommonName].Value = firstNameBlock.Outputs[0].Value;
                     genderfirstNameBlock = firstNameBlock.Outputs[1].Value.ToString();
                 }
                 // When the first name is unknown, gender falls back to what the prefix implies,
