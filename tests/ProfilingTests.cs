@@ -124,6 +124,20 @@ namespace VelviNex.Tests
         }
 
         [Fact]
+        public void RenamingAPatternToAnotherPatternsNameIsRefused()
+        {
+            var determinator = new StringDataTypeDeterminator(new PredefinedStringTypes());
+            determinator.InitValidators(new List<RegexTypeGuesser>
+            {
+                new RegexTypeGuesser(RegexTypeGuesser.ZipCodePattern, "ZipCode", RegexTypeGuesser.Types.ZipCode),
+                new RegexTypeGuesser(RegexTypeGuesser.PhonePattern, "Phone", RegexTypeGuesser.Types.Phone)
+            });
+
+            Assert.Throws<ArgumentException>(() => determinator.SetData("zipcode", 1, 0));
+            Assert.Equal("Phone", determinator.GetData(1, 0));
+        }
+
+        [Fact]
         public void PredefinedPatternsCarryTheTypeOfWhatTheyMatch()
         {
             var patterns = new PatternOptionItems();

@@ -165,14 +165,15 @@ namespace gardelio.Data.QualityII
                         var regexDescription = (string)obj;
                         RegexTypeGuesser existing = this[regexDescription];
                         // The rename is applied only when no other validator already has the new
-                        // name, ignoring case. Otherwise the description stays as it was.
+                        // name, ignoring case. Otherwise it stays as it was and an ArgumentException
+                        // is thrown.
                         if (existing == null || existing.Equals(regexData))
                         {
                             regexData.Description = regexDescription;
                         }
                         else
                         {
-                            new ArgumentException(Resources.StringDataProfiler_SetData_Pattern_already_exists);
+                            throw new ArgumentException(Resources.StringDataProfiler_SetData_Pattern_already_exists);
                         }
                         break;
                     }

@@ -140,13 +140,13 @@ namespace gardelio.Data.QualityII
       {
         case GridFields.Name:
           var newDescription = (string)obj;
-          // A rename to a name held by another row (ignoring case) leaves the description
-          // unchanged. Keeping the same name on the same row is allowed.
+          // A rename to a name held by another row (ignoring case) is refused with an
+          // ArgumentException. Keeping the same name on the same row is allowed.
           var existingValidator = this[newDescription];
           if (existingValidator == null || existingValidator.Equals(validator))
             validator.Description = newDescription;
           else
-            new ArgumentException(VelviNex.Transformation.Properties.Resources.NameExistsText);
+            throw new ArgumentException(VelviNex.Transformation.Properties.Resources.NameExistsText);
           break;
         // UserDefined has no case here, so edits to that column are not stored.
         case GridFields.WordSmithFile:
